@@ -1,0 +1,42 @@
+namespace message
+{
+    using global::structure;
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ReqDeleteArenaRoom")]
+  public class ReqDeleteArenaRoom : global::ProtoBuf.IExtensible
+  {
+    public ReqDeleteArenaRoom() {}
+    
+    private global::structure.ArenaType _arenaType;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"arenaType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(global::structure.ArenaType.ARENA_TYPE_RANK)]
+    public global::structure.ArenaType arenaType
+    {
+      get { return _arenaType; }
+      set { _arenaType = value; }
+    }
+  
+    private int _arenaId;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"arenaId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int arenaId
+    {
+      get { return _arenaId; }
+      set { _arenaId = value; }
+    }
+  
+    private int _roomId;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"roomId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue(default(int))]
+    public int roomId
+    {
+      get { return _roomId; }
+      set { _roomId = value; }
+    }
+  
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

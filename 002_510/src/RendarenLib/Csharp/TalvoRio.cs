@@ -1,0 +1,516 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace ProtoBuf
+{
+
+    public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
+    {
+        private static global::structure.FriendDeckInfo Read(global::structure.FriendDeckInfo instance, global::ProtoBuf.ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch (fieldNumber)
+                {
+                    case 1:
+                        {
+                            if (instance is null) { instance = new global::structure.FriendDeckInfo(); ProtoReader.NoteObject(instance, source); }
+                            var token = ProtoReader.StartSubItem(source);
+                            var user = Read(instance.user, source);
+                            ProtoReader.EndSubItem(token, source);
+                            if (user is object) instance.user = user;
+                            break;
+                        }
+                    case 2:
+                        {
+                            if (instance is null) { instance = new global::structure.FriendDeckInfo(); ProtoReader.NoteObject(instance, source); }
+                            var token = ProtoReader.StartSubItem(source);
+                            var heroInfo = Read(instance.heroInfo, source);
+                            ProtoReader.EndSubItem(token, source);
+                            if (heroInfo is object) instance.heroInfo = heroInfo;
+                            break;
+                        }
+                    case 3:
+                        {
+                            if (instance is null) { instance = new global::structure.FriendDeckInfo(); ProtoReader.NoteObject(instance, source); }
+                            var token = ProtoReader.StartSubItem(source);
+                            var deckInfo = Read(instance.deckInfo, source);
+                            ProtoReader.EndSubItem(token, source);
+                            if (deckInfo is object) instance.deckInfo = deckInfo;
+                            break;
+                        }
+                    case 4:
+                        {
+                            if (instance is null) { instance = new global::structure.FriendDeckInfo(); ProtoReader.NoteObject(instance, source); }
+                            var token = ProtoReader.StartSubItem(source);
+                            var profile = Read(instance.profile, source);
+                            ProtoReader.EndSubItem(token, source);
+                            if (profile is object) instance.profile = profile;
+                            break;
+                        }
+                    default:
+                        if (instance is null) { instance = new global::structure.FriendDeckInfo(); ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                }
+            }
+            if (instance is null) { instance = new global::structure.FriendDeckInfo(); ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+        private static void Write(global::structure.FriendInformation instance, ProtoWriter dest)
+        {
+            if (instance.GetType() != typeof(global::structure.FriendInformation))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.FriendInformation), instance.GetType());
+            }
+            var typeVal = instance.type;
+            if (typeVal != global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                switch (typeVal)
+                {
+                    case global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST, dest); break;
+                    case global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST, dest); break;
+                    case global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST, dest); break;
+                    default: ProtoWriter.ThrowEnumException(dest, typeVal); break;
+                }
+            }
+            var val = instance.date;
+            if (val != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(val, dest);
+            }
+            var tmp = instance.user;
+            if (tmp is object)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                var token = ProtoWriter.StartSubItem(tmp, dest);
+                Write(tmp, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+            val = instance.cardId;
+            if (val != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(val, dest);
+            }
+            val = instance.cardLevel;
+            if (val != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(val, dest);
+            }
+            var val2 = instance.battleRankBefore;
+            if (val2 != default(global::structure.BattleRank))
+            {
+                ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+                switch (val2)
+                {
+                    case global::structure.BattleRank.FIRST: ProtoWriter.WriteInt32((int)global::structure.BattleRank.FIRST, dest); break;
+                    case global::structure.BattleRank.SECOND: ProtoWriter.WriteInt32((int)global::structure.BattleRank.SECOND, dest); break;
+                    case global::structure.BattleRank.THIRD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.THIRD, dest); break;
+                    case global::structure.BattleRank.INTERMEDIATE_PROMOTION: ProtoWriter.WriteInt32((int)global::structure.BattleRank.INTERMEDIATE_PROMOTION, dest); break;
+                    case global::structure.BattleRank.INTERMEDIATE: ProtoWriter.WriteInt32((int)global::structure.BattleRank.INTERMEDIATE, dest); break;
+                    case global::structure.BattleRank.ADEVANCED: ProtoWriter.WriteInt32((int)global::structure.BattleRank.ADEVANCED, dest); break;
+                    case global::structure.BattleRank.GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.GOLD, dest); break;
+                    case global::structure.BattleRank.DOUBLE_GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DOUBLE_GOLD, dest); break;
+                    case global::structure.BattleRank.DOUBLE_GOLD_PLUS: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DOUBLE_GOLD_PLUS, dest); break;
+                    case global::structure.BattleRank.TRIPLE_GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.TRIPLE_GOLD, dest); break;
+                    case global::structure.BattleRank.TRIPLE_GOLD_PLUS: ProtoWriter.WriteInt32((int)global::structure.BattleRank.TRIPLE_GOLD_PLUS, dest); break;
+                    case global::structure.BattleRank.DIAMOND_FIRST: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_FIRST, dest); break;
+                    case global::structure.BattleRank.DIAMOND_SECOND: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_SECOND, dest); break;
+                    case global::structure.BattleRank.DIAMOND_THIRD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_THIRD, dest); break;
+                    case global::structure.BattleRank.DIAMOND_FOURTH: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_FOURTH, dest); break;
+                    default: ProtoWriter.ThrowEnumException(dest, val2); break;
+                }
+            }
+            val2 = instance.battleRankAfter;
+            if (val2 != default(global::structure.BattleRank))
+            {
+                ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+                switch (val2)
+                {
+                    case global::structure.BattleRank.FIRST: ProtoWriter.WriteInt32((int)global::structure.BattleRank.FIRST, dest); break;
+                    case global::structure.BattleRank.SECOND: ProtoWriter.WriteInt32((int)global::structure.BattleRank.SECOND, dest); break;
+                    case global::structure.BattleRank.THIRD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.THIRD, dest); break;
+                    case global::structure.BattleRank.INTERMEDIATE_PROMOTION: ProtoWriter.WriteInt32((int)global::structure.BattleRank.INTERMEDIATE_PROMOTION, dest); break;
+                    case global::structure.BattleRank.INTERMEDIATE: ProtoWriter.WriteInt32((int)global::structure.BattleRank.INTERMEDIATE, dest); break;
+                    case global::structure.BattleRank.ADEVANCED: ProtoWriter.WriteInt32((int)global::structure.BattleRank.ADEVANCED, dest); break;
+                    case global::structure.BattleRank.GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.GOLD, dest); break;
+                    case global::structure.BattleRank.DOUBLE_GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DOUBLE_GOLD, dest); break;
+                    case global::structure.BattleRank.DOUBLE_GOLD_PLUS: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DOUBLE_GOLD_PLUS, dest); break;
+                    case global::structure.BattleRank.TRIPLE_GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.TRIPLE_GOLD, dest); break;
+                    case global::structure.BattleRank.TRIPLE_GOLD_PLUS: ProtoWriter.WriteInt32((int)global::structure.BattleRank.TRIPLE_GOLD_PLUS, dest); break;
+                    case global::structure.BattleRank.DIAMOND_FIRST: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_FIRST, dest); break;
+                    case global::structure.BattleRank.DIAMOND_SECOND: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_SECOND, dest); break;
+                    case global::structure.BattleRank.DIAMOND_THIRD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_THIRD, dest); break;
+                    case global::structure.BattleRank.DIAMOND_FOURTH: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_FOURTH, dest); break;
+                    default: ProtoWriter.ThrowEnumException(dest, val2); break;
+                }
+            }
+            ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::structure.FriendInformation Read(global::structure.FriendInformation instance, ProtoReader source)
+        {
+            global::structure.FriendInformation.Type enumVal;
+            global::structure.BattleRank enumVal2;
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                int tmp;
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
+                        tmp = source.ReadInt32();
+                        switch (tmp)
+                        {
+                            case 1: enumVal = global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST; break;
+                            case 2: enumVal = global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST; break;
+                            case 3: enumVal = global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST; break;
+                            default: source.ThrowEnumException(typeof(global::structure.FriendInformation.Type), tmp); enumVal = default; break;
+                        }
+                        instance.type = enumVal;
+                        break;
+                    case 2:
+                        if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
+                        tmp = source.ReadInt32();
+                        instance.date = tmp;
+                        break;
+                    case 3:
+                        {
+                            if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
+                            var token = ProtoReader.StartSubItem(source);
+                            var user = Read(instance.user, source);
+                            ProtoReader.EndSubItem(token, source);
+                            if (user is object) instance.user = user;
+                            break;
+                        }
+                    case 11:
+                        if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
+                        tmp = source.ReadInt32();
+                        instance.cardId = tmp;
+                        break;
+                    case 12:
+                        if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
+                        tmp = source.ReadInt32();
+                        instance.cardLevel = tmp;
+                        break;
+                    case 31:
+                        if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
+                        tmp = source.ReadInt32();
+                        switch (tmp)
+                        {
+                            case 0: enumVal2 = global::structure.BattleRank.FIRST; break;
+                            case 1: enumVal2 = global::structure.BattleRank.SECOND; break;
+                            case 2: enumVal2 = global::structure.BattleRank.THIRD; break;
+                            case 3: enumVal2 = global::structure.BattleRank.INTERMEDIATE_PROMOTION; break;
+                            case 4: enumVal2 = global::structure.BattleRank.INTERMEDIATE; break;
+                            case 5: enumVal2 = global::structure.BattleRank.ADEVANCED; break;
+                            case 6: enumVal2 = global::structure.BattleRank.GOLD; break;
+                            case 7: enumVal2 = global::structure.BattleRank.DOUBLE_GOLD; break;
+                            case 8: enumVal2 = global::structure.BattleRank.DOUBLE_GOLD_PLUS; break;
+                            case 9: enumVal2 = global::structure.BattleRank.TRIPLE_GOLD; break;
+                            case 10: enumVal2 = global::structure.BattleRank.TRIPLE_GOLD_PLUS; break;
+                            case 11: enumVal2 = global::structure.BattleRank.DIAMOND_FIRST; break;
+                            case 12: enumVal2 = global::structure.BattleRank.DIAMOND_SECOND; break;
+                            case 13: enumVal2 = global::structure.BattleRank.DIAMOND_THIRD; break;
+                            case 14: enumVal2 = global::structure.BattleRank.DIAMOND_FOURTH; break;
+                            default: source.ThrowEnumException(typeof(global::structure.BattleRank), tmp); enumVal2 = default; break;
+                        }
+                        instance.battleRankBefore = enumVal2;
+                        break;
+                    case 32:
+                        if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
+                        tmp = source.ReadInt32();
+                        switch (tmp)
+                        {
+                            case 0: enumVal2 = global::structure.BattleRank.FIRST; break;
+                            case 1: enumVal2 = global::structure.BattleRank.SECOND; break;
+                            case 2: enumVal2 = global::structure.BattleRank.THIRD; break;
+                            case 3: enumVal2 = global::structure.BattleRank.INTERMEDIATE_PROMOTION; break;
+                            case 4: enumVal2 = global::structure.BattleRank.INTERMEDIATE; break;
+                            case 5: enumVal2 = global::structure.BattleRank.ADEVANCED; break;
+                            case 6: enumVal2 = global::structure.BattleRank.GOLD; break;
+                            case 7: enumVal2 = global::structure.BattleRank.DOUBLE_GOLD; break;
+                            case 8: enumVal2 = global::structure.BattleRank.DOUBLE_GOLD_PLUS; break;
+                            case 9: enumVal2 = global::structure.BattleRank.TRIPLE_GOLD; break;
+                            case 10: enumVal2 = global::structure.BattleRank.TRIPLE_GOLD_PLUS; break;
+                            case 11: enumVal2 = global::structure.BattleRank.DIAMOND_FIRST; break;
+                            case 12: enumVal2 = global::structure.BattleRank.DIAMOND_SECOND; break;
+                            case 13: enumVal2 = global::structure.BattleRank.DIAMOND_THIRD; break;
+                            case 14: enumVal2 = global::structure.BattleRank.DIAMOND_FOURTH; break;
+                            default: source.ThrowEnumException(typeof(global::structure.BattleRank), tmp); enumVal2 = default; break;
+                        }
+                        instance.battleRankAfter = enumVal2;
+                        break;
+                    default:
+                        if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                }
+            }
+            if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+        private static void Write(global::structure.FriendInformation.Type instance, ProtoWriter dest)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            switch (instance)
+            {
+                case global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST, dest); break;
+                case global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST, dest); break;
+                case global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST, dest); break;
+                default: ProtoWriter.ThrowEnumException(dest, instance); break;
+            }
+        }
+        private static global::structure.FriendInformation.Type Read(global::structure.FriendInformation.Type instance, ProtoReader source)
+        {
+            global::structure.FriendInformation.Type result;
+            int token = source.ReadInt32();
+            switch (token)
+            {
+                case 1: result = global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST; break;
+                case 2: result = global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST; break;
+                case 3: result = global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST; break;
+                default: source.ThrowEnumException(typeof(global::structure.FriendInformation.Type), token); result = default; break;
+            }
+            return result;
+        }
+        private static void Write(global::structure.GameRule instance, ProtoWriter dest)
+        {
+            if (instance.GetType() != typeof(global::structure.GameRule))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.GameRule), instance.GetType());
+            }
+            var val = instance.time;
+            if (val != default(float))
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
+                ProtoWriter.WriteSingle(val, dest);
+            }
+            var val2 = instance.stageId;
+            if (val2 != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(val2, dest);
+            }
+            val2 = instance.ruleId;
+            if (val2 != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(val2, dest);
+            }
+            val2 = instance.bgmId;
+            if (val2 != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(val2, dest);
+            }
+            ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::structure.GameRule Read(global::structure.GameRule instance, ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (instance is null) { instance = new global::structure.GameRule(); ProtoReader.NoteObject(instance, source); }
+                        float timeVal = source.ReadSingle();
+                        instance.time = timeVal;
+                        break;
+                    case 2:
+                        if (instance is null) { instance = new global::structure.GameRule(); ProtoReader.NoteObject(instance, source); }
+                        int tmp = source.ReadInt32();
+                        instance.stageId = tmp;
+                        break;
+                    case 3:
+                        if (instance is null) { instance = new global::structure.GameRule(); ProtoReader.NoteObject(instance, source); }
+                        tmp = source.ReadInt32();
+                        instance.ruleId = tmp;
+                        break;
+                    case 4:
+                        if (instance is null) { instance = new global::structure.GameRule(); ProtoReader.NoteObject(instance, source); }
+                        tmp = source.ReadInt32();
+                        instance.bgmId = tmp;
+                        break;
+                    default:
+                        if (instance is null) { instance = new global::structure.GameRule(); ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                }
+            }
+            if (instance is null) { instance = new global::structure.GameRule(); ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+        private static void Write(global::structure.GatlingGunInfo instance, ProtoWriter dest)
+        {
+            if (instance.GetType() != typeof(global::structure.GatlingGunInfo))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.GatlingGunInfo), instance.GetType());
+            }
+            var val = instance.id;
+            if (val != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(val, dest);
+            }
+            var tmp = instance.position;
+            if (tmp is object)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                var token = ProtoWriter.StartSubItem(tmp, dest);
+                Write(tmp, dest);
+                ProtoWriter.EndSubItem(token, dest);
+            }
+            var val2 = instance.rotationY;
+            if (val2 != default(float))
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, dest);
+                ProtoWriter.WriteSingle(val2, dest);
+            }
+            var lst = instance.targetIds;
+            if (lst is object)
+            {
+                foreach (var item in lst)
+                {
+                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteInt32(item, dest);
+                }
+            }
+            val2 = instance.life;
+            if (val2 != default(float))
+            {
+                ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, dest);
+                ProtoWriter.WriteSingle(val2, dest);
+            }
+            val2 = instance.targetAngle;
+            if (val2 != default(float))
+            {
+                ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
+                ProtoWriter.WriteSingle(val2, dest);
+            }
+            val = instance.damage;
+            if (val != default(int))
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteInt32(val, dest);
+            }
+            ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::structure.GatlingGunInfo Read(global::structure.GatlingGunInfo instance, ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch (fieldNumber)
+                {
+                    case 1:
+                        if (instance is null) { instance = new global::structure.GatlingGunInfo(); ProtoReader.NoteObject(instance, source); }
+                        int tmp = source.ReadInt32();
+                        instance.id = tmp;
+                        break;
+                    case 2:
+                        {
+                            if (instance is null) { instance = new global::structure.GatlingGunInfo(); ProtoReader.NoteObject(instance, source); }
+                            var token = ProtoReader.StartSubItem(source);
+                            var position = Read(instance.position, source);
+                            ProtoReader.EndSubItem(token, source);
+                            if (position is object) instance.position = position;
+                            break;
+                        }
+                    case 3:
+                        if (instance is null) { instance = new global::structure.GatlingGunInfo(); ProtoReader.NoteObject(instance, source); }
+                        float floatVal = source.ReadSingle();
+                        instance.rotationY = floatVal;
+                        break;
+                    case 4:
+                        if (instance is null) { instance = new global::structure.GatlingGunInfo(); ProtoReader.NoteObject(instance, source); }
+                        var lst = instance.targetIds ?? new System.Collections.Generic.List<int>();
+                        if (source.WireType != WireType.String)
+                        {
+                            var fieldNumber_inner = source.FieldNumber;
+                            do { lst.Add(source.ReadInt32()); }
+                            while (source.TryReadFieldHeader(fieldNumber_inner));
+                        }
+                        else
+                        {
+                            var token = ProtoReader.StartSubItem(source);
+                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            { lst.Add(source.ReadInt32()); };
+                            ProtoReader.EndSubItem(token, source);
+                        }
+                        break;
+                    case 5:
+                        if (instance is null) { instance = new global::structure.GatlingGunInfo(); ProtoReader.NoteObject(instance, source); }
+                        floatVal = source.ReadSingle();
+                        instance.life = floatVal;
+                        break;
+                    case 6:
+                        if (instance is null) { instance = new global::structure.GatlingGunInfo(); ProtoReader.NoteObject(instance, source); }
+                        floatVal = source.ReadSingle();
+                        instance.targetAngle = floatVal;
+                        break;
+                    case 7:
+                        if (instance is null) { instance = new global::structure.GatlingGunInfo(); ProtoReader.NoteObject(instance, source); }
+                        tmp = source.ReadInt32();
+                        instance.damage = tmp;
+                        break;
+                    default:
+                        if (instance is null) { instance = new global::structure.GatlingGunInfo(); ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                }
+            }
+            if (instance is null) { instance = new global::structure.GatlingGunInfo(); ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+        private static void Write(global::structure.GatlingGunSkillStatus instance, ProtoWriter dest)
+        {
+            if (instance.GetType() != typeof(global::structure.GatlingGunSkillStatus))
+            {
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.GatlingGunSkillStatus), instance.GetType());
+            }
+            var lst = instance.gatlingGunInfoList;
+            if (lst is object)
+            {
+                foreach (var item in lst)
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                    var token = ProtoWriter.StartSubItem(item, dest);
+                    Write(item, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+            ProtoWriter.AppendExtensionData(instance, dest);
+        }
+        private static global::structure.GatlingGunSkillStatus Read(global::structure.GatlingGunSkillStatus instance, ProtoReader source)
+        {
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            {
+                switch (fieldNumber)
+                {
+                    case 1:
+                        {
+                            if (instance is null) { instance = new global::structure.GatlingGunSkillStatus(); ProtoReader.NoteObject(instance, source); }
+                            var lst = instance.gatlingGunInfoList ?? new System.Collections.Generic.List<structure.GatlingGunInfo>();
+                            var fieldNumber_inner = source.FieldNumber;
+                            do { var token = ProtoReader.StartSubItem(source); var tmp = Read(default(global::structure.GatlingGunInfo), source); ProtoReader.EndSubItem(token, source); lst.Add(tmp); }
+                            while (source.TryReadFieldHeader(fieldNumber_inner));
+                            break;
+                        }
+                    default:
+                        if (instance is null) { instance = new global::structure.GatlingGunSkillStatus(); ProtoReader.NoteObject(instance, source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                }
+            }
+            if (instance is null) { instance = new global::structure.GatlingGunSkillStatus(); ProtoReader.NoteObject(instance, source); }
+            return instance;
+        }
+    }
+}
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

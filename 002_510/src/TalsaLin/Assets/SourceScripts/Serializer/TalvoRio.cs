@@ -1,0 +1,223 @@
+using System;
+using ProtoBuf.Meta;
+public sealed partial class TalvoRio: TypeModel {
+	static void Write(common.PushOptionInfo m, ProtoBuf.ProtoWriter writer)
+	{
+		if (m.GetType() != typeof(common.PushOptionInfo) )
+			ThrowUnexpectedSubtype(typeof(common.PushOptionInfo), m.GetType());
+		if(m.option != 0)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				switch(m.option)
+				{
+					case common.PushOptionInfo.Option.OnlyWifi: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+case common.PushOptionInfo.Option.AnyNetwork: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, m.option); break;
+				}
+			}
+		if(m.on != default(bool))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(m.on, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(m, writer);
+	}
+	static void Write(common.ServerInfo m, ProtoBuf.ProtoWriter writer)
+	{
+		if (m.GetType() != typeof(common.ServerInfo) )
+			ThrowUnexpectedSubtype(typeof(common.ServerInfo), m.GetType());
+		if(m.type != 0)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				switch(m.type)
+				{
+					case common.ServerInfo.Type.MASTER: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+case common.ServerInfo.Type.WORLD: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+case common.ServerInfo.Type.MAP: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, m.type); break;
+				}
+			}
+		if(m.serverId != default(int))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(m.serverId, writer);
+		}
+		if(m.ip != null && m.ip != "")
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(m.ip, writer);
+		}
+		if(m.port != default(int))
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(m.port, writer);
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(m, writer);
+	}
+	static common.PushOptionInfo Read(common.PushOptionInfo value, ProtoBuf.ProtoReader source)
+{
+	if (value == null) {value = new common.PushOptionInfo(); ProtoBuf.ProtoReader.NoteObject(value, source);}
+	int preamble;
+	while ((preamble = source.ReadFieldHeader())>0)
+	switch (preamble)
+	{
+case 1:
+{
+common.PushOptionInfo.Option val = default(common.PushOptionInfo.Option);
+int raw = source.ReadInt32();
+switch (raw)
+{
+case 0: val = common.PushOptionInfo.Option.OnlyWifi; break;
+case 1: val = common.PushOptionInfo.Option.AnyNetwork; break;
+default: source.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw); break;
+}
+value.option = (common.PushOptionInfo.Option)val;
+break;
+}
+case 2:
+value.on = source.ReadBoolean();
+break;
+default:
+{
+source.AppendExtensionData(value);
+break;
+}
+}
+return value;
+}
+static void Write(common.PushOptionInfo.Option m, ProtoBuf.ProtoWriter dest)
+{
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,dest);
+	switch(m)
+	{
+		case common.PushOptionInfo.Option.OnlyWifi: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case common.PushOptionInfo.Option.AnyNetwork: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
+	}
+}
+static common.PushOptionInfo.Option Read(common.PushOptionInfo.Option value, ProtoBuf.ProtoReader source)
+{
+	int raw = source.ReadInt32();
+	switch (raw)
+	{
+		case 0: value = common.PushOptionInfo.Option.OnlyWifi; break;
+case 1: value = common.PushOptionInfo.Option.AnyNetwork; break;
+		default: source.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw); break;
+	}
+	return value;
+}
+static void Write(common.SaveConnectAccountType m, ProtoBuf.ProtoWriter dest)
+{
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,dest);
+	switch(m)
+	{
+		case common.SaveConnectAccountType.WebAccount: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case common.SaveConnectAccountType.GuestAccount: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+case common.SaveConnectAccountType.RestoreAccount: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+case common.SaveConnectAccountType.TalsaLinID: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
+	}
+}
+static common.SaveConnectAccountType Read(common.SaveConnectAccountType value, ProtoBuf.ProtoReader source)
+{
+	int raw = source.ReadInt32();
+	switch (raw)
+	{
+		case 0: value = common.SaveConnectAccountType.WebAccount; break;
+case 1: value = common.SaveConnectAccountType.GuestAccount; break;
+case 2: value = common.SaveConnectAccountType.RestoreAccount; break;
+case 3: value = common.SaveConnectAccountType.TalsaLinID; break;
+		default: source.ThrowEnumException(typeof(common.SaveConnectAccountType), raw); break;
+	}
+	return value;
+}
+	static common.ServerInfo Read(common.ServerInfo value, ProtoBuf.ProtoReader source)
+{
+	if (value == null) {value = new common.ServerInfo(); ProtoBuf.ProtoReader.NoteObject(value, source);}
+	int preamble;
+	while ((preamble = source.ReadFieldHeader())>0)
+	switch (preamble)
+	{
+case 1:
+{
+common.ServerInfo.Type val = default(common.ServerInfo.Type);
+int raw = source.ReadInt32();
+switch (raw)
+{
+case 0: val = common.ServerInfo.Type.MASTER; break;
+case 1: val = common.ServerInfo.Type.WORLD; break;
+case 2: val = common.ServerInfo.Type.MAP; break;
+default: source.ThrowEnumException(typeof(common.ServerInfo.Type), raw); break;
+}
+value.type = (common.ServerInfo.Type)val;
+break;
+}
+case 2:
+value.serverId = source.ReadInt32();
+break;
+case 3:
+{
+string newVal = source.ReadString();
+if (newVal != null) value.ip = newVal;
+break;
+}
+case 4:
+value.port = source.ReadInt32();
+break;
+default:
+{
+source.AppendExtensionData(value);
+break;
+}
+}
+return value;
+}
+	static void Write(common.ServerInfo.Type m, ProtoBuf.ProtoWriter dest)
+{
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,dest);
+	switch(m)
+	{
+		case common.ServerInfo.Type.MASTER: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case common.ServerInfo.Type.WORLD: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+case common.ServerInfo.Type.MAP: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
+	}
+}
+static common.ServerInfo.Type Read(common.ServerInfo.Type value, ProtoBuf.ProtoReader source)
+{
+	int raw = source.ReadInt32();
+	switch (raw)
+	{
+		case 0: value = common.ServerInfo.Type.MASTER; break;
+case 1: value = common.ServerInfo.Type.WORLD; break;
+case 2: value = common.ServerInfo.Type.MAP; break;
+		default: source.ThrowEnumException(typeof(common.ServerInfo.Type), raw); break;
+	}
+	return value;
+}
+static void Write(common.TeamDistributeType m, ProtoBuf.ProtoWriter dest)
+{
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,dest);
+	switch(m)
+	{
+		case common.TeamDistributeType.FREE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case common.TeamDistributeType.RANDOM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+case common.TeamDistributeType.LEADER: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+case common.TeamDistributeType.OPTION: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
+	}
+}
+static common.TeamDistributeType Read(common.TeamDistributeType value, ProtoBuf.ProtoReader source)
+{
+	int raw = source.ReadInt32();
+	switch (raw)
+	{
+		case 0: value = common.TeamDistributeType.FREE; break;
+case 1: value = common.TeamDistributeType.RANDOM; break;
+case 2: value = common.TeamDistributeType.LEADER; break;
+case 3: value = common.TeamDistributeType.OPTION; break;
+		default: source.ThrowEnumException(typeof(common.TeamDistributeType), raw); break;
+	}
+	return value;
+}
+}

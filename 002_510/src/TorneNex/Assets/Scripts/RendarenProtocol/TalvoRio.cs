@@ -1,0 +1,765 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ProtoBuf.Serializers;
+
+public sealed class TalvoRio : TypeModel
+{
+    private static void Write(message.ResLeaveRankMatching obj, ProtoWriter writer)
+    {
+        if (((object)obj).GetType() != typeof(message.ResLeaveRankMatching))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveRankMatching), ((object)obj).GetType());
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+
+    private static message.ResLeaveRankMatching Read(message.ResLeaveRankMatching obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ResLeaveRankMatching local = new message.ResLeaveRankMatching();
+                ProtoReader.NoteObject((object)local, reader);
+                obj = local;
+            }
+            reader.AppendExtensionData((IExtensible)obj);
+        }
+        if (obj == null)
+        {
+            message.ResLeaveRankMatching local = new message.ResLeaveRankMatching();
+            ProtoReader.NoteObject((object)local, reader);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(message.ResLeavGuild obj, ProtoWriter writer)
+    {
+        if (((object)obj).GetType() != typeof(message.ResLeavGuild))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeavGuild), ((object)obj).GetType());
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+
+    private static message.ResLeavGuild Read(message.ResLeavGuild obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ResLeavGuild local = new message.ResLeavGuild();
+                ProtoReader.NoteObject((object)local, reader);
+                obj = local;
+            }
+            reader.AppendExtensionData((IExtensible)obj);
+        }
+        if (obj == null)
+        {
+            message.ResLeavGuild local = new message.ResLeavGuild();
+            ProtoReader.NoteObject((object)local, reader);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(message.ResLogin obj, ProtoWriter writer)
+    {
+        if (((object)obj).GetType() != typeof(message.ResLogin))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLogin), ((object)obj).GetType());
+        structure.User user = obj.user;
+        if (user != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token1 = ProtoWriter.StartSubItem((object)user, writer);
+            Write(user, writer);
+            ProtoWriter.EndSubItem(token1, writer);
+        }
+        common.InnerAccountType innerAccountType = obj.innerAccountType;
+        if (innerAccountType != (common.InnerAccountType)0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            switch (innerAccountType)
+            {
+                case (common.InnerAccountType)0:
+                    ProtoWriter.WriteInt32(0, writer);
+                    break;
+                case (common.InnerAccountType)1:
+                    ProtoWriter.WriteInt32(1, writer);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(writer, (object)innerAccountType);
+                    break;
+            }
+        }
+        string str = obj.assetBundleServerUrl;
+        if (str != null && !(str == ""))
+        {
+            ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+            ProtoWriter.WriteString(str, writer);
+        }
+        bool isMaintenance = obj.isMaintenance;
+        if (isMaintenance)
+        {
+            ProtoWriter.WriteFieldHeader(1001, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isMaintenance, writer);
+        }
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+
+    private static message.ResLogin Read(message.ResLogin obj, ProtoReader reader)
+    {
+        common.InnerAccountType innerAccountType;
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        message.ResLogin local4 = new message.ResLogin();
+                        ProtoReader.NoteObject((object)local4, reader);
+                        obj = local4;
+                    }
+                    structure.User user1 = obj.user;
+                    SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                    structure.User user2 = Read(user1, reader);
+                    ProtoReader.EndSubItem(token1, reader);
+                    if (user2 != null)
+                    {
+                        obj.user = user2;
+                        continue;
+                    }
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        message.ResLogin local5 = new message.ResLogin();
+                        ProtoReader.NoteObject((object)local5, reader);
+                        obj = local5;
+                    }
+                    int value = reader.ReadInt32();
+                    switch (value)
+                    {
+                        case 0:
+                            innerAccountType = (common.InnerAccountType)0;
+                            break;
+                        case 1:
+                            innerAccountType = (common.InnerAccountType)1;
+                            break;
+                        default:
+                            reader.ThrowEnumException(typeof(common.InnerAccountType), value);
+                            innerAccountType = (common.InnerAccountType)0;
+                            break;
+                    }
+                    common.InnerAccountType innerAccountType1 = innerAccountType;
+                    obj.innerAccountType = innerAccountType1;
+                    continue;
+                case 10:
+                    if (obj == null)
+                    {
+                        message.ResLogin local6 = new message.ResLogin();
+                        ProtoReader.NoteObject((object)local6, reader);
+                        obj = local6;
+                    }
+                    string str = reader.ReadString();
+                    if (str != null)
+                    {
+                        obj.assetBundleServerUrl = str;
+                        continue;
+                    }
+                    continue;
+                case 1001:
+                    if (obj == null)
+                    {
+                        message.ResLogin local7 = new message.ResLogin();
+                        ProtoReader.NoteObject((object)local7, reader);
+                        obj = local7;
+                    }
+                    bool flag = reader.ReadBoolean();
+                    obj.isMaintenance = flag;
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        message.ResLogin local8 = new message.ResLogin();
+                        ProtoReader.NoteObject((object)local8, reader);
+                        obj = local8;
+                    }
+                    reader.AppendExtensionData((IExtensible)obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            message.ResLogin local = new message.ResLogin();
+            ProtoReader.NoteObject((object)local, reader);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(message.ResMeasureRotationBanner obj, ProtoWriter writer)
+    {
+        if (((object)obj).GetType() != typeof(message.ResMeasureRotationBanner))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResMeasureRotationBanner), ((object)obj).GetType());
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+
+    private static message.ResMeasureRotationBanner Read(message.ResMeasureRotationBanner obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ResMeasureRotationBanner local = new message.ResMeasureRotationBanner();
+                ProtoReader.NoteObject((object)local, reader);
+                obj = local;
+            }
+            reader.AppendExtensionData((IExtensible)obj);
+        }
+        if (obj == null)
+        {
+            message.ResMeasureRotationBanner local = new message.ResMeasureRotationBanner();
+            ProtoReader.NoteObject((object)local, reader);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(message.ResNotUsedApi1231 obj, ProtoWriter writer)
+    {
+        if (((object)obj).GetType() != typeof(message.ResNotUsedApi1231))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResNotUsedApi1231), ((object)obj).GetType());
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+
+    private static message.ResNotUsedApi1231 Read(message.ResNotUsedApi1231 obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                message.ResNotUsedApi1231 local = new message.ResNotUsedApi1231();
+                ProtoReader.NoteObject((object)local, reader);
+                obj = local;
+            }
+            reader.AppendExtensionData((IExtensible)obj);
+        }
+        if (obj == null)
+        {
+            message.ResNotUsedApi1231 local = new message.ResNotUsedApi1231();
+            ProtoReader.NoteObject((object)local, reader);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(message.ResOpenRewardBox obj, ProtoWriter writer)
+    {
+        if (((object)obj).GetType() != typeof(message.ResOpenRewardBox))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResOpenRewardBox), ((object)obj).GetType());
+        List<long> rewardBoxIdList = obj.rewardBoxIdList;
+        if (rewardBoxIdList != null)
+        {
+            foreach (long o in rewardBoxIdList)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+                ProtoWriter.WriteInt64(o, writer);
+            }
+        }
+        structure.RewardOverwrite rewardOverwrite = obj.rewardOverwrite;
+        if (rewardOverwrite != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token1 = ProtoWriter.StartSubItem((object)rewardOverwrite, writer);
+            Write(rewardOverwrite, writer);
+            ProtoWriter.EndSubItem(token1, writer);
+        }
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+
+    private static message.ResOpenRewardBox Read(message.ResOpenRewardBox obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        message.ResOpenRewardBox local1 = new message.ResOpenRewardBox();
+                        ProtoReader.NoteObject((object)local1, reader);
+                        obj = local1;
+                    }
+                    List<long> longList = obj.rewardBoxIdList;
+                    if (longList == null)
+                        longList = new List<long>();
+                    if (reader.WireType != WireType.String)
+                    {
+                        int num = reader.FieldNumber;
+                        do
+                        {
+                            longList.Add(reader.ReadInt64());
+                        }
+                        while (reader.TryReadFieldHeader(num));
+                        continue;
+                    }
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                        longList.Add(reader.ReadInt64());
+                    ProtoReader.EndSubItem(token, reader);
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        message.ResOpenRewardBox local3 = new message.ResOpenRewardBox();
+                        ProtoReader.NoteObject((object)local3, reader);
+                        obj = local3;
+                    }
+                    structure.RewardOverwrite rewardOverwrite1 = obj.rewardOverwrite;
+                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    structure.RewardOverwrite rewardOverwrite2 = Read(rewardOverwrite1, reader);
+                    ProtoReader.EndSubItem(token2, reader);
+                    if (rewardOverwrite2 != null)
+                    {
+                        obj.rewardOverwrite = rewardOverwrite2;
+                        continue;
+                    }
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        message.ResOpenRewardBox local4 = new message.ResOpenRewardBox();
+                        ProtoReader.NoteObject((object)local4, reader);
+                        obj = local4;
+                    }
+                    reader.AppendExtensionData((IExtensible)obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            message.ResOpenRewardBox local = new message.ResOpenRewardBox();
+            ProtoReader.NoteObject((object)local, reader);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(message.ResOpenTimeReward obj, ProtoWriter writer)
+    {
+        if (((object)obj).GetType() != typeof(message.ResOpenTimeReward))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResOpenTimeReward), ((object)obj).GetType());
+        structure.CardInfo cardInfo = obj.cardInfo;
+        if (cardInfo != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token1 = ProtoWriter.StartSubItem((object)cardInfo, writer);
+            Write(cardInfo, writer);
+            ProtoWriter.EndSubItem(token1, writer);
+        }
+        int addCnt = obj.addCnt;
+        if (addCnt != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(addCnt, writer);
+        }
+        int addBattleExp = obj.addBattleExp;
+        if (addBattleExp != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(addBattleExp, writer);
+        }
+        int totalBattleExp = obj.totalBattleExp;
+        if (totalBattleExp != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(totalBattleExp, writer);
+        }
+        structure.TimeReward timeReward = obj.timeReward;
+        if (timeReward != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            SubItemToken token2 = ProtoWriter.StartSubItem((object)timeReward, writer);
+            Write(timeReward, writer);
+            ProtoWriter.EndSubItem(token2, writer);
+        }
+        int moneyCharge = obj.moneyCharge;
+        if (moneyCharge != 0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(moneyCharge, writer);
+        }
+        int moneyFree = obj.moneyFree;
+        if (moneyFree != 0)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(moneyFree, writer);
+        }
+        int addUserExp = obj.addUserExp;
+        if (addUserExp != 0)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(addUserExp, writer);
+        }
+        int totalUserExp = obj.totalUserExp;
+        if (totalUserExp != 0)
+        {
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(totalUserExp, writer);
+        }
+        int addBattleExpPrime = obj.addBattleExpPrime;
+        if (addBattleExpPrime != 0)
+        {
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(addBattleExpPrime, writer);
+        }
+        List<int> levels = obj.levels;
+        if (levels != null)
+        {
+            foreach (int num in levels)
+            {
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(num, writer);
+            }
+        }
+        int newRewardCnt = obj.nowNewRewardCnt;
+        if (newRewardCnt != 0)
+        {
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(newRewardCnt, writer);
+        }
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+
+    private static message.ResOpenTimeReward Read(message.ResOpenTimeReward obj, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local1 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local1, reader);
+                        obj = local1;
+                    }
+                    structure.CardInfo cardInfo1 = obj.cardInfo;
+                    SubItemToken token1 = ProtoReader.StartSubItem(reader);
+                    structure.CardInfo cardInfo2 = Read(cardInfo1, reader);
+                    ProtoReader.EndSubItem(token1, reader);
+                    if (cardInfo2 != null)
+                    {
+                        obj.cardInfo = cardInfo2;
+                        continue;
+                    }
+                    continue;
+                case 2:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local3 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local3, reader);
+                        obj = local3;
+                    }
+                    int num1 = reader.ReadInt32();
+                    obj.addCnt = num1;
+                    continue;
+                case 3:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local5 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local5, reader);
+                        obj = local5;
+                    }
+                    int num2 = reader.ReadInt32();
+                    obj.addBattleExp = num2;
+                    continue;
+                case 4:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local7 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local7, reader);
+                        obj = local7;
+                    }
+                    int num3 = reader.ReadInt32();
+                    obj.totalBattleExp = num3;
+                    continue;
+                case 5:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local9 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local9, reader);
+                        obj = local9;
+                    }
+                    structure.TimeReward timeReward1 = obj.timeReward;
+                    SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                    structure.TimeReward timeReward2 = Read(timeReward1, reader);
+                    ProtoReader.EndSubItem(token2, reader);
+                    if (timeReward2 != null)
+                    {
+                        obj.timeReward = timeReward2;
+                        continue;
+                    }
+                    continue;
+                case 6:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local12 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local12, reader);
+                        obj = local12;
+                    }
+                    int num4 = reader.ReadInt32();
+                    obj.moneyCharge = num4;
+                    continue;
+                case 7:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local14 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local14, reader);
+                        obj = local14;
+                    }
+                    int num5 = reader.ReadInt32();
+                    obj.moneyFree = num5;
+                    continue;
+                case 8:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local16 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local16, reader);
+                        obj = local16;
+                    }
+                    int num6 = reader.ReadInt32();
+                    obj.addUserExp = num6;
+                    continue;
+                case 9:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local18 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local18, reader);
+                        obj = local18;
+                    }
+                    int num7 = reader.ReadInt32();
+                    obj.totalUserExp = num7;
+                    continue;
+                case 10:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local20 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local20, reader);
+                        obj = local20;
+                    }
+                    int num8 = reader.ReadInt32();
+                    obj.addBattleExpPrime = num8;
+                    continue;
+                case 21:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local22 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local22, reader);
+                        obj = local22;
+                    }
+                    List<int> intList = obj.levels;
+                    if (intList == null)
+                        intList = new List<int>();
+                    if (reader.WireType != WireType.String)
+                    {
+                        int num9 = reader.FieldNumber;
+                        do
+                        {
+                            intList.Add(reader.ReadInt32());
+                        }
+                        while (reader.TryReadFieldHeader(num9));
+                        continue;
+                    }
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                        intList.Add(reader.ReadInt32());
+                    ProtoReader.EndSubItem(token, reader);
+                    continue;
+                case 22:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local24 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local24, reader);
+                        obj = local24;
+                    }
+                    int num10 = reader.ReadInt32();
+                    obj.nowNewRewardCnt = num10;
+                    continue;
+                default:
+                    if (obj == null)
+                    {
+                        message.ResOpenTimeReward local25 = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject((object)local25, reader);
+                        obj = local25;
+                    }
+                    reader.AppendExtensionData((IExtensible)obj);
+                    continue;
+            }
+        }
+        if (obj == null)
+        {
+            message.ResOpenTimeReward local = new message.ResOpenTimeReward();
+            ProtoReader.NoteObject((object)local, reader);
+            obj = local;
+        }
+        return obj;
+    }
+
+    private static void Write(message.ResPlayCardGacha obj, ProtoWriter writer)
+    {
+        if (((object)obj).GetType() != typeof(message.ResPlayCardGacha))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResPlayCardGacha), ((object)obj).GetType());
+        List<structure.CardInfo> forEffect = obj.forEffect;
+        if (forEffect != null)
+        {
+            foreach (structure.CardInfo cardInfo in forEffect)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object)cardInfo, writer);
+                Write(cardInfo, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<int> addBbattleExp = obj.addBbattleExp;
+        if (addBbattleExp != null)
+        {
+            foreach (int num in addBbattleExp)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(num, writer);
+            }
+        }
+        int totalBattleExp = obj.totalBattleExp;
+        if (totalBattleExp != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(totalBattleExp, writer);
+        }
+        List<structure.CardInfo> forUpdate = obj.forUpdate;
+        if (forUpdate != null)
+        {
+            foreach (structure.CardInfo cardInfo in forUpdate)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object)cardInfo, writer);
+                Write(cardInfo, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        structure.CardGacha gachaInfo = obj.gachaInfo;
+        if (gachaInfo != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem((object)gachaInfo, writer);
+            Write(gachaInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        int moneyCharge = obj.moneyCharge;
+        if (moneyCharge != 0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(moneyCharge, writer);
+        }
+        int moneyFree = obj.moneyFree;
+        if (moneyFree != 0)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(moneyFree, writer);
+        }
+        int ticketHeroGacha = obj.ticketHeroGacha;
+        if (ticketHeroGacha != 0)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(ticketHeroGacha, writer);
+        }
+        structure.TicketInfo ticketInfo = obj.ticketInfo;
+        if (ticketInfo != null)
+        {
+            ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem((object)ticketInfo, writer);
+            Write(ticketInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        structure.UserMedalInfo userMedalInfo = obj.userMedalInfo;
+        if (userMedalInfo != null)
+        {
+            ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem((object)userMedalInfo, writer);
+            Write(userMedalInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        List<structure.TicketInfo> getTicketInfo1 = obj.getTicketInfo;
+        if (getTicketInfo1 != null)
+        {
+            foreach (structure.TicketInfo ticketInfo1 in getTicketInfo1)
+            {
+                ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object)ticketInfo1, writer);
+                Write(ticketInfo1, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<structure.TicketInfo> useTicketInfo1 = obj.useTicketInfo;
+        if (useTicketInfo1 != null)
+        {
+            foreach (structure.TicketInfo ticketInfo1 in useTicketInfo1)
+            {
+                ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem((object)ticketInfo1, writer);
+                Write(ticketInfo1, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        List<int> addBattleExpPrime = obj.addBattleExpPrime;
+        if (addBattleExpPrime != null)
+        {
+            foreach (int num in addBattleExpPrime)
+            {
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(num, writer);
+            }
+        }
+        List<int> getRewardId = obj.getRewardId;
+        if (getRewardId != null)
+        {
+            foreach (int num in getRewardId)
+            {
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(num, writer);
+            }
+        }
+        message.ResPlayCardGacha.FixedResult fixedResult = obj.fixedResult;
+        if (fixedResult != (message.ResPlayCardGacha.FixedResult)0)
+        {
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            switch (fixedResult)
+            {
+                case (message.ResPlayCardGacha.FixedResult)0:
+                    ProtoWriter.WriteInt32(0, writer);
+                    break;
+                case (message.ResPlayCardGacha.FixedResult)1:
+                    ProtoWriter.WriteInt32(1, writer);
+                    break;
+                case (message.ResPlayCardGacha.FixedResult)2:
+                    ProtoWriter.WriteInt32(2, writer);
+                    break;
+                case (message.ResPlayCardGacha.FixedResult)3:
+                    ProtoWriter.WriteInt32(3, writer);
+                    break;
+                default:
+                    ProtoWriter.ThrowEnumException(writer, (object)fixedResult);
+                    break;
+            }
+        }
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+}

@@ -1,0 +1,759 @@
+using System;
+using ProtoBuf.Meta;
+using System.Collections.Generic;
+using ProtoBuf;
+using message;
+using structure;
+
+public sealed class TalvoRio : TypeModel
+{
+	private static DbgResClearAllUserMedal Read(DbgResClearAllUserMedal instance, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			default:
+				if (instance == null)
+				{
+					DbgResClearAllUserMedal dbgResClearAllUserMedal = (DbgResClearAllUserMedal)(object)(instance = new DbgResClearAllUserMedal());
+					ProtoReader.NoteObject(dbgResClearAllUserMedal, reader);
+				}
+				reader.AppendExtensionData((IExtensible)instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					DbgResClearAllUserMedal dbgResClearAllUserMedal2 = (DbgResClearAllUserMedal)(object)(instance = new DbgResClearAllUserMedal());
+					ProtoReader.NoteObject(dbgResClearAllUserMedal2, reader);
+				}
+				List<UserMedalInfo> list = instance.userMedalInfoList ?? new List<UserMedalInfo>();
+				int fieldNumber2 = reader.FieldNumber;
+				do
+				{
+					List<UserMedalInfo> list2 = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					UserMedalInfo item = Read((UserMedalInfo)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list2.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber2));
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			instance = new DbgResClearAllUserMedal();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+
+	private static void Write(DbgResClearTutorial instance, ProtoWriter writer)
+	{
+		if (((object)instance).GetType() != typeof(DbgResClearTutorial))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResClearTutorial), ((object)instance).GetType());
+		}
+		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+	}
+
+	private static DbgResClearTutorial Read(DbgResClearTutorial instance, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (instance == null)
+			{
+				DbgResClearTutorial dbgResClearTutorial = (DbgResClearTutorial)(object)(instance = new DbgResClearTutorial());
+				ProtoReader.NoteObject(dbgResClearTutorial, reader);
+			}
+			reader.AppendExtensionData((IExtensible)instance);
+		}
+		if (instance == null)
+		{
+			instance = new DbgResClearTutorial();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+
+	private static void Write(DbgResCreateRoom instance, ProtoWriter writer)
+	{
+		if (((object)instance).GetType() != typeof(DbgResCreateRoom))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResCreateRoom), ((object)instance).GetType());
+		}
+		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+	}
+
+	private static DbgResCreateRoom Read(DbgResCreateRoom instance, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (instance == null)
+			{
+				DbgResCreateRoom dbgResCreateRoom = (DbgResCreateRoom)(object)(instance = new DbgResCreateRoom());
+				ProtoReader.NoteObject(dbgResCreateRoom, reader);
+			}
+			reader.AppendExtensionData((IExtensible)instance);
+		}
+		if (instance == null)
+		{
+			instance = new DbgResCreateRoom();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+
+	private static void Write(DbgResFinishBattle instance, ProtoWriter writer)
+	{
+		if (((object)instance).GetType() != typeof(DbgResFinishBattle))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResFinishBattle), ((object)instance).GetType());
+		}
+		if (instance.user != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(instance.user, writer);
+			Write(instance.user, writer);
+			ProtoWriter.EndSubItem(token, writer);
+		}
+		if (instance.newTimeReward != null)
+		{
+			List<TimeReward> list = instance.newTimeReward;
+			foreach (TimeReward item in list)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		if (instance.missionResults != null)
+		{
+			List<Mission> list2 = instance.missionResults;
+			foreach (Mission item2 in list2)
+			{
+				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
+				Write(item2, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		int num = instance.addBattlePoint;
+		if (num != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num, writer);
+		}
+		DbgResFinishBattle.RankResult num2 = instance.rankResult;
+		if (num2 != DbgResFinishBattle.RankResult.Above)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			switch (num2)
+			{
+			default:
+				ProtoWriter.ThrowEnumException(writer, num2);
+				break;
+			case DbgResFinishBattle.RankResult.Above:
+				ProtoWriter.WriteInt32(1, writer);
+				break;
+			case DbgResFinishBattle.RankResult.Same:
+				ProtoWriter.WriteInt32(2, writer);
+				break;
+			case DbgResFinishBattle.RankResult.Under:
+				ProtoWriter.WriteInt32(3, writer);
+				break;
+			}
+		}
+		bool flag = instance.isMostRankUp;
+		if (flag)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteBoolean(flag, writer);
+		}
+		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+	}
+
+	private static DbgResFinishBattle Read(DbgResFinishBattle instance, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			default:
+				if (instance == null)
+				{
+					DbgResFinishBattle dbgResFinishBattle = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
+					ProtoReader.NoteObject(dbgResFinishBattle, reader);
+				}
+				reader.AppendExtensionData((IExtensible)instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					DbgResFinishBattle dbgResFinishBattle2 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
+					ProtoReader.NoteObject(dbgResFinishBattle2, reader);
+				}
+				User user = instance.user;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				User readUser = Read(user, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (readUser != null)
+				{
+					instance.user = readUser;
+				}
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					DbgResFinishBattle dbgResFinishBattle3 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
+					ProtoReader.NoteObject(dbgResFinishBattle3, reader);
+				}
+				List<TimeReward> list = instance.newTimeReward ?? new List<TimeReward>();
+				int fieldNumber2 = reader.FieldNumber;
+				do
+				{
+					List<TimeReward> list2 = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					TimeReward item = Read((TimeReward)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list2.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber2));
+				break;
+			}
+			case 3:
+			{
+				if (instance == null)
+				{
+					DbgResFinishBattle dbgResFinishBattle4 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
+					ProtoReader.NoteObject(dbgResFinishBattle4, reader);
+				}
+				List<Mission> list3 = instance.missionResults ?? new List<Mission>();
+				int fieldNumber3 = reader.FieldNumber;
+				do
+				{
+					List<Mission> list4 = list3;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					Mission item2 = Read((Mission)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list4.Add(item2);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber3));
+				break;
+			}
+			case 4:
+				if (instance == null)
+				{
+					DbgResFinishBattle dbgResFinishBattle5 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
+					ProtoReader.NoteObject(dbgResFinishBattle5, reader);
+				}
+				instance.addBattlePoint = reader.ReadInt32();
+				break;
+			case 5:
+				if (instance == null)
+				{
+					DbgResFinishBattle dbgResFinishBattle6 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
+					ProtoReader.NoteObject(dbgResFinishBattle6, reader);
+				}
+				instance.rankResult = Read(instance.rankResult, reader);
+				break;
+			case 6:
+				if (instance == null)
+				{
+					DbgResFinishBattle dbgResFinishBattle7 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
+					ProtoReader.NoteObject(dbgResFinishBattle7, reader);
+				}
+				instance.isMostRankUp = reader.ReadBoolean();
+				break;
+			}
+		}
+		if (instance == null)
+		{
+			instance = new DbgResFinishBattle();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+
+	private static void Write(DbgResFinishBattle.RankResult enumValueParameterName, ProtoWriter writer)
+	{
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		switch (enumValueParameterName)
+		{
+		default:
+			ProtoWriter.ThrowEnumException(writer, enumValueParameterName);
+			break;
+		case DbgResFinishBattle.RankResult.Above:
+			ProtoWriter.WriteInt32(1, writer);
+			break;
+		case DbgResFinishBattle.RankResult.Same:
+			ProtoWriter.WriteInt32(2, writer);
+			break;
+		case DbgResFinishBattle.RankResult.Under:
+			ProtoWriter.WriteInt32(3, writer);
+			break;
+		}
+	}
+
+	private static DbgResFinishBattle.RankResult Read(DbgResFinishBattle.RankResult enumValueParameterName, ProtoReader reader)
+	{
+		DbgResFinishBattle.RankResult result = default(DbgResFinishBattle.RankResult);
+		int num = reader.ReadInt32();
+		switch (num)
+		{
+		default:
+			reader.ThrowEnumException(typeof(DbgResFinishBattle.RankResult), num);
+			break;
+		case 1:
+			result = DbgResFinishBattle.RankResult.Above;
+			break;
+		case 2:
+			result = DbgResFinishBattle.RankResult.Same;
+			break;
+		case 3:
+			result = DbgResFinishBattle.RankResult.Under;
+			break;
+		}
+		return result;
+	}
+
+	private static void Write(DbgResGetEventLogs instance, ProtoWriter writer)
+	{
+		if (((object)instance).GetType() != typeof(DbgResGetEventLogs))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetEventLogs), ((object)instance).GetType());
+		}
+		if (instance.eventLogs != null)
+		{
+			List<EventLog> list = instance.eventLogs;
+			foreach (EventLog item in list)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+	}
+
+	private static DbgResGetEventLogs Read(DbgResGetEventLogs instance, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			default:
+				if (instance == null)
+				{
+					DbgResGetEventLogs dbgResGetEventLogs = (DbgResGetEventLogs)(object)(instance = new DbgResGetEventLogs());
+					ProtoReader.NoteObject(dbgResGetEventLogs, reader);
+				}
+				reader.AppendExtensionData((IExtensible)instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					DbgResGetEventLogs dbgResGetEventLogs2 = (DbgResGetEventLogs)(object)(instance = new DbgResGetEventLogs());
+					ProtoReader.NoteObject(dbgResGetEventLogs2, reader);
+				}
+				List<EventLog> list = instance.eventLogs ?? new List<EventLog>();
+				int fieldNumber2 = reader.FieldNumber;
+				do
+				{
+					List<EventLog> list2 = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					EventLog item = Read((EventLog)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list2.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber2));
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			instance = new DbgResGetEventLogs();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+
+	private static void Write(DbgResGetHighlight instance, ProtoWriter writer)
+	{
+		if (((object)instance).GetType() != typeof(DbgResGetHighlight))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetHighlight), ((object)instance).GetType());
+		}
+		if (instance.arenaRoom != null)
+		{
+			List<DbgResGetHighlight.RoomInfo> list = instance.arenaRoom;
+			foreach (DbgResGetHighlight.RoomInfo item in list)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		if (instance.customRoom != null)
+		{
+			List<DbgResGetHighlight.RoomInfo> list2 = instance.customRoom;
+			foreach (DbgResGetHighlight.RoomInfo item2 in list2)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
+				Write(item2, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		if (instance.rewardLoginIdList != null)
+		{
+			List<int> list3 = instance.rewardLoginIdList;
+			foreach (int item3 in list3)
+			{
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(item3, writer);
+			}
+		}
+		if (instance.rewardLoginStraightList != null)
+		{
+			List<RewardLoginStraight> list4 = instance.rewardLoginStraightList;
+			foreach (RewardLoginStraight item4 in list4)
+			{
+				ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item4, writer);
+				Write(item4, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		int num = instance.loginRewardId;
+		if (num != 0)
+		{
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num, writer);
+		}
+		int num2 = instance.newRewardCnt;
+		if (num2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num2, writer);
+		}
+		int num3 = instance.newMissionCnt;
+		if (num3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num3, writer);
+		}
+		int num4 = instance.achievedMissionCnt;
+		if (num4 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num4, writer);
+		}
+		int num5 = instance.rewardCnt;
+		if (num5 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num5, writer);
+		}
+		int num6 = instance.followerNum;
+		if (num6 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num6, writer);
+		}
+		int num7 = instance.preFollowerNum;
+		if (num7 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num7, writer);
+		}
+		int num8 = instance.playableCardGachaCnt;
+		if (num8 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num8, writer);
+		}
+		int num9 = instance.playableHeroGachaCnt;
+		if (num9 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num9, writer);
+		}
+		if (instance.tweetInfo != null)
+		{
+			List<TweetInfo> list5 = instance.tweetInfo;
+			foreach (TweetInfo item5 in list5)
+			{
+				ProtoWriter.WriteFieldHeader(51, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item5, writer);
+				Write(item5, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+	}
+
+	private static DbgResGetHighlight Read(DbgResGetHighlight instance, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+			default:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight, reader);
+				}
+				reader.AppendExtensionData((IExtensible)instance);
+				break;
+			case 1:
+			{
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight2 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight2, reader);
+				}
+				List<DbgResGetHighlight.RoomInfo> list = instance.arenaRoom ?? new List<DbgResGetHighlight.RoomInfo>();
+				int fieldNumber3 = reader.FieldNumber;
+				do
+				{
+					List<DbgResGetHighlight.RoomInfo> list2 = list;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					DbgResGetHighlight.RoomInfo item = Read((DbgResGetHighlight.RoomInfo)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list2.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber3));
+				break;
+			}
+			case 2:
+			{
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight3 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight3, reader);
+				}
+				List<DbgResGetHighlight.RoomInfo> list3 = instance.customRoom ?? new List<DbgResGetHighlight.RoomInfo>();
+				int fieldNumber2 = reader.FieldNumber;
+				do
+				{
+					List<DbgResGetHighlight.RoomInfo> list4 = list3;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					DbgResGetHighlight.RoomInfo item2 = Read((DbgResGetHighlight.RoomInfo)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list4.Add(item2);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber2));
+				break;
+			}
+			case 11:
+			{
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight4 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight4, reader);
+				}
+				List<int> list5 = instance.rewardLoginIdList ?? new List<int>();
+				if (reader.WireType != WireType.String)
+				{
+					int fieldNumber5 = reader.FieldNumber;
+					do
+					{
+						list5.Add(reader.ReadInt32());
+					}
+					while (reader.TryReadFieldHeader(fieldNumber5));
+					break;
+				}
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				while (ProtoReader.HasSubValue(WireType.Variant, reader))
+				{
+					list5.Add(reader.ReadInt32());
+				}
+				ProtoReader.EndSubItem(token, reader);
+				break;
+			}
+			case 12:
+			{
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight5 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight5, reader);
+				}
+				List<RewardLoginStraight> list6 = instance.rewardLoginStraightList ?? new List<RewardLoginStraight>();
+				int fieldNumber4 = reader.FieldNumber;
+				do
+				{
+					List<RewardLoginStraight> list7 = list6;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					RewardLoginStraight item3 = Read((RewardLoginStraight)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list7.Add(item3);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber4));
+				break;
+			}
+			case 13:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight6 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight6, reader);
+				}
+				instance.loginRewardId = reader.ReadInt32();
+				break;
+			case 21:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight7 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight7, reader);
+				}
+				instance.newRewardCnt = reader.ReadInt32();
+				break;
+			case 22:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight8 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight8, reader);
+				}
+				instance.newMissionCnt = reader.ReadInt32();
+				break;
+			case 23:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight9 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight9, reader);
+				}
+				instance.achievedMissionCnt = reader.ReadInt32();
+				break;
+			case 24:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight10 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight10, reader);
+				}
+				instance.rewardCnt = reader.ReadInt32();
+				break;
+			case 31:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight11 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight11, reader);
+				}
+				instance.followerNum = reader.ReadInt32();
+				break;
+			case 32:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight12 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight12, reader);
+				}
+				instance.preFollowerNum = reader.ReadInt32();
+				break;
+			case 41:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight13 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight13, reader);
+				}
+				instance.playableCardGachaCnt = reader.ReadInt32();
+				break;
+			case 42:
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight14 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight14, reader);
+				}
+				instance.playableHeroGachaCnt = reader.ReadInt32();
+				break;
+			case 51:
+			{
+				if (instance == null)
+				{
+					DbgResGetHighlight dbgResGetHighlight15 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
+					ProtoReader.NoteObject(dbgResGetHighlight15, reader);
+				}
+				List<TweetInfo> list8 = instance.tweetInfo ?? new List<TweetInfo>();
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					List<TweetInfo> list9 = list8;
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					TweetInfo item4 = Read((TweetInfo)null, reader);
+					ProtoReader.EndSubItem(token, reader);
+					list9.Add(item4);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+				break;
+			}
+			}
+		}
+		if (instance == null)
+		{
+			instance = new DbgResGetHighlight();
+			ProtoReader.NoteObject(instance, reader);
+		}
+		return instance;
+	}
+
+	private static void Write(DbgResGetHighlight.RoomInfo instance, ProtoWriter writer)
+	{
+		if (((object)instance).GetType() != typeof(DbgResGetHighlight.RoomInfo))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetHighlight.RoomInfo), ((object)instance).GetType());
+		}
+		int num = instance.userId;
+		if (num != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num, writer);
+		}
+		string text = instance.userName;
+		if (text != null && text != "")
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(text, writer);
+		}
+		int num2 = instance.userIcon;
+		if (num2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num2, writer);
+		}
+		string text2 = instance.userMessage;
+		if (text2 != null && text2 != "")
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteString(text2, writer);
+		}
+		int num3 = instance.roomId;
+		if (num3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num3, writer);
+		}
+		int num4 = instance.time;
+		if (num4 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num4, writer);
+		}
+		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+	}
+}
