@@ -95,10 +95,10 @@ namespace structure
 			set { _totalBattleScore = value; }
 		}
 		
-		private structure.common.BattleType _battleType = structure.common.BattleType.BATTLE_TYPE_RANKING;
+		private common.BattleType _battleType = common.BattleType.BATTLE_TYPE_RANKING;
 		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"battleType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(structure.common.BattleType.BATTLE_TYPE_RANKING)]
-		public structure.common.BattleType battleType
+		[global::System.ComponentModel.DefaultValue(common.BattleType.BATTLE_TYPE_RANKING)]
+		public common.BattleType battleType
 		{
 			get { return _battleType; }
 			set { _battleType = value; }
