@@ -62,7 +62,7 @@ public sealed partial class TalvoRio : TypeModel
         int num = instance.sendCount;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         List<PacketArrivalTimeReport> list = instance.reportList;
@@ -160,13 +160,13 @@ public sealed partial class TalvoRio : TypeModel
         int num = instance.mainDeckNo;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         int num2 = instance.friendDeckNo;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -245,7 +245,7 @@ public sealed partial class TalvoRio : TypeModel
         int num = instance.guildId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         string guildUserMessage = instance.guildUserMessage;
@@ -309,7 +309,7 @@ public sealed partial class TalvoRio : TypeModel
         int num = instance.mainHeroId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         List<ReqSetHeroList.Variation> list = instance.variationlist;
@@ -388,13 +388,13 @@ public sealed partial class TalvoRio : TypeModel
         int num = instance.heroId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         int num2 = instance.variationNo;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -454,25 +454,25 @@ public sealed partial class TalvoRio : TypeModel
         int num = instance.heroId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         int num2 = instance.costumeNo;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = instance.userMedalType;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num3, writer);
         }
         int num4 = instance.heroMedalIndex;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num4, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -548,7 +548,7 @@ public sealed partial class TalvoRio : TypeModel
         int num = instance.guildId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -659,7 +659,7 @@ public sealed partial class TalvoRio : TypeModel
         int num = instance.version;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
@@ -709,7 +709,7 @@ public sealed partial class TalvoRio : TypeModel
         {
             foreach (int value in list)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(value, writer);
             }
         }
@@ -744,7 +744,7 @@ public sealed partial class TalvoRio : TypeModel
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             list.Add(reader.ReadInt32());
                         }
@@ -775,21 +775,21 @@ public sealed partial class TalvoRio : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqStartBattle), instance.GetType());
         }
         BattleType battleType = instance.battleType;
-        if (battleType != BattleType.NONE)
+        if (battleType != BattleType.BATTLE_TYPE_RANKING)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (battleType)
             {
-                case BattleType.NONE:
+                case BattleType.BATTLE_TYPE_RANKING:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case BattleType.QUEST:
+                case BattleType.BATTLE_ARENA_ATTACKER:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case BattleType.ARENA:
+                case BattleType.BATTLE_ARENA_DEFENDER:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case BattleType.DIRECT:
+                case BattleType.BATTLE_AREA:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
@@ -800,7 +800,7 @@ public sealed partial class TalvoRio : TypeModel
         int num = instance.sourceId;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         string battleId = instance.battleId;

@@ -14,31 +14,31 @@ public sealed partial class TalvoRio : TypeModel
         int num1 = a.cardId;
         if (num1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num1, b);
         }
         int num2 = a.exp;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(num2, b);
         }
         int num3 = a.count;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num3, b);
         }
         int num4 = a.limitBreak;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt32(num4, b);
         }
         int num5 = a.acquisitionDate;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(num5, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -97,43 +97,43 @@ public sealed partial class TalvoRio : TypeModel
         int num1 = a.index;
         if (num1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num1, b);
         }
         bool flag = a.isLock;
         if (flag)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteBoolean(flag, b);
         }
         int num2 = a.iconNo;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num2, b);
         }
         int num3 = a.card1;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
             ProtoWriter.WriteInt32(num3, b);
         }
         int num4 = a.card2;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
             ProtoWriter.WriteInt32(num4, b);
         }
         int num5 = a.card3;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
             ProtoWriter.WriteInt32(num5, b);
         }
         int num6 = a.card4;
         if (num6 != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
             ProtoWriter.WriteInt32(num6, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
@@ -202,7 +202,7 @@ public sealed partial class TalvoRio : TypeModel
         int num1 = a.id;
         if (num1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(num1, b);
         }
         Position position = a.position;
@@ -375,31 +375,31 @@ public sealed partial class TalvoRio : TypeModel
         long num1 = a.monoHeapSize;
         if (num1 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt64(num1, b);
         }
         long num2 = a.monoUsedSize;
         if (num2 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt64(num2, b);
         }
         long num3 = a.totalAllocatedMemory;
         if (num3 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt64(num3, b);
         }
         long num4 = a.totalReservedMemory;
         if (num4 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt64(num4, b);
         }
         long num5 = a.date;
         if (num5 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteInt64(num5, b);
         }
         string str2 = a.version;
@@ -495,13 +495,13 @@ public sealed partial class TalvoRio : TypeModel
         long num1 = a.id;
         if (num1 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt64(num1, b);
         }
         EventLog.Type type = a.type;
         if (type != EventLog.Type.BATTLE)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             switch (type)
             {
                 case EventLog.Type.BATTLE:
@@ -521,13 +521,13 @@ public sealed partial class TalvoRio : TypeModel
         int num2 = a.userId;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
             ProtoWriter.WriteInt32(num2, b);
         }
         long num3 = a.timeMilliseconds;
         if (num3 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteInt64(num3, b);
         }
         BattleEvent battleEvent = a.battleEvent;
@@ -615,7 +615,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(EventLog.Type a, ProtoWriter b)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         switch (a)
         {
             case EventLog.Type.BATTLE:

@@ -31,7 +31,7 @@ public sealed partial class TalvoRio: TypeModel {
 		global::message.ReqBuyPrimeByBitMoney ____value = ____instance;
 		int ____int = ____value.purchaseId;
 		if (____int != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____int, writer);
 		}
 		byte[] ____bytes = ____value.userPrint;
@@ -74,7 +74,7 @@ public sealed partial class TalvoRio: TypeModel {
 		message.ReqCancelJoinGuild ____value = ____instance;
 		int ____int = ____value.guildId;
 		if (____int != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____int, writer);
 		}
 		ProtoWriter.AppendExtensionData(____instance, writer);
@@ -107,12 +107,12 @@ public sealed partial class TalvoRio: TypeModel {
 		message.ReqChangeCustomUserState ____value = ____instance;
 		int ____int = ____value.roomId;
 		if (____int != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____int, writer);
 		}
 		bool ____boolean = ____value.changeTeam;
 		if (____boolean) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(____boolean, writer);
 		}
 		ProtoWriter.AppendExtensionData(____instance, writer);
@@ -150,12 +150,12 @@ public sealed partial class TalvoRio: TypeModel {
 		global::message.ReqChangeFavoriteFollow ____value = ____instance;
 		int ____int = ____value.userId;
 		if (____int != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____int, writer);
 		}
 		bool ____boolean = ____value.favoriteFlg;
 		if (____boolean) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(____boolean, writer);
 		}
 		ProtoWriter.AppendExtensionData(____instance, writer);
@@ -215,12 +215,12 @@ public sealed partial class TalvoRio: TypeModel {
 		message.ReqChangeRandomMission ____value = ____instance;
 		long ____l = ____value.missionSeq;
 		if (____l != default(long)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(____l, writer);
 		}
 		int ____int = ____value.missionId;
 		if (____int != default(int)) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____int, writer);
 		}
 		ProtoWriter.AppendExtensionData(____instance, writer);
@@ -258,18 +258,18 @@ public sealed partial class TalvoRio: TypeModel {
 		message.ReqChangeSaveDataConnectStatus ____value = ____instance;
 		global::common.SaveConnectAccountType ____en = ____value.saveConnectAccountType;
 		if (____en != default(global::common.SaveConnectAccountType)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (____en) {
-				case global::common.SaveConnectAccountType.CONNECT_NONE:
+				case global::common.SaveConnectAccountType.SAVE_CONNECT_ACCOUNT_TYPE_NONE:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
-				case global::common.SaveConnectAccountType.CONNECT_SMARTPHONE_AUTH: 
+				case global::common.SaveConnectAccountType.GuestAccount: 
 					ProtoWriter.WriteInt32(1, writer);
 					break;
-				case global::common.SaveConnectAccountType.CONNECT_GAMECENTER: 
+				case global::common.SaveConnectAccountType.RestoreAccount: 
 					ProtoWriter.WriteInt32(2, writer);
 					break;
-				case global::common.SaveConnectAccountType.CONNECT_GOOGLEPLAYGAMES: 
+				case global::common.SaveConnectAccountType.TalsaLinID: 
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
@@ -290,16 +290,16 @@ public sealed partial class TalvoRio: TypeModel {
 					int rawValue = reader.ReadInt32();
 					switch (rawValue) {
 						case 0:
-							accountType = global::common.SaveConnectAccountType.CONNECT_NONE;
+							accountType = global::common.SaveConnectAccountType.SAVE_CONNECT_ACCOUNT_TYPE_NONE;
 							break;
 						case 1:
-							accountType = global::common.SaveConnectAccountType.CONNECT_SMARTPHONE_AUTH;
+							accountType = global::common.SaveConnectAccountType.GuestAccount;
 							break;
 						case 2:
-							accountType = global::common.SaveConnectAccountType.CONNECT_GAMECENTER;
+							accountType = global::common.SaveConnectAccountType.RestoreAccount;
 							break;
 						case 3:
-							accountType = global::common.SaveConnectAccountType.CONNECT_GOOGLEPLAYGAMES;
+							accountType = global::common.SaveConnectAccountType.TalsaLinID;
 							break;
 						default:
 							reader.ThrowEnumException(typeof (global::common.SaveConnectAccountType), rawValue);
@@ -325,12 +325,12 @@ public sealed partial class TalvoRio: TypeModel {
 		message.ReqChargeItem ____value = ____instance;
 		int ____int = ____value.purchaseId;
 		if (____int != default(int)) {
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____int, writer);
 		}
 		long ____l = ____value.delivery_tx_id;
 		if (____l != default(long)) {
-			ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(____l, writer);
 		}
 		string ____s = ____value.delivery_recepit;
@@ -429,7 +429,7 @@ public sealed partial class TalvoRio: TypeModel {
 		message.ReqCheckCompetitionPassword ____value = ____instance;
 		int ____int = ____value.roomId;
 		if (____int != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____int, writer);
 		}
 		string ____s = ____value.password;
@@ -472,12 +472,12 @@ public sealed partial class TalvoRio: TypeModel {
 		message.ReqCheckLimitedPurchase ____value = ____instance;
 		int ____int = ____value.userId;
 		if (____int != default(int)) {
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____int, writer);
 		}
 		int ____purchaseId = ____value.purchaseId;
 		if (____purchaseId != default(int)) {
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____purchaseId, writer);
 		}
 		ProtoWriter.AppendExtensionData(____instance, writer);
@@ -558,7 +558,7 @@ public sealed partial class TalvoRio: TypeModel {
 		global::message.ReqCloseGuild ____value = ____instance;
 		int ____int = ____value.guildId;
 		if (____int != default(int)) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(____int, writer);
 		}
 		ProtoWriter.AppendExtensionData(____instance, writer);

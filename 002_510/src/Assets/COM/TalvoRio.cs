@@ -61,46 +61,46 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(value)
 			{
-				case structure.BattleReplayHeader.PublishStatus.RT:
+				case structure.BattleReplayHeader.PublishStatus.Published:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.RT_GUARANTEE:
+				case structure.BattleReplayHeader.PublishStatus.RoomLost:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BOSS_RAID_CURRENT:
+				case structure.BattleReplayHeader.PublishStatus.InvalidBattle:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BOSS_RAID_PAST:
+				case structure.BattleReplayHeader.PublishStatus.MissingUser:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BOSS_RAID_LOBBY_CURRENT:
+				case structure.BattleReplayHeader.PublishStatus.NotJoined:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BOSS_RAID_LOBBY_PAST:
+				case structure.BattleReplayHeader.PublishStatus.AlternativeHostNotFound:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_CUURENT:
+				case structure.BattleReplayHeader.PublishStatus.SendTimeOut:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_PAST:
+				case structure.BattleReplayHeader.PublishStatus.ReturningPlayer:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_9:
+				case structure.BattleReplayHeader.PublishStatus.AlternativePlayer:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_10:
+				case structure.BattleReplayHeader.PublishStatus.NotHost:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_11:
+				case structure.BattleReplayHeader.PublishStatus.WaitSyncBlocking:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.ARENA_DEF:
+				case structure.BattleReplayHeader.PublishStatus.Dropped:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 901, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.BUDDY_AREA:
+				case structure.BattleReplayHeader.PublishStatus.Resend:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 902, dest);
 					break;
-				case structure.BattleReplayHeader.PublishStatus.UNKNOWN:
+				case structure.BattleReplayHeader.PublishStatus.Unknown:
 					ProtoBuf.ProtoWriter.WriteInt32((int) 999, dest);
 					break;
 				default:
@@ -116,46 +116,46 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 			switch(number)
 			{
 				case 0:
-					result = structure.BattleReplayHeader.PublishStatus.RT;
+					result = structure.BattleReplayHeader.PublishStatus.Published;
 					break;
 				case 1:
-					result = structure.BattleReplayHeader.PublishStatus.RT_GUARANTEE;
+					result = structure.BattleReplayHeader.PublishStatus.RoomLost;
 					break;
 				case 2:
-					result = structure.BattleReplayHeader.PublishStatus.BOSS_RAID_CURRENT;
+					result = structure.BattleReplayHeader.PublishStatus.InvalidBattle;
 					break;
 				case 3:
-					result = structure.BattleReplayHeader.PublishStatus.BOSS_RAID_PAST;
+					result = structure.BattleReplayHeader.PublishStatus.MissingUser;
 					break;
 				case 4:
-					result = structure.BattleReplayHeader.PublishStatus.BOSS_RAID_LOBBY_CURRENT;
+					result = structure.BattleReplayHeader.PublishStatus.NotJoined;
 					break;
 				case 5:
-					result = structure.BattleReplayHeader.PublishStatus.BOSS_RAID_LOBBY_PAST;
+					result = structure.BattleReplayHeader.PublishStatus.AlternativeHostNotFound;
 					break;
 				case 6:
-					result = structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_CUURENT;
+					result = structure.BattleReplayHeader.PublishStatus.SendTimeOut;
 					break;
 				case 7:
-					result = structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_PAST;
+					result = structure.BattleReplayHeader.PublishStatus.ReturningPlayer;
 					break;
 				case 8:
-					result = structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_9;
+					result = structure.BattleReplayHeader.PublishStatus.AlternativePlayer;
 					break;
 				case 9:
-					result = structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_10;
+					result = structure.BattleReplayHeader.PublishStatus.NotHost;
 					break;
 				case 10:
-					result = structure.BattleReplayHeader.PublishStatus.BOSS_RAID_ARENA_11;
+					result = structure.BattleReplayHeader.PublishStatus.WaitSyncBlocking;
 					break;
 				case 901:
-					result = structure.BattleReplayHeader.PublishStatus.ARENA_DEF;
+					result = structure.BattleReplayHeader.PublishStatus.Dropped;
 					break;
 				case 902:
-					result = structure.BattleReplayHeader.PublishStatus.BUDDY_AREA;
+					result = structure.BattleReplayHeader.PublishStatus.Resend;
 					break;
 				case 999:
-					result = structure.BattleReplayHeader.PublishStatus.UNKNOWN;
+					result = structure.BattleReplayHeader.PublishStatus.Unknown;
 					break;
 				default:
 					source.ThrowEnumException(typeof(structure.BattleReplayHeader.PublishStatus), number);
@@ -262,7 +262,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				switch(val15)
 				{
-					case common.BattleType.BATTLE:
+					case common.BattleType.BATTLE_TYPE_RANKING:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 						break;
 					case common.BattleType.BATTLE_ARENA_ATTACKER:
@@ -377,7 +377,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 						switch(battleTypeValue)
 						{
 							case 0:
-								battleType = common.BattleType.BATTLE;
+								battleType = common.BattleType.BATTLE_TYPE_RANKING;
 								break;
 							case 1:
 								battleType = common.BattleType.BATTLE_ARENA_ATTACKER;
@@ -461,49 +461,49 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				switch(val8)
 				{
-					case structure.BattleRank.NONE:
+					case structure.BattleRank.BATTLE_RANK_F:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
 						break;
-					case structure.BattleRank.F:
+					case structure.BattleRank.BATTLE_RANK_E:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
 						break;
-					case structure.BattleRank.E:
+					case structure.BattleRank.BATTLE_RANK_D:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
 						break;
-					case structure.BattleRank.D:
+					case structure.BattleRank.BATTLE_RANK_C:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
 						break;
-					case structure.BattleRank.C:
+					case structure.BattleRank.BATTLE_RANK_B:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
 						break;
-					case structure.BattleRank.B:
+					case structure.BattleRank.BATTLE_RANK_A:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
 						break;
-					case structure.BattleRank.A:
+					case structure.BattleRank.BATTLE_RANK_S:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
 						break;
-					case structure.BattleRank.S:
+					case structure.BattleRank.BATTLE_RANK_S2:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
 						break;
-					case structure.BattleRank.SS:
+					case structure.BattleRank.BATTLE_RANK_S3:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
 						break;
-					case structure.BattleRank.SSS:
+					case structure.BattleRank.BATTLE_RANK_S4:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
 						break;
-					case structure.BattleRank.SSSPlus:
+					case structure.BattleRank.BATTLE_RANK_S5:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
 						break;
-					case structure.BattleRank.SSSPlusPlus:
+					case structure.BattleRank.BATTLE_RANK_S6:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
 						break;
-					case structure.BattleRank.EX:
+					case structure.BattleRank.BATTLE_RANK_S7:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
 						break;
-					case structure.BattleRank.EX_PLUS:
+					case structure.BattleRank.BATTLE_RANK_S8:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
 						break;
-					case structure.BattleRank.UR:
+					case structure.BattleRank.BATTLE_RANK_S9:
 						ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
 						break;
 					default:

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf
-{
+using ProtoBuf;
 
     public sealed partial class TalvoRio : global::ProtoBuf.Meta.TypeModel
     {
@@ -63,21 +62,21 @@ namespace ProtoBuf
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.FriendInformation), instance.GetType());
             }
             var typeVal = instance.type;
-            if (typeVal != global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST)
+            if (typeVal != global::structure.FriendInformation.Type.CardGet)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 switch (typeVal)
                 {
-                    case global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST, dest); break;
-                    case global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST, dest); break;
-                    case global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST, dest); break;
+                    case global::structure.FriendInformation.Type.CardGet: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CardGet, dest); break;
+                    case global::structure.FriendInformation.Type.CardReinforce: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CardReinforce, dest); break;
+                    case global::structure.FriendInformation.Type.BattleRankUp: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.BattleRankUp, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, typeVal); break;
                 }
             }
             var val = instance.date;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             var tmp = instance.user;
@@ -91,60 +90,60 @@ namespace ProtoBuf
             val = instance.cardId;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             val = instance.cardLevel;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             var val2 = instance.battleRankBefore;
             if (val2 != default(global::structure.BattleRank))
             {
-                ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
                 switch (val2)
                 {
-                    case global::structure.BattleRank.FIRST: ProtoWriter.WriteInt32((int)global::structure.BattleRank.FIRST, dest); break;
-                    case global::structure.BattleRank.SECOND: ProtoWriter.WriteInt32((int)global::structure.BattleRank.SECOND, dest); break;
-                    case global::structure.BattleRank.THIRD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.THIRD, dest); break;
-                    case global::structure.BattleRank.INTERMEDIATE_PROMOTION: ProtoWriter.WriteInt32((int)global::structure.BattleRank.INTERMEDIATE_PROMOTION, dest); break;
-                    case global::structure.BattleRank.INTERMEDIATE: ProtoWriter.WriteInt32((int)global::structure.BattleRank.INTERMEDIATE, dest); break;
-                    case global::structure.BattleRank.ADEVANCED: ProtoWriter.WriteInt32((int)global::structure.BattleRank.ADEVANCED, dest); break;
-                    case global::structure.BattleRank.GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.GOLD, dest); break;
-                    case global::structure.BattleRank.DOUBLE_GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DOUBLE_GOLD, dest); break;
-                    case global::structure.BattleRank.DOUBLE_GOLD_PLUS: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DOUBLE_GOLD_PLUS, dest); break;
-                    case global::structure.BattleRank.TRIPLE_GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.TRIPLE_GOLD, dest); break;
-                    case global::structure.BattleRank.TRIPLE_GOLD_PLUS: ProtoWriter.WriteInt32((int)global::structure.BattleRank.TRIPLE_GOLD_PLUS, dest); break;
-                    case global::structure.BattleRank.DIAMOND_FIRST: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_FIRST, dest); break;
-                    case global::structure.BattleRank.DIAMOND_SECOND: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_SECOND, dest); break;
-                    case global::structure.BattleRank.DIAMOND_THIRD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_THIRD, dest); break;
-                    case global::structure.BattleRank.DIAMOND_FOURTH: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_FOURTH, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_F, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_E, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_D, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_C, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_B, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_A, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S2, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S3, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S4, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S5, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S6, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S7, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S8, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S9, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val2); break;
                 }
             }
             val2 = instance.battleRankAfter;
             if (val2 != default(global::structure.BattleRank))
             {
-                ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
                 switch (val2)
                 {
-                    case global::structure.BattleRank.FIRST: ProtoWriter.WriteInt32((int)global::structure.BattleRank.FIRST, dest); break;
-                    case global::structure.BattleRank.SECOND: ProtoWriter.WriteInt32((int)global::structure.BattleRank.SECOND, dest); break;
-                    case global::structure.BattleRank.THIRD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.THIRD, dest); break;
-                    case global::structure.BattleRank.INTERMEDIATE_PROMOTION: ProtoWriter.WriteInt32((int)global::structure.BattleRank.INTERMEDIATE_PROMOTION, dest); break;
-                    case global::structure.BattleRank.INTERMEDIATE: ProtoWriter.WriteInt32((int)global::structure.BattleRank.INTERMEDIATE, dest); break;
-                    case global::structure.BattleRank.ADEVANCED: ProtoWriter.WriteInt32((int)global::structure.BattleRank.ADEVANCED, dest); break;
-                    case global::structure.BattleRank.GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.GOLD, dest); break;
-                    case global::structure.BattleRank.DOUBLE_GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DOUBLE_GOLD, dest); break;
-                    case global::structure.BattleRank.DOUBLE_GOLD_PLUS: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DOUBLE_GOLD_PLUS, dest); break;
-                    case global::structure.BattleRank.TRIPLE_GOLD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.TRIPLE_GOLD, dest); break;
-                    case global::structure.BattleRank.TRIPLE_GOLD_PLUS: ProtoWriter.WriteInt32((int)global::structure.BattleRank.TRIPLE_GOLD_PLUS, dest); break;
-                    case global::structure.BattleRank.DIAMOND_FIRST: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_FIRST, dest); break;
-                    case global::structure.BattleRank.DIAMOND_SECOND: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_SECOND, dest); break;
-                    case global::structure.BattleRank.DIAMOND_THIRD: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_THIRD, dest); break;
-                    case global::structure.BattleRank.DIAMOND_FOURTH: ProtoWriter.WriteInt32((int)global::structure.BattleRank.DIAMOND_FOURTH, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_F, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_E, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_D, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_C, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_B, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_A, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S2, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S3, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S4, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S5, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S6, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S7, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S8, dest); break;
+                    case global::structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S9, dest); break;
                     default: ProtoWriter.ThrowEnumException(dest, val2); break;
                 }
             }
@@ -165,9 +164,9 @@ namespace ProtoBuf
                         tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case 1: enumVal = global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST; break;
-                            case 2: enumVal = global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST; break;
-                            case 3: enumVal = global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST; break;
+                            case 1: enumVal = global::structure.FriendInformation.Type.CardGet; break;
+                            case 2: enumVal = global::structure.FriendInformation.Type.CardReinforce; break;
+                            case 3: enumVal = global::structure.FriendInformation.Type.BattleRankUp; break;
                             default: source.ThrowEnumException(typeof(global::structure.FriendInformation.Type), tmp); enumVal = default; break;
                         }
                         instance.type = enumVal;
@@ -201,21 +200,21 @@ namespace ProtoBuf
                         tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case 0: enumVal2 = global::structure.BattleRank.FIRST; break;
-                            case 1: enumVal2 = global::structure.BattleRank.SECOND; break;
-                            case 2: enumVal2 = global::structure.BattleRank.THIRD; break;
-                            case 3: enumVal2 = global::structure.BattleRank.INTERMEDIATE_PROMOTION; break;
-                            case 4: enumVal2 = global::structure.BattleRank.INTERMEDIATE; break;
-                            case 5: enumVal2 = global::structure.BattleRank.ADEVANCED; break;
-                            case 6: enumVal2 = global::structure.BattleRank.GOLD; break;
-                            case 7: enumVal2 = global::structure.BattleRank.DOUBLE_GOLD; break;
-                            case 8: enumVal2 = global::structure.BattleRank.DOUBLE_GOLD_PLUS; break;
-                            case 9: enumVal2 = global::structure.BattleRank.TRIPLE_GOLD; break;
-                            case 10: enumVal2 = global::structure.BattleRank.TRIPLE_GOLD_PLUS; break;
-                            case 11: enumVal2 = global::structure.BattleRank.DIAMOND_FIRST; break;
-                            case 12: enumVal2 = global::structure.BattleRank.DIAMOND_SECOND; break;
-                            case 13: enumVal2 = global::structure.BattleRank.DIAMOND_THIRD; break;
-                            case 14: enumVal2 = global::structure.BattleRank.DIAMOND_FOURTH; break;
+                            case 0: enumVal2 = global::structure.BattleRank.BATTLE_RANK_F; break;
+                            case 1: enumVal2 = global::structure.BattleRank.BATTLE_RANK_E; break;
+                            case 2: enumVal2 = global::structure.BattleRank.BATTLE_RANK_D; break;
+                            case 3: enumVal2 = global::structure.BattleRank.BATTLE_RANK_C; break;
+                            case 4: enumVal2 = global::structure.BattleRank.BATTLE_RANK_B; break;
+                            case 5: enumVal2 = global::structure.BattleRank.BATTLE_RANK_A; break;
+                            case 6: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S; break;
+                            case 7: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S2; break;
+                            case 8: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S3; break;
+                            case 9: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S4; break;
+                            case 10: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S5; break;
+                            case 11: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S6; break;
+                            case 12: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S7; break;
+                            case 13: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S8; break;
+                            case 14: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S9; break;
                             default: source.ThrowEnumException(typeof(global::structure.BattleRank), tmp); enumVal2 = default; break;
                         }
                         instance.battleRankBefore = enumVal2;
@@ -225,21 +224,21 @@ namespace ProtoBuf
                         tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case 0: enumVal2 = global::structure.BattleRank.FIRST; break;
-                            case 1: enumVal2 = global::structure.BattleRank.SECOND; break;
-                            case 2: enumVal2 = global::structure.BattleRank.THIRD; break;
-                            case 3: enumVal2 = global::structure.BattleRank.INTERMEDIATE_PROMOTION; break;
-                            case 4: enumVal2 = global::structure.BattleRank.INTERMEDIATE; break;
-                            case 5: enumVal2 = global::structure.BattleRank.ADEVANCED; break;
-                            case 6: enumVal2 = global::structure.BattleRank.GOLD; break;
-                            case 7: enumVal2 = global::structure.BattleRank.DOUBLE_GOLD; break;
-                            case 8: enumVal2 = global::structure.BattleRank.DOUBLE_GOLD_PLUS; break;
-                            case 9: enumVal2 = global::structure.BattleRank.TRIPLE_GOLD; break;
-                            case 10: enumVal2 = global::structure.BattleRank.TRIPLE_GOLD_PLUS; break;
-                            case 11: enumVal2 = global::structure.BattleRank.DIAMOND_FIRST; break;
-                            case 12: enumVal2 = global::structure.BattleRank.DIAMOND_SECOND; break;
-                            case 13: enumVal2 = global::structure.BattleRank.DIAMOND_THIRD; break;
-                            case 14: enumVal2 = global::structure.BattleRank.DIAMOND_FOURTH; break;
+                            case 0: enumVal2 = global::structure.BattleRank.BATTLE_RANK_F; break;
+                            case 1: enumVal2 = global::structure.BattleRank.BATTLE_RANK_E; break;
+                            case 2: enumVal2 = global::structure.BattleRank.BATTLE_RANK_D; break;
+                            case 3: enumVal2 = global::structure.BattleRank.BATTLE_RANK_C; break;
+                            case 4: enumVal2 = global::structure.BattleRank.BATTLE_RANK_B; break;
+                            case 5: enumVal2 = global::structure.BattleRank.BATTLE_RANK_A; break;
+                            case 6: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S; break;
+                            case 7: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S2; break;
+                            case 8: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S3; break;
+                            case 9: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S4; break;
+                            case 10: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S5; break;
+                            case 11: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S6; break;
+                            case 12: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S7; break;
+                            case 13: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S8; break;
+                            case 14: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S9; break;
                             default: source.ThrowEnumException(typeof(global::structure.BattleRank), tmp); enumVal2 = default; break;
                         }
                         instance.battleRankAfter = enumVal2;
@@ -255,12 +254,12 @@ namespace ProtoBuf
         }
         private static void Write(global::structure.FriendInformation.Type instance, ProtoWriter dest)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (instance)
             {
-                case global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST, dest); break;
-                case global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST, dest); break;
-                case global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST, dest); break;
+                case global::structure.FriendInformation.Type.CardGet: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CardGet, dest); break;
+                case global::structure.FriendInformation.Type.CardReinforce: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.CardReinforce, dest); break;
+                case global::structure.FriendInformation.Type.BattleRankUp: ProtoWriter.WriteInt32((int)global::structure.FriendInformation.Type.BattleRankUp, dest); break;
                 default: ProtoWriter.ThrowEnumException(dest, instance); break;
             }
         }
@@ -270,9 +269,9 @@ namespace ProtoBuf
             int token = source.ReadInt32();
             switch (token)
             {
-                case 1: result = global::structure.FriendInformation.Type.FRIENDSHIP_REQUEST; break;
-                case 2: result = global::structure.FriendInformation.Type.CARD_IN_FRIEND_LIST; break;
-                case 3: result = global::structure.FriendInformation.Type.CARD_NOT_IN_FRIEND_LIST; break;
+                case 1: result = global::structure.FriendInformation.Type.CardGet; break;
+                case 2: result = global::structure.FriendInformation.Type.CardReinforce; break;
+                case 3: result = global::structure.FriendInformation.Type.BattleRankUp; break;
                 default: source.ThrowEnumException(typeof(global::structure.FriendInformation.Type), token); result = default; break;
             }
             return result;
@@ -292,19 +291,19 @@ namespace ProtoBuf
             var val2 = instance.stageId;
             if (val2 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val2, dest);
             }
             val2 = instance.ruleId;
             if (val2 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val2, dest);
             }
             val2 = instance.bgmId;
             if (val2 != default(int))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val2, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -354,7 +353,7 @@ namespace ProtoBuf
             var val = instance.id;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             var tmp = instance.position;
@@ -376,7 +375,7 @@ namespace ProtoBuf
             {
                 foreach (var item in lst)
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 }
             }
@@ -395,7 +394,7 @@ namespace ProtoBuf
             val = instance.damage;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -438,7 +437,7 @@ namespace ProtoBuf
                         else
                         {
                             var token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             { lst.Add(source.ReadInt32()); };
                             ProtoReader.EndSubItem(token, source);
                         }
@@ -512,5 +511,4 @@ namespace ProtoBuf
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,4 +1,4 @@
-namespace battle {
+using battle;
     using System;
     using System.Runtime.CompilerServices;
     using ProtoBuf;
@@ -94,7 +94,7 @@ namespace battle {
             }
             int hostId = obj.hostId;
             if ((hostId != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(hostId, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -134,7 +134,7 @@ namespace battle {
             }
             int userId = obj.userId;
             if ((userId != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(userId, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -248,7 +248,7 @@ namespace battle {
             }
             int userId = obj.userId;
             if ((userId != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(userId, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -391,7 +391,7 @@ namespace battle {
             }
             int hostId = obj.hostId;
             if ((hostId != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(hostId, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -431,7 +431,7 @@ namespace battle {
             }
             int userId = obj.userId;
             if ((userId != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(userId, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -471,12 +471,12 @@ namespace battle {
             }
             int userId = obj.userId;
             if ((userId != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(userId, dest);
             }
             int hostId = obj.hostId;
             if ((hostId != 0)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(hostId, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -593,7 +593,7 @@ namespace battle {
             }
             bool isReturnFromSuspend = obj.isReturnFromSuspend;
             if (isReturnFromSuspend) {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(isReturnFromSuspend, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -716,15 +716,14 @@ namespace battle {
             }
             int heroId = obj.heroId;
             if ((heroId != 0)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(heroId, dest);
             }
             int costumeId = obj.costumeId;
             if ((costumeId != 0)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(costumeId, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
-}

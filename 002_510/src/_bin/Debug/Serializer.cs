@@ -620,11 +620,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
         structure.ArenaType arenaType = obj.arenaType;
-        if (arenaType != structure.ArenaType.AtNormal) {
+        if (arenaType != structure.ArenaType.ARENA_TYPE_RANK) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             switch (arenaType) {
-                case structure.ArenaType.AtNormal:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.ArenaType.AtNormal, writer);
+                case structure.ArenaType.ARENA_TYPE_RANK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)structure.ArenaType.ARENA_TYPE_RANK, writer);
                     break;
                 case structure.ArenaType.AtShortVersion:
                     ProtoBuf.ProtoWriter.WriteInt32((int)structure.ArenaType.AtShortVersion, writer);

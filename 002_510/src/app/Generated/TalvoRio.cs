@@ -5,7 +5,7 @@ using ProtoBuf;
 using message;
 using structure;
 
-public sealed class TalvoRio : TypeModel
+public sealed partial class TalvoRio : TypeModel
 {
 	private static DbgResClearAllUserMedal Read(DbgResClearAllUserMedal instance, ProtoReader reader)
 	{

@@ -25,10 +25,10 @@ public sealed partial class TalvoRio {
 		if(obj.battleType != default(global::common.BattleType)) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			global::common.BattleType bty = obj.battleType;
-			if(bty == global::common.BattleType.NPC) global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if(bty == global::common.BattleType.GLOBE) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if(bty == global::common.BattleType.GLOBE_HANG) global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if(bty == global::common.BattleType.GLOBE_HOOK) global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+			if(bty == global::common.BattleType.BATTLE_TYPE_RANKING) global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+			else if(bty == global::common.BattleType.BATTLE_ARENA_ATTACKER) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+			else if(bty == global::common.BattleType.BATTLE_ARENA_DEFENDER) global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+			else if(bty == global::common.BattleType.BATTLE_AREA) global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, bty);
 		}
 	
@@ -115,10 +115,10 @@ public sealed partial class TalvoRio {
 						obj = __newobj_obj;
 					}
 					var val = (int)reader.ReadInt32();
-					if(val == 0) bty = global::common.BattleType.NPC;
-					else if(val == 1) bty = global::common.BattleType.GLOBE;
-					else if(val == 2) bty = global::common.BattleType.GLOBE_HANG;
-					else if(val == 3) bty = global::common.BattleType.GLOBE_HOOK;
+					if(val == 0) bty = global::common.BattleType.BATTLE_TYPE_RANKING;
+					else if(val == 1) bty = global::common.BattleType.BATTLE_ARENA_ATTACKER;
+					else if(val == 2) bty = global::common.BattleType.BATTLE_ARENA_DEFENDER;
+					else if(val == 3) bty = global::common.BattleType.BATTLE_AREA;
 					else reader.ThrowEnumException(typeof(global::common.BattleType), val); 
 					var val_ext = bty;
 					obj.battleType = val_ext;}
@@ -562,7 +562,7 @@ public sealed partial class TalvoRio {
 		if(obj.chatSendType != default(global::common.ChatSendType)) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::common.ChatSendType cType = obj.chatSendType;
-			if(cType == global::common.ChatSendType.WORLD) global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+			if(cType == global::common.ChatSendType.TYPE_NONE) global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			else if(cType == global::common.ChatSendType.GUILD) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			else if(cType == global::common.ChatSendType.ROOM) global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cType);
@@ -609,7 +609,7 @@ public sealed partial class TalvoRio {
 						obj = __newobj_obj;
 					}
 					var val = (int)reader.ReadInt32();
-					if(val == 0) cType = global::common.ChatSendType.WORLD;
+					if(val == 0) cType = global::common.ChatSendType.TYPE_NONE;
 					else if(val == 1) cType = global::common.ChatSendType.GUILD;
 					else if(val == 2) cType = global::common.ChatSendType.ROOM;
 					else reader.ThrowEnumException(typeof(global::common.ChatSendType), val); 

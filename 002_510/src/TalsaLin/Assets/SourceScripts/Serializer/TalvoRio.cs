@@ -7,17 +7,17 @@ public sealed partial class TalvoRio: TypeModel {
 			ThrowUnexpectedSubtype(typeof(common.PushOptionInfo), m.GetType());
 		if(m.option != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch(m.option)
 				{
-					case common.PushOptionInfo.Option.OnlyWifi: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-case common.PushOptionInfo.Option.AnyNetwork: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+					case common.PushOptionInfo.Option.OPTION_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+case common.PushOptionInfo.Option.OPTION_TWEETREPLY: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, m.option); break;
 				}
 			}
 		if(m.on != default(bool))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(m.on, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(m, writer);
@@ -28,18 +28,18 @@ default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, m.option); break;
 			ThrowUnexpectedSubtype(typeof(common.ServerInfo), m.GetType());
 		if(m.type != 0)
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				switch(m.type)
 				{
-					case common.ServerInfo.Type.MASTER: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-case common.ServerInfo.Type.WORLD: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-case common.ServerInfo.Type.MAP: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+					case common.ServerInfo.Type.GAME_SERVER: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+case common.ServerInfo.Type.BATTLE_SERVER_PROXY: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+case common.ServerInfo.Type.BATTLE_SERVER: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, m.type); break;
 				}
 			}
 		if(m.serverId != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(m.serverId, writer);
 		}
 		if(m.ip != null && m.ip != "")
@@ -49,7 +49,7 @@ default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, m.type); break;
 		}
 		if(m.port != default(int))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(m.port, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(m, writer);
@@ -67,8 +67,8 @@ common.PushOptionInfo.Option val = default(common.PushOptionInfo.Option);
 int raw = source.ReadInt32();
 switch (raw)
 {
-case 0: val = common.PushOptionInfo.Option.OnlyWifi; break;
-case 1: val = common.PushOptionInfo.Option.AnyNetwork; break;
+case 0: val = common.PushOptionInfo.Option.OPTION_NONE; break;
+case 1: val = common.PushOptionInfo.Option.OPTION_TWEETREPLY; break;
 default: source.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw); break;
 }
 value.option = (common.PushOptionInfo.Option)val;
@@ -87,11 +87,11 @@ return value;
 }
 static void Write(common.PushOptionInfo.Option m, ProtoBuf.ProtoWriter dest)
 {
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,dest);
 	switch(m)
 	{
-		case common.PushOptionInfo.Option.OnlyWifi: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-case common.PushOptionInfo.Option.AnyNetwork: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+		case common.PushOptionInfo.Option.OPTION_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case common.PushOptionInfo.Option.OPTION_TWEETREPLY: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
 	}
 }
@@ -100,18 +100,18 @@ static common.PushOptionInfo.Option Read(common.PushOptionInfo.Option value, Pro
 	int raw = source.ReadInt32();
 	switch (raw)
 	{
-		case 0: value = common.PushOptionInfo.Option.OnlyWifi; break;
-case 1: value = common.PushOptionInfo.Option.AnyNetwork; break;
+		case 0: value = common.PushOptionInfo.Option.OPTION_NONE; break;
+case 1: value = common.PushOptionInfo.Option.OPTION_TWEETREPLY; break;
 		default: source.ThrowEnumException(typeof(common.PushOptionInfo.Option), raw); break;
 	}
 	return value;
 }
 static void Write(common.SaveConnectAccountType m, ProtoBuf.ProtoWriter dest)
 {
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,dest);
 	switch(m)
 	{
-		case common.SaveConnectAccountType.WebAccount: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+		case common.SaveConnectAccountType.SAVE_CONNECT_ACCOUNT_TYPE_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 case common.SaveConnectAccountType.GuestAccount: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 case common.SaveConnectAccountType.RestoreAccount: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 case common.SaveConnectAccountType.TalsaLinID: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
@@ -123,7 +123,7 @@ static common.SaveConnectAccountType Read(common.SaveConnectAccountType value, P
 	int raw = source.ReadInt32();
 	switch (raw)
 	{
-		case 0: value = common.SaveConnectAccountType.WebAccount; break;
+		case 0: value = common.SaveConnectAccountType.SAVE_CONNECT_ACCOUNT_TYPE_NONE; break;
 case 1: value = common.SaveConnectAccountType.GuestAccount; break;
 case 2: value = common.SaveConnectAccountType.RestoreAccount; break;
 case 3: value = common.SaveConnectAccountType.TalsaLinID; break;
@@ -144,9 +144,9 @@ common.ServerInfo.Type val = default(common.ServerInfo.Type);
 int raw = source.ReadInt32();
 switch (raw)
 {
-case 0: val = common.ServerInfo.Type.MASTER; break;
-case 1: val = common.ServerInfo.Type.WORLD; break;
-case 2: val = common.ServerInfo.Type.MAP; break;
+case 0: val = common.ServerInfo.Type.GAME_SERVER; break;
+case 1: val = common.ServerInfo.Type.BATTLE_SERVER_PROXY; break;
+case 2: val = common.ServerInfo.Type.BATTLE_SERVER; break;
 default: source.ThrowEnumException(typeof(common.ServerInfo.Type), raw); break;
 }
 value.type = (common.ServerInfo.Type)val;
@@ -174,12 +174,12 @@ return value;
 }
 	static void Write(common.ServerInfo.Type m, ProtoBuf.ProtoWriter dest)
 {
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,dest);
 	switch(m)
 	{
-		case common.ServerInfo.Type.MASTER: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-case common.ServerInfo.Type.WORLD: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-case common.ServerInfo.Type.MAP: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+		case common.ServerInfo.Type.GAME_SERVER: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+case common.ServerInfo.Type.BATTLE_SERVER_PROXY: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+case common.ServerInfo.Type.BATTLE_SERVER: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
 	}
 }
@@ -188,19 +188,19 @@ static common.ServerInfo.Type Read(common.ServerInfo.Type value, ProtoBuf.ProtoR
 	int raw = source.ReadInt32();
 	switch (raw)
 	{
-		case 0: value = common.ServerInfo.Type.MASTER; break;
-case 1: value = common.ServerInfo.Type.WORLD; break;
-case 2: value = common.ServerInfo.Type.MAP; break;
+		case 0: value = common.ServerInfo.Type.GAME_SERVER; break;
+case 1: value = common.ServerInfo.Type.BATTLE_SERVER_PROXY; break;
+case 2: value = common.ServerInfo.Type.BATTLE_SERVER; break;
 		default: source.ThrowEnumException(typeof(common.ServerInfo.Type), raw); break;
 	}
 	return value;
 }
 static void Write(common.TeamDistributeType m, ProtoBuf.ProtoWriter dest)
 {
-	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint,dest);
+	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,dest);
 	switch(m)
 	{
-		case common.TeamDistributeType.FREE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+		case common.TeamDistributeType.DIST_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 case common.TeamDistributeType.RANDOM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 case common.TeamDistributeType.LEADER: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 case common.TeamDistributeType.OPTION: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
@@ -212,7 +212,7 @@ static common.TeamDistributeType Read(common.TeamDistributeType value, ProtoBuf.
 	int raw = source.ReadInt32();
 	switch (raw)
 	{
-		case 0: value = common.TeamDistributeType.FREE; break;
+		case 0: value = common.TeamDistributeType.DIST_NONE; break;
 case 1: value = common.TeamDistributeType.RANDOM; break;
 case 2: value = common.TeamDistributeType.LEADER; break;
 case 3: value = common.TeamDistributeType.OPTION; break;

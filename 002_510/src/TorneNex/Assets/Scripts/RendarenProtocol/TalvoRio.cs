@@ -4,7 +4,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;
 
-public sealed class TalvoRio : TypeModel
+public sealed partial class TalvoRio : TypeModel
 {
     private static void Write(message.ResLeaveRankMatching obj, ProtoWriter writer)
     {

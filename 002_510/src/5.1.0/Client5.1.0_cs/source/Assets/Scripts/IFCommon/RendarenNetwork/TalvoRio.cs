@@ -77,13 +77,13 @@ public sealed partial class TalvoRio: ProtoBuf.Meta.TypeModel{
 				}
 				var rankValue = reader.ReadInt32();
 				if(rankValue == 1){
-					rankResult = message.ResFinishBattle.RankResult.WIN;
+					rankResult = message.ResFinishBattle.RankResult.None;
 				}
 				else if(rankValue == 2){
-					rankResult = message.ResFinishBattle.RankResult.JUST;
+					rankResult = message.ResFinishBattle.RankResult.Up;
 				}
 				else if(rankValue == 3){
-					rankResult = message.ResFinishBattle.RankResult.LOSE;
+					rankResult = message.ResFinishBattle.RankResult.Down;
 				}
 				else
 				reader.ThrowEnumException(typeof(message.ResFinishBattle.RankResult),rankValue);
@@ -178,13 +178,13 @@ public sealed partial class TalvoRio: ProtoBuf.Meta.TypeModel{
 	}
 	private static void Write(message.ResFinishBattle.RankResult value, ProtoBuf.ProtoWriter writer){
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,writer);
-		if(value == message.ResFinishBattle.RankResult.WIN){
+		if(value == message.ResFinishBattle.RankResult.None){
 			ProtoBuf.ProtoWriter.WriteInt32(1,writer);
 		}
-		else if(value == message.ResFinishBattle.RankResult.JUST){
+		else if(value == message.ResFinishBattle.RankResult.Up){
 			ProtoBuf.ProtoWriter.WriteInt32(2,writer);
 		}
-		else if(value == message.ResFinishBattle.RankResult.LOSE){
+		else if(value == message.ResFinishBattle.RankResult.Down){
 			ProtoBuf.ProtoWriter.WriteInt32(3,writer);
 		}
 		else
@@ -194,13 +194,13 @@ public sealed partial class TalvoRio: ProtoBuf.Meta.TypeModel{
 		var rankResult = default(message.ResFinishBattle.RankResult);
 		var rankValue = reader.ReadInt32();
 		if(rankValue == 1){
-			rankResult = message.ResFinishBattle.RankResult.WIN;
+			rankResult = message.ResFinishBattle.RankResult.None;
 		}
 		else if(rankValue == 2){
-			rankResult = message.ResFinishBattle.RankResult.JUST;
+			rankResult = message.ResFinishBattle.RankResult.Up;
 		}
 		else if(rankValue == 3){
-			rankResult = message.ResFinishBattle.RankResult.LOSE;
+			rankResult = message.ResFinishBattle.RankResult.Down;
 		}
 		else
 		reader.ThrowEnumException(typeof(message.ResFinishBattle.RankResult),rankValue);
