@@ -170,7 +170,6 @@ public sealed partial class TalvoRio : TypeModel
     private static common.BattleRegulation Read(common.BattleRegulation a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -178,54 +177,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.type = common.BattleRegulation.RegulationType.CARD_LEVEL_MIN; break;
-                        case 1: a.type = common.BattleRegulation.RegulationType.CARD_LEVEL_MAX; break;
-                        case 2: a.type = common.BattleRegulation.RegulationType.BATTLE_TIME; break;
-                        case 3: a.type = common.BattleRegulation.RegulationType.GAME_SPEED; break;
-                        case 4: a.type = common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE; break;
-                        case 5: a.type = common.BattleRegulation.RegulationType.HERO_SKILL_POWER; break;
-                        case 6: a.type = common.BattleRegulation.RegulationType.HERO_ATTACK; break;
-                        case 7: a.type = common.BattleRegulation.RegulationType.HERO_DEFENSE; break;
-                        case 8: a.type = common.BattleRegulation.RegulationType.HERO_LIFE; break;
-                        case 9: a.type = common.BattleRegulation.RegulationType.TEAM_MEMBERS; break;
-                        case 10: a.type = common.BattleRegulation.RegulationType.HERO_MEDAL; break;
-                        case 11: a.type = common.BattleRegulation.RegulationType.RAND_CAPTURE; break;
-                        case 12: a.type = common.BattleRegulation.RegulationType.RESIST_STAN; break;
-                        case 13: a.type = common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER; break;
-                        case 14: a.type = common.BattleRegulation.RegulationType.ATTACKER_ATTACK; break;
-                        case 15: a.type = common.BattleRegulation.RegulationType.ATTACKER_DEFENSE; break;
-                        case 16: a.type = common.BattleRegulation.RegulationType.ATTACKER_LIFE; break;
-                        case 17: a.type = common.BattleRegulation.RegulationType.TANK_SKILL_POWER; break;
-                        case 18: a.type = common.BattleRegulation.RegulationType.TANK_ATTACK; break;
-                        case 19: a.type = common.BattleRegulation.RegulationType.TANK_DEFENSE; break;
-                        case 20: a.type = common.BattleRegulation.RegulationType.TANK_LIFE; break;
-                        case 21: a.type = common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER; break;
-                        case 22: a.type = common.BattleRegulation.RegulationType.SPRINTER_ATTACK; break;
-                        case 23: a.type = common.BattleRegulation.RegulationType.SPRINTER_DEFENSE; break;
-                        case 24: a.type = common.BattleRegulation.RegulationType.SPRINTER_LIFE; break;
-                        case 25: a.type = common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER; break;
-                        case 26: a.type = common.BattleRegulation.RegulationType.GUNNER_ATTACK; break;
-                        case 27: a.type = common.BattleRegulation.RegulationType.GUNNER_DEFENSE; break;
-                        case 28: a.type = common.BattleRegulation.RegulationType.GUNNER_LIFE; break;
-                        case 29: a.type = common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED; break;
-                        case 30: a.type = common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH; break;
-                        case 101: a.type = common.BattleRegulation.RegulationType.CARD_UR_NUM; break;
-                        case 102: a.type = common.BattleRegulation.RegulationType.CARD_SR_NUM; break;
-                        case 103: a.type = common.BattleRegulation.RegulationType.CARD_R_NUM; break;
-                        case 104: a.type = common.BattleRegulation.RegulationType.CARD_TYPE; break;
-                        case 201: a.type = common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED; break;
-                        case 202: a.type = common.BattleRegulation.RegulationType.HERO_TANK_LIMITED; break;
-                        case 203: a.type = common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED; break;
-                        case 204: a.type = common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED; break;
-                        case 205: a.type = common.BattleRegulation.RegulationType.HERO_GENGER; break;
-                        case 206: a.type = common.BattleRegulation.RegulationType.HERO_LIMITED; break;
-                        case 301: a.type = common.BattleRegulation.RegulationType.SYSTEM_BOT; break;
-                        case 302: a.type = common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE; break;
-                        case 303: a.type = common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO; break;
-                        default: b.ThrowEnumException(typeof(common.BattleRegulation.RegulationType), num1); break;
-                    }
+                    a.type = Read(a.type, b);
                     break;
                 case 2:
                     a.enabled = b.ReadBoolean();
@@ -757,7 +709,6 @@ public sealed partial class TalvoRio : TypeModel
     private static common.ChatMessage Read(common.ChatMessage a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -780,20 +731,10 @@ public sealed partial class TalvoRio : TypeModel
                     a.chatMessage = b.ReadString();
                     break;
                 case 6:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.team = common.CompetitionTeam.TEAM_NONE; break;
-                        default: b.ThrowEnumException(typeof(common.CompetitionTeam), num1); break;
-                    }
+                    a.team = Read(a.team, b);
                     break;
                 case 7:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.sendType = common.ChatSendType.TYPE_NONE; break;
-                        case 1: a.sendType = common.ChatSendType.GUILD; break;
-                        case 2: a.sendType = common.ChatSendType.ROOM; break;
-                        default: b.ThrowEnumException(typeof(common.ChatSendType), num1); break;
-                    }
+                    a.sendType = Read(a.sendType, b);
                     break;
                 case 8:
                     a.seq = b.ReadInt32();
@@ -1164,7 +1105,6 @@ public sealed partial class TalvoRio : TypeModel
     private static common.CompeMatchingEventInfo Read(common.CompeMatchingEventInfo a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -1173,15 +1113,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.type = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
-                        case 1: a.type = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
-                        case 2: a.type = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
-                        case 3: a.type = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
-                        case 4: a.type = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
-                        default: b.ThrowEnumException(typeof(common.CompeMatchingEventInfo.EventType), num1); break;
-                    }
+                    a.type = Read(a.type, b);
                     break;
                 case 2:
                     a.stageId = b.ReadInt32();
@@ -1329,7 +1261,6 @@ public sealed partial class TalvoRio : TypeModel
     private static common.CompeMatchingUserInfo Read(common.CompeMatchingUserInfo a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -1361,11 +1292,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.compeRoomId = b.ReadInt32();
                     break;
                 case 8:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.team = common.CompetitionTeam.TEAM_NONE; break;
-                        default: b.ThrowEnumException(typeof(common.CompetitionTeam), num1); break;
-                    }
+                    a.team = Read(a.team, b);
                     break;
                 case 9:
                     a.score = b.ReadSingle();
@@ -1526,7 +1453,6 @@ public sealed partial class TalvoRio : TypeModel
     private static common.CompeMemberProfile Read(common.CompeMemberProfile a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -1561,46 +1487,10 @@ public sealed partial class TalvoRio : TypeModel
                     a.followerNum = b.ReadInt32();
                     break;
                 case 10:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.battleRank = common.BattleRank.BATTLE_RANK_F; break;
-                        case 1: a.battleRank = common.BattleRank.BATTLE_RANK_E; break;
-                        case 2: a.battleRank = common.BattleRank.BATTLE_RANK_D; break;
-                        case 3: a.battleRank = common.BattleRank.BATTLE_RANK_C; break;
-                        case 4: a.battleRank = common.BattleRank.BATTLE_RANK_B; break;
-                        case 5: a.battleRank = common.BattleRank.BATTLE_RANK_A; break;
-                        case 6: a.battleRank = common.BattleRank.BATTLE_RANK_S1; break;
-                        case 7: a.battleRank = common.BattleRank.BATTLE_RANK_S2; break;
-                        case 8: a.battleRank = common.BattleRank.BATTLE_RANK_S3; break;
-                        case 9: a.battleRank = common.BattleRank.BATTLE_RANK_S4; break;
-                        case 10: a.battleRank = common.BattleRank.BATTLE_RANK_S5; break;
-                        case 11: a.battleRank = common.BattleRank.BATTLE_RANK_S6; break;
-                        case 12: a.battleRank = common.BattleRank.BATTLE_RANK_S7; break;
-                        case 13: a.battleRank = common.BattleRank.BATTLE_RANK_S8; break;
-                        case 14: a.battleRank = common.BattleRank.BATTLE_RANK_S9; break;
-                        default: b.ThrowEnumException(typeof(common.BattleRank), num1); break;
-                    }
+                    a.battleRank = Read(a.battleRank, b);
                     break;
                 case 11:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.mostBattleRank = common.BattleRank.BATTLE_RANK_F; break;
-                        case 1: a.mostBattleRank = common.BattleRank.BATTLE_RANK_E; break;
-                        case 2: a.mostBattleRank = common.BattleRank.BATTLE_RANK_D; break;
-                        case 3: a.mostBattleRank = common.BattleRank.BATTLE_RANK_C; break;
-                        case 4: a.mostBattleRank = common.BattleRank.BATTLE_RANK_B; break;
-                        case 5: a.mostBattleRank = common.BattleRank.BATTLE_RANK_A; break;
-                        case 6: a.mostBattleRank = common.BattleRank.BATTLE_RANK_S1; break;
-                        case 7: a.mostBattleRank = common.BattleRank.BATTLE_RANK_S2; break;
-                        case 8: a.mostBattleRank = common.BattleRank.BATTLE_RANK_S3; break;
-                        case 9: a.mostBattleRank = common.BattleRank.BATTLE_RANK_S4; break;
-                        case 10: a.mostBattleRank = common.BattleRank.BATTLE_RANK_S5; break;
-                        case 11: a.mostBattleRank = common.BattleRank.BATTLE_RANK_S6; break;
-                        case 12: a.mostBattleRank = common.BattleRank.BATTLE_RANK_S7; break;
-                        case 13: a.mostBattleRank = common.BattleRank.BATTLE_RANK_S8; break;
-                        case 14: a.mostBattleRank = common.BattleRank.BATTLE_RANK_S9; break;
-                        default: b.ThrowEnumException(typeof(common.BattleRank), num1); break;
-                    }
+                    a.mostBattleRank = Read(a.mostBattleRank, b);
                     break;
                 case 12:
                     a.mainHeroId = b.ReadInt32();
@@ -1612,11 +1502,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.compeJoinDate = b.ReadInt32();
                     break;
                 case 15:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.team = common.CompetitionTeam.TEAM_NONE; break;
-                        default: b.ThrowEnumException(typeof(common.CompetitionTeam), num1); break;
-                    }
+                    a.team = Read(a.team, b);
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -1916,7 +1802,6 @@ public sealed partial class TalvoRio : TypeModel
     private static common.CompetitionBattle Read(common.CompetitionBattle a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -1931,11 +1816,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.userId = b.ReadInt32();
                     break;
                 case 3:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.result = common.BattleResult.BATTLE_RESULT_NONE; break;
-                        default: b.ThrowEnumException(typeof(common.BattleResult), num1); break;
-                    }
+                    a.result = Read(a.result, b);
                     break;
                 case 4:
                     token = ProtoReader.StartSubItem(b);
@@ -1963,14 +1844,7 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 30:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.battleType = common.BattleType.BATTLE_TYPE_RANKING; break;
-                        case 1: a.battleType = common.BattleType.BATTLE_ARENA_ATTACKER; break;
-                        case 2: a.battleType = common.BattleType.BATTLE_ARENA_DEFENDER; break;
-                        case 3: a.battleType = common.BattleType.BATTLE_AREA; break;
-                        default: b.ThrowEnumException(typeof(common.BattleType), num1); break;
-                    }
+                    a.battleType = Read(a.battleType, b);
                     break;
                 case 31:
                     a.competitionRoomId = b.ReadInt32();
@@ -2274,7 +2148,6 @@ public sealed partial class TalvoRio : TypeModel
     private static common.CompetitionRoom Read(common.CompetitionRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -2298,24 +2171,13 @@ public sealed partial class TalvoRio : TypeModel
                     a.searchId = b.ReadString();
                     break;
                 case 6:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.distType = common.TeamDistributeType.DIST_NONE; break;
-                        case 1: a.distType = common.TeamDistributeType.RANDOM; break;
-                        case 2: a.distType = common.TeamDistributeType.LEADER; break;
-                        case 3: a.distType = common.TeamDistributeType.OPTION; break;
-                        default: b.ThrowEnumException(typeof(common.TeamDistributeType), num1); break;
-                    }
+                    a.distType = Read(a.distType, b);
                     break;
                 case 7:
                     a.createUserId = b.ReadInt32();
                     break;
                 case 8:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.competitionState = common.CompetitionState.STATE_NONE; break;
-                        default: b.ThrowEnumException(typeof(common.CompetitionState), num1); break;
-                    }
+                    a.competitionState = Read(a.competitionState, b);
                     break;
                 case 9:
                     a.isNeedPassword = b.ReadBoolean();
@@ -2361,11 +2223,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.isJoined = b.ReadBoolean();
                     break;
                 case 22:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.userStatus = common.CompeUserStatus.STATUS_NONE; break;
-                        default: b.ThrowEnumException(typeof(common.CompeUserStatus), num1); break;
-                    }
+                    a.userStatus = Read(a.userStatus, b);
                     break;
                 case 31:
                     a.rankLimitLower = b.ReadInt32();
@@ -2374,11 +2232,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.rankLimitUpper = b.ReadInt32();
                     break;
                 case 41:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.sponsorOsType = common.OsType.OS_TYPE_ANDROID; break;
-                        default: b.ThrowEnumException(typeof(common.OsType), num1); break;
-                    }
+                    a.sponsorOsType = Read(a.sponsorOsType, b);
                     break;
                 case 51:
                     a.audienceUserLimit = b.ReadInt32();

@@ -655,7 +655,6 @@ public sealed partial class TalvoRio : TypeModel
     private static datagram.Header Read(datagram.Header a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -684,21 +683,10 @@ public sealed partial class TalvoRio : TypeModel
                     a.isCustomBattle = b.ReadBoolean();
                     break;
                 case 9:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.playerState = structure.HeaderPlayerState.UNKNOWN; break;
-                        default: b.ThrowEnumException(typeof(structure.HeaderPlayerState), num1); break;
-                    }
+                    a.playerState = Read(a.playerState, b);
                     break;
                 case 10:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.battleType = common.BattleType.BATTLE_TYPE_RANKING; break;
-                        case 1: a.battleType = common.BattleType.BATTLE_ARENA_ATTACKER; break;
-                        case 2: a.battleType = common.BattleType.BATTLE_ARENA_DEFENDER; break;
-                        case 3: a.battleType = common.BattleType.BATTLE_AREA; break;
-                        default: b.ThrowEnumException(typeof(common.BattleType), num1); break;
-                    }
+                    a.battleType = Read(a.battleType, b);
                     break;
                 case 11:
                     a.senderId = b.ReadInt32();

@@ -1034,7 +1034,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.PshArenaRoom Read(message.PshArenaRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -1043,16 +1042,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.type = message.PshArenaRoom.EventType.EVENT_NONE; break;
-                        case 1: a.type = message.PshArenaRoom.EventType.EVENT_JOIN; break;
-                        case 2: a.type = message.PshArenaRoom.EventType.EVENT_LEAVE; break;
-                        case 3: a.type = message.PshArenaRoom.EventType.EVENT_DELETE; break;
-                        case 4: a.type = message.PshArenaRoom.EventType.EVENT_JOIN_MATCHING; break;
-                        case 5: a.type = message.PshArenaRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE; break;
-                        default: b.ThrowEnumException(typeof(message.PshArenaRoom.EventType), num1); break;
-                    }
+                    a.type = Read(a.type, b);
                     break;
                 case 2:
                     a.roomId = b.ReadInt32();
@@ -1061,13 +1051,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.userId = b.ReadInt32();
                     break;
                 case 4:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 case 11:
                     a.arenaId = b.ReadInt32();
@@ -1223,7 +1207,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.PshCompeBattle Read(message.PshCompeBattle a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -1232,17 +1215,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.type = message.PshCompeBattle.EventType.EVENT_NONE; break;
-                        case 1: a.type = message.PshCompeBattle.EventType.EVENT_JOIN; break;
-                        case 2: a.type = message.PshCompeBattle.EventType.EVENT_LEAVE; break;
-                        case 3: a.type = message.PshCompeBattle.EventType.EVENT_DELETE; break;
-                        case 4: a.type = message.PshCompeBattle.EventType.EVENT_JOIN_MATCHG; break;
-                        case 5: a.type = message.PshCompeBattle.EventType.EVENT_COMPLETE_MATCHING; break;
-                        case 6: a.type = message.PshCompeBattle.EventType.EVENT_ERROR; break;
-                        default: b.ThrowEnumException(typeof(message.PshCompeBattle.EventType), num1); break;
-                    }
+                    a.type = Read(a.type, b);
                     break;
                 case 2:
                     a.battleRoomId = b.ReadInt64();
@@ -1587,7 +1560,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.PshCustomRoom Read(message.PshCustomRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -1596,19 +1568,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.type = message.PshCustomRoom.EventType.EVENT_NONE; break;
-                        case 1: a.type = message.PshCustomRoom.EventType.EVENT_JOIN; break;
-                        case 2: a.type = message.PshCustomRoom.EventType.EVENT_LEAVE; break;
-                        case 3: a.type = message.PshCustomRoom.EventType.EVENT_DELETE; break;
-                        case 4: a.type = message.PshCustomRoom.EventType.EVENT_CHANGE_USER_STATE; break;
-                        case 5: a.type = message.PshCustomRoom.EventType.EVENT_START_BATTLE; break;
-                        case 6: a.type = message.PshCustomRoom.EventType.EVENT_JOIN_AUDIENCE; break;
-                        case 7: a.type = message.PshCustomRoom.EventType.EVENT_LEAVE_AUDIENCE; break;
-                        case 8: a.type = message.PshCustomRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE; break;
-                        default: b.ThrowEnumException(typeof(message.PshCustomRoom.EventType), num1); break;
-                    }
+                    a.type = Read(a.type, b);
                     break;
                 case 2:
                     a.roomId = b.ReadInt32();
@@ -1827,7 +1787,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.PshMemberListUpdate Read(message.PshMemberListUpdate a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -1841,13 +1800,7 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 2:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.eventType = message.PshMemberListUpdate.EventType.EVENT_TYPE_NONE; break;
-                        case 1: a.eventType = message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBERIN; break;
-                        case 2: a.eventType = message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBEROUT; break;
-                        default: b.ThrowEnumException(typeof(message.PshMemberListUpdate.EventType), num1); break;
-                    }
+                    a.eventType = Read(a.eventType, b);
                     break;
                 case 3:
                     a.blueMemberSize = b.ReadInt32();
@@ -1981,7 +1934,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.PshRankMatch Read(message.PshRankMatch a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -1990,25 +1942,10 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.type = message.PshRankMatch.EventType.EVENT_NONE; break;
-                        case 1: a.type = message.PshRankMatch.EventType.EVENT_COMPLETE_MATCHING; break;
-                        case 2: a.type = message.PshRankMatch.EventType.EVENT_ERROR; break;
-                        case 3: a.type = message.PshRankMatch.EventType.EVENT_DELETE; break;
-                        case 4: a.type = message.PshRankMatch.EventType.EVENT_CANCEL; break;
-                        case 5: a.type = message.PshRankMatch.EventType.EVENT_DELETE_FOR_MAINTENANCE; break;
-                        default: b.ThrowEnumException(typeof(message.PshRankMatch.EventType), num1); break;
-                    }
+                    a.type = Read(a.type, b);
                     break;
                 case 2:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 case 11:
                     a.arenaId = b.ReadInt32();
@@ -2354,7 +2291,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqCreateArenaRoom Read(message.ReqCreateArenaRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -2377,13 +2313,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.deviceScore = b.ReadSingle();
                     break;
                 case 6:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 case 7:
                     a.connectionScore = b.ReadSingle();
@@ -2693,7 +2623,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqDeleteArenaRoom Read(message.ReqDeleteArenaRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -2704,13 +2633,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.roomId = b.ReadInt32();
                     break;
                 case 2:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 case 3:
                     a.arenaId = b.ReadInt32();
@@ -2915,7 +2838,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqFinishArenaRoom Read(message.ReqFinishArenaRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -2926,13 +2848,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.roomId = b.ReadInt32();
                     break;
                 case 2:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 case 3:
                     a.arenaId = b.ReadInt32();
@@ -3148,7 +3064,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqFinishBattle Read(message.ReqFinishBattle a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -3163,11 +3078,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.isHost = b.ReadBoolean();
                     break;
                 case 3:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.result = common.BattleResult.BATTLE_RESULT_NONE; break;
-                        default: b.ThrowEnumException(typeof(common.BattleResult), num1); break;
-                    }
+                    a.result = Read(a.result, b);
                     break;
                 case 4:
                     token = ProtoReader.StartSubItem(b);
@@ -3248,14 +3159,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.maxNicoNicoWatchCount = b.ReadInt32();
                     break;
                 case 50:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.battleType = common.BattleType.BATTLE_TYPE_RANKING; break;
-                        case 1: a.battleType = common.BattleType.BATTLE_ARENA_ATTACKER; break;
-                        case 2: a.battleType = common.BattleType.BATTLE_ARENA_DEFENDER; break;
-                        case 3: a.battleType = common.BattleType.BATTLE_AREA; break;
-                        default: b.ThrowEnumException(typeof(common.BattleType), num1); break;
-                    }
+                    a.battleType = Read(a.battleType, b);
                     break;
                 case 51:
                     a.eventId = b.ReadInt32();
@@ -3539,7 +3443,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqFinishSingleBattle Read(message.ReqFinishSingleBattle a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -3548,11 +3451,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.result = common.BattleResult.BATTLE_RESULT_NONE; break;
-                        default: b.ThrowEnumException(typeof(common.BattleResult), num1); break;
-                    }
+                    a.result = Read(a.result, b);
                     break;
                 case 2:
                     token = ProtoReader.StartSubItem(b);
@@ -4760,7 +4659,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqGetReplayData Read(message.ReqGetReplayData a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -4783,14 +4681,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.registerDate = b.ReadInt32();
                     break;
                 case 6:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.battleType = common.BattleType.BATTLE_TYPE_RANKING; break;
-                        case 1: a.battleType = common.BattleType.BATTLE_ARENA_ATTACKER; break;
-                        case 2: a.battleType = common.BattleType.BATTLE_ARENA_DEFENDER; break;
-                        case 3: a.battleType = common.BattleType.BATTLE_AREA; break;
-                        default: b.ThrowEnumException(typeof(common.BattleType), num1); break;
-                    }
+                    a.battleType = Read(a.battleType, b);
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -4883,7 +4774,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqInviteArenaRoom Read(message.ReqInviteArenaRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -4897,13 +4787,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.message = b.ReadString();
                     break;
                 case 3:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 case 4:
                     a.arenaId = b.ReadInt32();
@@ -5060,7 +4944,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqJoinArenaRoom Read(message.ReqJoinArenaRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -5083,13 +4966,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.deviceScore = b.ReadSingle();
                     break;
                 case 6:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 case 7:
                     a.arenaId = b.ReadInt32();
@@ -5307,7 +5184,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqJoinRankMatching Read(message.ReqJoinRankMatching a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -5336,13 +5212,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.deviceScore = b.ReadSingle();
                     break;
                 case 8:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 case 9:
                     a.connectionScore = b.ReadSingle();
@@ -5417,7 +5287,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqLeaveArenaRoom Read(message.ReqLeaveArenaRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -5428,13 +5297,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.roomId = b.ReadInt32();
                     break;
                 case 2:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 case 3:
                     a.arenaId = b.ReadInt32();
@@ -5627,7 +5490,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqLeaveRankMatching Read(message.ReqLeaveRankMatching a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -5635,13 +5497,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -5716,7 +5572,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqStartBattle Read(message.ReqStartBattle a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -5725,14 +5580,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.battleType = common.BattleType.BATTLE_TYPE_RANKING; break;
-                        case 1: a.battleType = common.BattleType.BATTLE_ARENA_ATTACKER; break;
-                        case 2: a.battleType = common.BattleType.BATTLE_ARENA_DEFENDER; break;
-                        case 3: a.battleType = common.BattleType.BATTLE_AREA; break;
-                        default: b.ThrowEnumException(typeof(common.BattleType), num1); break;
-                    }
+                    a.battleType = Read(a.battleType, b);
                     break;
                 case 2:
                     a.sourceId = b.ReadInt32();
@@ -5930,7 +5778,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqTerminateRankMatching Read(message.ReqTerminateRankMatching a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -5938,13 +5785,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.arenaType = structure.ArenaType.ARENA_TYPE_RANK; break;
-                        case 1: a.arenaType = structure.ArenaType.AtShortVersion; break;
-                        case 2: a.arenaType = structure.ArenaType.AtSecond; break;
-                        default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-                    }
+                    a.arenaType = Read(a.arenaType, b);
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -6678,7 +6519,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ResCreateArenaRoom Read(message.ResCreateArenaRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -6686,54 +6526,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_LEVEL_MIN); break;
-                        case 1: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_LEVEL_MAX); break;
-                        case 2: a.ngList.Add(common.BattleRegulation.RegulationType.BATTLE_TIME); break;
-                        case 3: a.ngList.Add(common.BattleRegulation.RegulationType.GAME_SPEED); break;
-                        case 4: a.ngList.Add(common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE); break;
-                        case 5: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_SKILL_POWER); break;
-                        case 6: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_ATTACK); break;
-                        case 7: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_DEFENSE); break;
-                        case 8: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_LIFE); break;
-                        case 9: a.ngList.Add(common.BattleRegulation.RegulationType.TEAM_MEMBERS); break;
-                        case 10: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_MEDAL); break;
-                        case 11: a.ngList.Add(common.BattleRegulation.RegulationType.RAND_CAPTURE); break;
-                        case 12: a.ngList.Add(common.BattleRegulation.RegulationType.RESIST_STAN); break;
-                        case 13: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER); break;
-                        case 14: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_ATTACK); break;
-                        case 15: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_DEFENSE); break;
-                        case 16: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_LIFE); break;
-                        case 17: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_SKILL_POWER); break;
-                        case 18: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_ATTACK); break;
-                        case 19: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_DEFENSE); break;
-                        case 20: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_LIFE); break;
-                        case 21: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER); break;
-                        case 22: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_ATTACK); break;
-                        case 23: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_DEFENSE); break;
-                        case 24: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_LIFE); break;
-                        case 25: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER); break;
-                        case 26: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_ATTACK); break;
-                        case 27: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_DEFENSE); break;
-                        case 28: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_LIFE); break;
-                        case 29: a.ngList.Add(common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED); break;
-                        case 30: a.ngList.Add(common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH); break;
-                        case 101: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_UR_NUM); break;
-                        case 102: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_SR_NUM); break;
-                        case 103: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_R_NUM); break;
-                        case 104: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_TYPE); break;
-                        case 201: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED); break;
-                        case 202: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_TANK_LIMITED); break;
-                        case 203: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED); break;
-                        case 204: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED); break;
-                        case 205: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_GENGER); break;
-                        case 206: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_LIMITED); break;
-                        case 301: a.ngList.Add(common.BattleRegulation.RegulationType.SYSTEM_BOT); break;
-                        case 302: a.ngList.Add(common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE); break;
-                        case 303: a.ngList.Add(common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO); break;
-                        default: b.ThrowEnumException(typeof(common.BattleRegulation.RegulationType), num1); break;
-                    }
+                    a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -8829,7 +8622,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ResJoinArenaRoom Read(message.ResJoinArenaRoom a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -8840,54 +8632,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.arenaId = b.ReadInt32();
                     break;
                 case 2:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_LEVEL_MIN); break;
-                        case 1: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_LEVEL_MAX); break;
-                        case 2: a.ngList.Add(common.BattleRegulation.RegulationType.BATTLE_TIME); break;
-                        case 3: a.ngList.Add(common.BattleRegulation.RegulationType.GAME_SPEED); break;
-                        case 4: a.ngList.Add(common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE); break;
-                        case 5: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_SKILL_POWER); break;
-                        case 6: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_ATTACK); break;
-                        case 7: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_DEFENSE); break;
-                        case 8: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_LIFE); break;
-                        case 9: a.ngList.Add(common.BattleRegulation.RegulationType.TEAM_MEMBERS); break;
-                        case 10: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_MEDAL); break;
-                        case 11: a.ngList.Add(common.BattleRegulation.RegulationType.RAND_CAPTURE); break;
-                        case 12: a.ngList.Add(common.BattleRegulation.RegulationType.RESIST_STAN); break;
-                        case 13: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER); break;
-                        case 14: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_ATTACK); break;
-                        case 15: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_DEFENSE); break;
-                        case 16: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_LIFE); break;
-                        case 17: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_SKILL_POWER); break;
-                        case 18: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_ATTACK); break;
-                        case 19: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_DEFENSE); break;
-                        case 20: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_LIFE); break;
-                        case 21: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER); break;
-                        case 22: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_ATTACK); break;
-                        case 23: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_DEFENSE); break;
-                        case 24: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_LIFE); break;
-                        case 25: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER); break;
-                        case 26: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_ATTACK); break;
-                        case 27: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_DEFENSE); break;
-                        case 28: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_LIFE); break;
-                        case 29: a.ngList.Add(common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED); break;
-                        case 30: a.ngList.Add(common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH); break;
-                        case 101: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_UR_NUM); break;
-                        case 102: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_SR_NUM); break;
-                        case 103: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_R_NUM); break;
-                        case 104: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_TYPE); break;
-                        case 201: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED); break;
-                        case 202: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_TANK_LIMITED); break;
-                        case 203: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED); break;
-                        case 204: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED); break;
-                        case 205: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_GENGER); break;
-                        case 206: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_LIMITED); break;
-                        case 301: a.ngList.Add(common.BattleRegulation.RegulationType.SYSTEM_BOT); break;
-                        case 302: a.ngList.Add(common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE); break;
-                        case 303: a.ngList.Add(common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO); break;
-                        default: b.ThrowEnumException(typeof(common.BattleRegulation.RegulationType), num1); break;
-                    }
+                    a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -9092,7 +8837,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ResJoinRankMatching Read(message.ResJoinRankMatching a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -9100,54 +8844,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_LEVEL_MIN); break;
-                        case 1: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_LEVEL_MAX); break;
-                        case 2: a.ngList.Add(common.BattleRegulation.RegulationType.BATTLE_TIME); break;
-                        case 3: a.ngList.Add(common.BattleRegulation.RegulationType.GAME_SPEED); break;
-                        case 4: a.ngList.Add(common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE); break;
-                        case 5: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_SKILL_POWER); break;
-                        case 6: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_ATTACK); break;
-                        case 7: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_DEFENSE); break;
-                        case 8: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_LIFE); break;
-                        case 9: a.ngList.Add(common.BattleRegulation.RegulationType.TEAM_MEMBERS); break;
-                        case 10: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_MEDAL); break;
-                        case 11: a.ngList.Add(common.BattleRegulation.RegulationType.RAND_CAPTURE); break;
-                        case 12: a.ngList.Add(common.BattleRegulation.RegulationType.RESIST_STAN); break;
-                        case 13: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER); break;
-                        case 14: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_ATTACK); break;
-                        case 15: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_DEFENSE); break;
-                        case 16: a.ngList.Add(common.BattleRegulation.RegulationType.ATTACKER_LIFE); break;
-                        case 17: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_SKILL_POWER); break;
-                        case 18: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_ATTACK); break;
-                        case 19: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_DEFENSE); break;
-                        case 20: a.ngList.Add(common.BattleRegulation.RegulationType.TANK_LIFE); break;
-                        case 21: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER); break;
-                        case 22: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_ATTACK); break;
-                        case 23: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_DEFENSE); break;
-                        case 24: a.ngList.Add(common.BattleRegulation.RegulationType.SPRINTER_LIFE); break;
-                        case 25: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER); break;
-                        case 26: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_ATTACK); break;
-                        case 27: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_DEFENSE); break;
-                        case 28: a.ngList.Add(common.BattleRegulation.RegulationType.GUNNER_LIFE); break;
-                        case 29: a.ngList.Add(common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED); break;
-                        case 30: a.ngList.Add(common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH); break;
-                        case 101: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_UR_NUM); break;
-                        case 102: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_SR_NUM); break;
-                        case 103: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_R_NUM); break;
-                        case 104: a.ngList.Add(common.BattleRegulation.RegulationType.CARD_TYPE); break;
-                        case 201: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED); break;
-                        case 202: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_TANK_LIMITED); break;
-                        case 203: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED); break;
-                        case 204: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED); break;
-                        case 205: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_GENGER); break;
-                        case 206: a.ngList.Add(common.BattleRegulation.RegulationType.HERO_LIMITED); break;
-                        case 301: a.ngList.Add(common.BattleRegulation.RegulationType.SYSTEM_BOT); break;
-                        case 302: a.ngList.Add(common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE); break;
-                        case 303: a.ngList.Add(common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO); break;
-                        default: b.ThrowEnumException(typeof(common.BattleRegulation.RegulationType), num1); break;
-                    }
+                    a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -9370,7 +9067,6 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ResPlayCardGacha Read(message.ResPlayCardGacha a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -9435,14 +9131,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.getRewardId.Add(b.ReadInt32());
                     break;
                 case 15:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.fixedResult = message.ResPlayCardGacha.FixedResult.NONE; break;
-                        case 1: a.fixedResult = message.ResPlayCardGacha.FixedResult.UR; break;
-                        case 2: a.fixedResult = message.ResPlayCardGacha.FixedResult.SR_OVER; break;
-                        case 3: a.fixedResult = message.ResPlayCardGacha.FixedResult.SR; break;
-                        default: b.ThrowEnumException(typeof(message.ResPlayCardGacha.FixedResult), num1); break;
-                    }
+                    a.fixedResult = Read(a.fixedResult, b);
                     break;
                 default:
                     b.AppendExtensionData(a);

@@ -372,7 +372,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.BattleBuffParam Read(structure.BattleBuffParam a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -396,15 +395,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.userId = b.ReadInt32();
                     break;
                 case 11:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.area = structure.BattleBuffParam.AreaType.None; break;
-                        case 1: a.area = structure.BattleBuffParam.AreaType.Personal; break;
-                        case 2: a.area = structure.BattleBuffParam.AreaType.PersonalPermanent; break;
-                        case 3: a.area = structure.BattleBuffParam.AreaType.Land; break;
-                        case 4: a.area = structure.BattleBuffParam.AreaType.Obj; break;
-                        default: b.ThrowEnumException(typeof(structure.BattleBuffParam.AreaType), num1); break;
-                    }
+                    a.area = Read(a.area, b);
                     break;
                 case 12:
                     token = ProtoReader.StartSubItem(b);
@@ -925,7 +916,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.BattleReplayPlayer Read(structure.BattleReplayPlayer a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -954,25 +944,7 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 7:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.battleRank = structure.BattleRank.BATTLE_RANK_F; break;
-                        case 1: a.battleRank = structure.BattleRank.BATTLE_RANK_E; break;
-                        case 2: a.battleRank = structure.BattleRank.BATTLE_RANK_D; break;
-                        case 3: a.battleRank = structure.BattleRank.BATTLE_RANK_C; break;
-                        case 4: a.battleRank = structure.BattleRank.BATTLE_RANK_B; break;
-                        case 5: a.battleRank = structure.BattleRank.BATTLE_RANK_A; break;
-                        case 6: a.battleRank = structure.BattleRank.BATTLE_RANK_S; break;
-                        case 7: a.battleRank = structure.BattleRank.BATTLE_RANK_S2; break;
-                        case 8: a.battleRank = structure.BattleRank.BATTLE_RANK_S3; break;
-                        case 9: a.battleRank = structure.BattleRank.BATTLE_RANK_S4; break;
-                        case 10: a.battleRank = structure.BattleRank.BATTLE_RANK_S5; break;
-                        case 11: a.battleRank = structure.BattleRank.BATTLE_RANK_S6; break;
-                        case 12: a.battleRank = structure.BattleRank.BATTLE_RANK_S7; break;
-                        case 13: a.battleRank = structure.BattleRank.BATTLE_RANK_S8; break;
-                        case 14: a.battleRank = structure.BattleRank.BATTLE_RANK_S9; break;
-                        default: b.ThrowEnumException(typeof(structure.BattleRank), num1); break;
-                    }
+                    a.battleRank = Read(a.battleRank, b);
                     break;
                 case 8:
                     a.name = b.ReadString();
@@ -1657,7 +1629,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.BattleSkillParam Read(structure.BattleSkillParam a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -1665,16 +1636,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.type = structure.BattleSkillParam.Type.None; break;
-                        case 1: a.type = structure.BattleSkillParam.Type.Card; break;
-                        case 2: a.type = structure.BattleSkillParam.Type.Skill; break;
-                        case 3: a.type = structure.BattleSkillParam.Type.HeroSkill; break;
-                        case 4: a.type = structure.BattleSkillParam.Type.HeroPassive; break;
-                        case 5: a.type = structure.BattleSkillParam.Type.HeroAction; break;
-                        default: b.ThrowEnumException(typeof(structure.BattleSkillParam.Type), num1); break;
-                    }
+                    a.type = Read(a.type, b);
                     break;
                 case 2:
                     a.user_id = b.ReadInt32();
@@ -2026,7 +1988,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.Guild Read(structure.Guild a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -2063,13 +2024,7 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 9:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 1: a.joinType = structure.Guild.JoinType.APPROVAL; break;
-                        case 2: a.joinType = structure.Guild.JoinType.FREE; break;
-                        case 3: a.joinType = structure.Guild.JoinType.STOP; break;
-                        default: b.ThrowEnumException(typeof(structure.Guild.JoinType), num1); break;
-                    }
+                    a.joinType = Read(a.joinType, b);
                     break;
                 case 10:
                     a.iconId = b.ReadInt32();
@@ -2093,17 +2048,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.joinRank = b.ReadInt32();
                     break;
                 case 17:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.joinStatus = structure.Guild.JoinStatus.NONE; break;
-                        case 1: a.joinStatus = structure.Guild.JoinStatus.JOIN_REQUEST; break;
-                        case 2: a.joinStatus = structure.Guild.JoinStatus.JOINED; break;
-                        case 3: a.joinStatus = structure.Guild.JoinStatus.LEAVE; break;
-                        case 4: a.joinStatus = structure.Guild.JoinStatus.FORCE_LEAVE; break;
-                        case 5: a.joinStatus = structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL; break;
-                        case 6: a.joinStatus = structure.Guild.JoinStatus.JOIN_REQUEST_FOR_BLOCKUSER; break;
-                        default: b.ThrowEnumException(typeof(structure.Guild.JoinStatus), num1); break;
-                    }
+                    a.joinStatus = Read(a.joinStatus, b);
                     break;
                 case 21:
                     a.memberNum = b.ReadInt32();
@@ -2270,7 +2215,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.GuildTweetInfo Read(structure.GuildTweetInfo a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -2315,11 +2259,7 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 13:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.official = common.OfficialPlayer.NONE; break;
-                        default: b.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
-                    }
+                    a.official = Read(a.official, b);
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -2399,7 +2339,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.GuildTweetInfo.GuildTweetReply Read(structure.GuildTweetInfo.GuildTweetReply a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -2431,11 +2370,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.date = b.ReadInt32();
                     break;
                 case 9:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.official = common.OfficialPlayer.NONE; break;
-                        default: b.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
-                    }
+                    a.official = Read(a.official, b);
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -2760,7 +2695,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.HeroMedalInfo Read(structure.HeroMedalInfo a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -2777,15 +2711,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.medalIndex = b.ReadInt32();
                     break;
                 case 4:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.medalColor = structure.HeroMedalInfo.Color.NONE; break;
-                        case 1: a.medalColor = structure.HeroMedalInfo.Color.BLUE; break;
-                        case 2: a.medalColor = structure.HeroMedalInfo.Color.PURPLE; break;
-                        case 3: a.medalColor = structure.HeroMedalInfo.Color.YELLOW; break;
-                        case 4: a.medalColor = structure.HeroMedalInfo.Color.GREEN; break;
-                        default: b.ThrowEnumException(typeof(structure.HeroMedalInfo.Color), num1); break;
-                    }
+                    a.medalColor = Read(a.medalColor, b);
                     break;
                 case 5:
                     a.medalId = b.ReadInt32();
@@ -3213,7 +3139,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.Mission Read(structure.Mission a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -3224,14 +3149,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.targetId = b.ReadInt32();
                     break;
                 case 2:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 1: a.missionType = structure.Mission.Type.PERSONAL; break;
-                        case 2: a.missionType = structure.Mission.Type.GUILD; break;
-                        case 3: a.missionType = structure.Mission.Type.ALL; break;
-                        case 4: a.missionType = structure.Mission.Type.RANDOM; break;
-                        default: b.ThrowEnumException(typeof(structure.Mission.Type), num1); break;
-                    }
+                    a.missionType = Read(a.missionType, b);
                     break;
                 case 3:
                     a.missionId = b.ReadInt32();
@@ -3246,15 +3164,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.isCompleted = b.ReadBoolean();
                     break;
                 case 7:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 1: a.state = structure.Mission.State.ACCEPT; break;
-                        case 2: a.state = structure.Mission.State.RUNNING; break;
-                        case 3: a.state = structure.Mission.State.COMPLETE; break;
-                        case 4: a.state = structure.Mission.State.EXPIRE; break;
-                        case 5: a.state = structure.Mission.State.RECV_WAIT; break;
-                        default: b.ThrowEnumException(typeof(structure.Mission.State), num1); break;
-                    }
+                    a.state = Read(a.state, b);
                     break;
                 case 8:
                     a.total = b.ReadInt32();
@@ -3269,14 +3179,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.clearLimitDt = b.ReadInt32();
                     break;
                 case 12:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 1: a.missionTabType = structure.Mission.TabType.NORMAL; break;
-                        case 2: a.missionTabType = structure.Mission.TabType.DAILY; break;
-                        case 3: a.missionTabType = structure.Mission.TabType.EVENT; break;
-                        case 4: a.missionTabType = structure.Mission.TabType.WEEKLY; break;
-                        default: b.ThrowEnumException(typeof(structure.Mission.TabType), num1); break;
-                    }
+                    a.missionTabType = Read(a.missionTabType, b);
                     break;
                 case 13:
                     a.isNew = b.ReadBoolean();
@@ -3925,7 +3828,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.Profile Read(structure.Profile a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -3954,11 +3856,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.isPrime = b.ReadBoolean();
                     break;
                 case 8:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.official = common.OfficialPlayer.NONE; break;
-                        default: b.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
-                    }
+                    a.official = Read(a.official, b);
                     break;
                 case 21:
                     a.followNum = b.ReadInt32();
@@ -3970,46 +3868,10 @@ public sealed partial class TalvoRio : TypeModel
                     a.battlePoint = b.ReadInt32();
                     break;
                 case 32:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.battleRank = structure.BattleRank.BATTLE_RANK_F; break;
-                        case 1: a.battleRank = structure.BattleRank.BATTLE_RANK_E; break;
-                        case 2: a.battleRank = structure.BattleRank.BATTLE_RANK_D; break;
-                        case 3: a.battleRank = structure.BattleRank.BATTLE_RANK_C; break;
-                        case 4: a.battleRank = structure.BattleRank.BATTLE_RANK_B; break;
-                        case 5: a.battleRank = structure.BattleRank.BATTLE_RANK_A; break;
-                        case 6: a.battleRank = structure.BattleRank.BATTLE_RANK_S; break;
-                        case 7: a.battleRank = structure.BattleRank.BATTLE_RANK_S2; break;
-                        case 8: a.battleRank = structure.BattleRank.BATTLE_RANK_S3; break;
-                        case 9: a.battleRank = structure.BattleRank.BATTLE_RANK_S4; break;
-                        case 10: a.battleRank = structure.BattleRank.BATTLE_RANK_S5; break;
-                        case 11: a.battleRank = structure.BattleRank.BATTLE_RANK_S6; break;
-                        case 12: a.battleRank = structure.BattleRank.BATTLE_RANK_S7; break;
-                        case 13: a.battleRank = structure.BattleRank.BATTLE_RANK_S8; break;
-                        case 14: a.battleRank = structure.BattleRank.BATTLE_RANK_S9; break;
-                        default: b.ThrowEnumException(typeof(structure.BattleRank), num1); break;
-                    }
+                    a.battleRank = Read(a.battleRank, b);
                     break;
                 case 33:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_F; break;
-                        case 1: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_E; break;
-                        case 2: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_D; break;
-                        case 3: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_C; break;
-                        case 4: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_B; break;
-                        case 5: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_A; break;
-                        case 6: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S; break;
-                        case 7: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S2; break;
-                        case 8: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S3; break;
-                        case 9: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S4; break;
-                        case 10: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S5; break;
-                        case 11: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S6; break;
-                        case 12: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S7; break;
-                        case 13: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S8; break;
-                        case 14: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S9; break;
-                        default: b.ThrowEnumException(typeof(structure.BattleRank), num1); break;
-                    }
+                    a.mostBattleRank = Read(a.mostBattleRank, b);
                     break;
                 case 41:
                     a.mainHeroId = b.ReadInt32();
@@ -4612,7 +4474,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.RoomInfo Read(structure.RoomInfo a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -4644,11 +4505,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.arenaId = b.ReadInt32();
                     break;
                 case 9:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.official = common.OfficialPlayer.NONE; break;
-                        default: b.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
-                    }
+                    a.official = Read(a.official, b);
                     break;
                 case 11:
                     a.guildId = b.ReadInt32();
@@ -4863,7 +4720,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.SingleChallenge Read(structure.SingleChallenge a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -4877,13 +4733,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.isClear = b.ReadBoolean();
                     break;
                 case 3:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.state = structure.SingleChallenge.State.NONE; break;
-                        case 1: a.state = structure.SingleChallenge.State.CLEAR; break;
-                        case 2: a.state = structure.SingleChallenge.State.COMPLETE; break;
-                        default: b.ThrowEnumException(typeof(structure.SingleChallenge.State), num1); break;
-                    }
+                    a.state = Read(a.state, b);
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -5047,7 +4897,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.SyncGame Read(structure.SyncGame a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -5064,14 +4913,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.time = b.ReadSingle();
                     break;
                 case 11:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.result = structure.SyncGame.BattleResult.RESULT_UNKNOWN; break;
-                        case 1: a.result = structure.SyncGame.BattleResult.RESULT_BLUE_WIN; break;
-                        case 2: a.result = structure.SyncGame.BattleResult.RESULT_RED_WIN; break;
-                        case 3: a.result = structure.SyncGame.BattleResult.RESULT_DRAW; break;
-                        default: b.ThrowEnumException(typeof(structure.SyncGame.BattleResult), num1); break;
-                    }
+                    a.result = Read(a.result, b);
                     break;
                 case 21:
                     a.firstLandCaptureGroupId = b.ReadInt32();
@@ -5459,7 +5301,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.TimeReward Read(structure.TimeReward a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -5470,36 +5311,16 @@ public sealed partial class TalvoRio : TypeModel
                     a.index = b.ReadInt32();
                     break;
                 case 3:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.state = structure.TimeReward.State.NONE; break;
-                        case 1: a.state = structure.TimeReward.State.CLOSED; break;
-                        case 2: a.state = structure.TimeReward.State.WAITING; break;
-                        case 3: a.state = structure.TimeReward.State.OPENED; break;
-                        default: b.ThrowEnumException(typeof(structure.TimeReward.State), num1); break;
-                    }
+                    a.state = Read(a.state, b);
                     break;
                 case 4:
                     a.completedDate = b.ReadString();
                     break;
                 case 5:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.type = structure.TimeReward.Type.N; break;
-                        case 1: a.type = structure.TimeReward.Type.R; break;
-                        case 2: a.type = structure.TimeReward.Type.SR; break;
-                        case 3: a.type = structure.TimeReward.Type.SSR; break;
-                        case 4: a.type = structure.TimeReward.Type.EX1; break;
-                        case 5: a.type = structure.TimeReward.Type.EX2; break;
-                        default: b.ThrowEnumException(typeof(structure.TimeReward.Type), num1); break;
-                    }
+                    a.type = Read(a.type, b);
                     break;
                 case 6:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.attr = structure.AttributeType.ATTRIBUTE_TYPE_NONE; break;
-                        default: b.ThrowEnumException(typeof(structure.AttributeType), num1); break;
-                    }
+                    a.attr = Read(a.attr, b);
                     break;
                 case 7:
                     a.cardId = b.ReadInt32();
@@ -5508,13 +5329,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.userExp = b.ReadInt32();
                     break;
                 case 9:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.obtainBy = structure.TimeReward.ObtainBy.Battle; break;
-                        case 1: a.obtainBy = structure.TimeReward.ObtainBy.Event; break;
-                        case 2: a.obtainBy = structure.TimeReward.ObtainBy.Tutorial; break;
-                        default: b.ThrowEnumException(typeof(structure.TimeReward.ObtainBy), num1); break;
-                    }
+                    a.obtainBy = Read(a.obtainBy, b);
                     break;
                 case 10:
                     a.startDate = b.ReadString();
@@ -5714,7 +5529,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.TweetInfo Read(structure.TweetInfo a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -5744,11 +5558,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.hashTag.Add(b.ReadInt32());
                     break;
                 case 16:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.official = common.OfficialPlayer.NONE; break;
-                        default: b.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
-                    }
+                    a.official = Read(a.official, b);
                     break;
                 case 21:
                     token = ProtoReader.StartSubItem(b);
@@ -5827,7 +5637,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.TweetInfo.Reply Read(structure.TweetInfo.Reply a, ProtoReader b)
     {
         int num;
-        int num1;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -5856,11 +5665,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.hashTag.Add(b.ReadInt32());
                     break;
                 case 16:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.official = common.OfficialPlayer.NONE; break;
-                        default: b.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
-                    }
+                    a.official = Read(a.official, b);
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -6196,7 +6001,6 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.User Read(structure.User a, ProtoReader b)
     {
         int num;
-        int num1;
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
@@ -6229,11 +6033,7 @@ public sealed partial class TalvoRio : TypeModel
                     a.iconNo = b.ReadInt32();
                     break;
                 case 11:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.official = common.OfficialPlayer.NONE; break;
-                        default: b.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
-                    }
+                    a.official = Read(a.official, b);
                     break;
                 case 21:
                     a.level = b.ReadInt32();
@@ -6263,46 +6063,10 @@ public sealed partial class TalvoRio : TypeModel
                     a.battleExp = b.ReadInt32();
                     break;
                 case 46:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.battleRank = structure.BattleRank.BATTLE_RANK_F; break;
-                        case 1: a.battleRank = structure.BattleRank.BATTLE_RANK_E; break;
-                        case 2: a.battleRank = structure.BattleRank.BATTLE_RANK_D; break;
-                        case 3: a.battleRank = structure.BattleRank.BATTLE_RANK_C; break;
-                        case 4: a.battleRank = structure.BattleRank.BATTLE_RANK_B; break;
-                        case 5: a.battleRank = structure.BattleRank.BATTLE_RANK_A; break;
-                        case 6: a.battleRank = structure.BattleRank.BATTLE_RANK_S; break;
-                        case 7: a.battleRank = structure.BattleRank.BATTLE_RANK_S2; break;
-                        case 8: a.battleRank = structure.BattleRank.BATTLE_RANK_S3; break;
-                        case 9: a.battleRank = structure.BattleRank.BATTLE_RANK_S4; break;
-                        case 10: a.battleRank = structure.BattleRank.BATTLE_RANK_S5; break;
-                        case 11: a.battleRank = structure.BattleRank.BATTLE_RANK_S6; break;
-                        case 12: a.battleRank = structure.BattleRank.BATTLE_RANK_S7; break;
-                        case 13: a.battleRank = structure.BattleRank.BATTLE_RANK_S8; break;
-                        case 14: a.battleRank = structure.BattleRank.BATTLE_RANK_S9; break;
-                        default: b.ThrowEnumException(typeof(structure.BattleRank), num1); break;
-                    }
+                    a.battleRank = Read(a.battleRank, b);
                     break;
                 case 47:
-                    switch (num1 = b.ReadInt32())
-                    {
-                        case 0: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_F; break;
-                        case 1: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_E; break;
-                        case 2: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_D; break;
-                        case 3: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_C; break;
-                        case 4: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_B; break;
-                        case 5: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_A; break;
-                        case 6: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S; break;
-                        case 7: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S2; break;
-                        case 8: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S3; break;
-                        case 9: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S4; break;
-                        case 10: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S5; break;
-                        case 11: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S6; break;
-                        case 12: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S7; break;
-                        case 13: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S8; break;
-                        case 14: a.mostBattleRank = structure.BattleRank.BATTLE_RANK_S9; break;
-                        default: b.ThrowEnumException(typeof(structure.BattleRank), num1); break;
-                    }
+                    a.mostBattleRank = Read(a.mostBattleRank, b);
                     break;
                 case 61:
                     a.moneyCharge = b.ReadInt32();
