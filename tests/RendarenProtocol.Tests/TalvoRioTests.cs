@@ -81,10 +81,11 @@ public class TalvoRioTests
     }
 
     [Fact]
-    public void WritingAnEnumValueItsContractDoesNotDefineThrows()
+    public void AnEnumValueItsContractDoesNotDefineThrowsBothWays()
     {
         var login = new message.ReqLogin { saveConnectAccountType = (common.SaveConnectAccountType)99 };
         Assert.Throws<ProtoException>(() => Bytes(new TalvoRio(), login));
+        Assert.Throws<ProtoException>(() => Decode(new TalvoRio(), new byte[] { 0x60, 0x63 }, typeof(message.ReqLogin))); // field 12, value 99
     }
 
     [Fact]
