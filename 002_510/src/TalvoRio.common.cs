@@ -170,6 +170,7 @@ public sealed partial class TalvoRio : TypeModel
     private static common.BattleRegulation Read(common.BattleRegulation a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -192,7 +193,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.valueBool = b.ReadBoolean();
                     break;
                 case 21:
-                    a.options.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.options.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.options.Add(b.ReadInt32());
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -2203,7 +2212,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.joinRank = b.ReadInt32();
                     break;
                 case 16:
-                    a.ruleValue.Add(b.ReadSingle());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Fixed32, b))
+                            a.ruleValue.Add(b.ReadSingle());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.ruleValue.Add(b.ReadSingle());
                     break;
                 case 17:
                     token = ProtoReader.StartSubItem(b);

@@ -1237,7 +1237,15 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 7:
-                    a.ruleValue.Add(b.ReadSingle());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Fixed32, b))
+                            a.ruleValue.Add(b.ReadSingle());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.ruleValue.Add(b.ReadSingle());
                     break;
                 case 8:
                     token = ProtoReader.StartSubItem(b);
@@ -1586,7 +1594,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.stageId = b.ReadInt32();
                     break;
                 case 13:
-                    a.ruleValue.Add(b.ReadSingle());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Fixed32, b))
+                            a.ruleValue.Add(b.ReadSingle());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.ruleValue.Add(b.ReadSingle());
                     break;
                 case 14:
                     a.bgmId = b.ReadInt32();
@@ -2145,6 +2161,7 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqAuth Read(message.ReqAuth a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -2158,7 +2175,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.onetiemPass = b.ReadString();
                     break;
                 case 3:
-                    a.version.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.version.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.version.Add(b.ReadInt32());
                     break;
                 case 999:
                     a.protoVer = b.ReadInt32();
@@ -2437,7 +2462,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.stageId = b.ReadInt32();
                     break;
                 case 2:
-                    a.ruleValue.Add(b.ReadSingle());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Fixed32, b))
+                            a.ruleValue.Add(b.ReadSingle());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.ruleValue.Add(b.ReadSingle());
                     break;
                 case 3:
                     a.maxAudienceNum = b.ReadInt32();
@@ -3349,6 +3382,7 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqFinishHeroChallenge Read(message.ReqFinishHeroChallenge a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -3359,7 +3393,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.heroId = b.ReadInt32();
                     break;
                 case 2:
-                    a.challengeNo.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.challengeNo.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.challengeNo.Add(b.ReadInt32());
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -3493,6 +3535,7 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ReqFinishTutorialBattle Read(message.ReqFinishTutorialBattle a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -3500,7 +3543,15 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    a.tutorialId.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.tutorialId.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.tutorialId.Add(b.ReadInt32());
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -6519,6 +6570,7 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ResCreateArenaRoom Read(message.ResCreateArenaRoom a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -6526,7 +6578,15 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -8199,6 +8259,7 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ResGetTutorial Read(message.ResGetTutorial a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -8206,7 +8267,15 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    a.tutorialId.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.tutorialId.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.tutorialId.Add(b.ReadInt32());
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -8622,6 +8691,7 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ResJoinArenaRoom Read(message.ResJoinArenaRoom a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -8632,7 +8702,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.arenaId = b.ReadInt32();
                     break;
                 case 2:
-                    a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -8837,6 +8915,7 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ResJoinRankMatching Read(message.ResJoinRankMatching a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -8844,7 +8923,15 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.ngList.Add(Read(default(common.BattleRegulation.RegulationType), b));
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -9080,7 +9167,15 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 2:
-                    a.addBbattleExp.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.addBbattleExp.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.addBbattleExp.Add(b.ReadInt32());
                     break;
                 case 3:
                     a.totalBattleExp = b.ReadInt32();
@@ -9125,10 +9220,26 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 13:
-                    a.addBattleExpPrime.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.addBattleExpPrime.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.addBattleExpPrime.Add(b.ReadInt32());
                     break;
                 case 14:
-                    a.getRewardId.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.getRewardId.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.getRewardId.Add(b.ReadInt32());
                     break;
                 case 15:
                     a.fixedResult = Read(a.fixedResult, b);
@@ -9269,7 +9380,15 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 2:
-                    a.addBbattleExp.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.addBbattleExp.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.addBbattleExp.Add(b.ReadInt32());
                     break;
                 case 3:
                     a.totalBattleExp = b.ReadInt32();
@@ -9304,7 +9423,15 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 11:
-                    a.getRewardId.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.getRewardId.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.getRewardId.Add(b.ReadInt32());
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -9915,6 +10042,7 @@ public sealed partial class TalvoRio : TypeModel
     private static message.ResSetTutorial Read(message.ResSetTutorial a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -9922,7 +10050,15 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    a.tutorialId.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.tutorialId.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.tutorialId.Add(b.ReadInt32());
                     break;
                 default:
                     b.AppendExtensionData(a);

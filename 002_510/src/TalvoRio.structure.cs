@@ -245,7 +245,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.cardId = b.ReadInt32();
                     break;
                 case 7:
-                    a.paramList.Add(b.ReadSingle());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Fixed32, b))
+                            a.paramList.Add(b.ReadSingle());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.paramList.Add(b.ReadSingle());
                     break;
                 case 8:
                     a.attr2 = b.ReadInt32();
@@ -652,6 +660,7 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.BattleHeroInfo Read(structure.BattleHeroInfo a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -665,7 +674,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.costumeNo = b.ReadInt32();
                     break;
                 case 3:
-                    a.challengeList.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.challengeList.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.challengeList.Add(b.ReadInt32());
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -956,7 +973,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.isPrime = b.ReadBoolean();
                     break;
                 case 11:
-                    a.challengeList.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.challengeList.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.challengeList.Add(b.ReadInt32());
                     break;
                 case 21:
                     token = ProtoReader.StartSubItem(b);
@@ -1802,6 +1827,7 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.CardGacha Read(structure.CardGacha a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -1824,7 +1850,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.current_count2 = b.ReadInt32();
                     break;
                 case 11:
-                    a.discountList.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.discountList.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.discountList.Add(b.ReadInt32());
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -2036,7 +2070,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.openDate = b.ReadInt32();
                     break;
                 case 13:
-                    a.iconList.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.iconList.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.iconList.Add(b.ReadInt32());
                     break;
                 case 14:
                     a.memberCapacity = b.ReadInt32();
@@ -2540,6 +2582,7 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.HeroGacha Read(structure.HeroGacha a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -2559,7 +2602,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.last_play_date = b.ReadInt32();
                     break;
                 case 11:
-                    a.discountList.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.discountList.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.discountList.Add(b.ReadInt32());
                     break;
                 default:
                     b.AppendExtensionData(a);
@@ -2627,10 +2678,26 @@ public sealed partial class TalvoRio : TypeModel
                     a.costumeNo = b.ReadInt32();
                     break;
                 case 51:
-                    a.costumeList.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.costumeList.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.costumeList.Add(b.ReadInt32());
                     break;
                 case 61:
-                    a.challengeList.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.challengeList.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.challengeList.Add(b.ReadInt32());
                     break;
                 case 71:
                     token = ProtoReader.StartSubItem(b);
@@ -4299,10 +4366,26 @@ public sealed partial class TalvoRio : TypeModel
                     ProtoReader.EndSubItem(token, b);
                     break;
                 case 5:
-                    a.iconIdList.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.iconIdList.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.iconIdList.Add(b.ReadInt32());
                     break;
                 case 6:
-                    a.phraseIdList.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.phraseIdList.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.phraseIdList.Add(b.ReadInt32());
                     break;
                 case 7:
                     token = ProtoReader.StartSubItem(b);
@@ -5555,7 +5638,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.message = b.ReadString();
                     break;
                 case 15:
-                    a.hashTag.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.hashTag.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.hashTag.Add(b.ReadInt32());
                     break;
                 case 16:
                     a.official = Read(a.official, b);
@@ -5637,6 +5728,7 @@ public sealed partial class TalvoRio : TypeModel
     private static structure.TweetInfo.Reply Read(structure.TweetInfo.Reply a, ProtoReader b)
     {
         int num;
+        SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
             if ((object)a == null)
@@ -5662,7 +5754,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.message = b.ReadString();
                     break;
                 case 15:
-                    a.hashTag.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.hashTag.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.hashTag.Add(b.ReadInt32());
                     break;
                 case 16:
                     a.official = Read(a.official, b);
@@ -6105,7 +6205,15 @@ public sealed partial class TalvoRio : TypeModel
                     a.ticketHeroGacha = b.ReadInt32();
                     break;
                 case 101:
-                    a.phrase.Add(b.ReadInt32());
+                    if (b.WireType == WireType.String)
+                    {
+                        token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(WireType.Variant, b))
+                            a.phrase.Add(b.ReadInt32());
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    else
+                        a.phrase.Add(b.ReadInt32());
                     break;
                 case 110:
                     a.shardKey = b.ReadString();

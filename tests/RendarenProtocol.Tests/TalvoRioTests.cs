@@ -99,4 +99,16 @@ public class TalvoRioTests
         Assert.Equal(7, login.userId);
         Assert.Equal(bytes, Bytes(model, login));
     }
+
+    [Fact]
+    public void ARepeatedFieldIsReadPackedOrNotAsTheRuntimeModelReadsIt()
+    {
+        foreach (var bytes in new[] { new byte[] { 0x0A, 0x02, 0x01, 0x02 }, new byte[] { 0x08, 0x01, 0x08, 0x02 } })
+        {
+            var expected = ((message.ResCreateArenaRoom)Decode(RuntimeTypeModel.Create(), bytes, typeof(message.ResCreateArenaRoom))).ngList;
+            var actual = ((message.ResCreateArenaRoom)Decode(new TalvoRio(), bytes, typeof(message.ResCreateArenaRoom))).ngList;
+            Assert.Equal(new[] { common.BattleRegulation.RegulationType.CARD_LEVEL_MAX, common.BattleRegulation.RegulationType.BATTLE_TIME }, expected);
+            Assert.Equal(expected, actual);
+        }
+    }
 }
