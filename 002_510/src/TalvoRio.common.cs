@@ -6,13 +6,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.BattleMatchingType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.BattleMatchingType.BATTLE_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
-            case common.BattleMatchingType.BATTLE_TYPE_2ON2: ProtoWriter.WriteInt32(1, b); break;
-            case common.BattleMatchingType.BATTLE_TYPE_3ON3: ProtoWriter.WriteInt32(2, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.BattleMatchingType Read(common.BattleMatchingType a, ProtoReader b)
@@ -31,25 +25,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.BattleRank a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
-            case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
-            case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
-            case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
-            case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
-            case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
-            case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32(6, b); break;
-            case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
-            case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
-            case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
-            case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
-            case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
-            case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
-            case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
-            case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.BattleRank Read(common.BattleRank a, ProtoReader b)
@@ -85,54 +61,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != common.BattleRegulation.RegulationType.CARD_LEVEL_MIN)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case common.BattleRegulation.RegulationType.CARD_LEVEL_MIN: ProtoWriter.WriteInt32(0, b); break;
-                case common.BattleRegulation.RegulationType.CARD_LEVEL_MAX: ProtoWriter.WriteInt32(1, b); break;
-                case common.BattleRegulation.RegulationType.BATTLE_TIME: ProtoWriter.WriteInt32(2, b); break;
-                case common.BattleRegulation.RegulationType.GAME_SPEED: ProtoWriter.WriteInt32(3, b); break;
-                case common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE: ProtoWriter.WriteInt32(4, b); break;
-                case common.BattleRegulation.RegulationType.HERO_SKILL_POWER: ProtoWriter.WriteInt32(5, b); break;
-                case common.BattleRegulation.RegulationType.HERO_ATTACK: ProtoWriter.WriteInt32(6, b); break;
-                case common.BattleRegulation.RegulationType.HERO_DEFENSE: ProtoWriter.WriteInt32(7, b); break;
-                case common.BattleRegulation.RegulationType.HERO_LIFE: ProtoWriter.WriteInt32(8, b); break;
-                case common.BattleRegulation.RegulationType.TEAM_MEMBERS: ProtoWriter.WriteInt32(9, b); break;
-                case common.BattleRegulation.RegulationType.HERO_MEDAL: ProtoWriter.WriteInt32(10, b); break;
-                case common.BattleRegulation.RegulationType.RAND_CAPTURE: ProtoWriter.WriteInt32(11, b); break;
-                case common.BattleRegulation.RegulationType.RESIST_STAN: ProtoWriter.WriteInt32(12, b); break;
-                case common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER: ProtoWriter.WriteInt32(13, b); break;
-                case common.BattleRegulation.RegulationType.ATTACKER_ATTACK: ProtoWriter.WriteInt32(14, b); break;
-                case common.BattleRegulation.RegulationType.ATTACKER_DEFENSE: ProtoWriter.WriteInt32(15, b); break;
-                case common.BattleRegulation.RegulationType.ATTACKER_LIFE: ProtoWriter.WriteInt32(16, b); break;
-                case common.BattleRegulation.RegulationType.TANK_SKILL_POWER: ProtoWriter.WriteInt32(17, b); break;
-                case common.BattleRegulation.RegulationType.TANK_ATTACK: ProtoWriter.WriteInt32(18, b); break;
-                case common.BattleRegulation.RegulationType.TANK_DEFENSE: ProtoWriter.WriteInt32(19, b); break;
-                case common.BattleRegulation.RegulationType.TANK_LIFE: ProtoWriter.WriteInt32(20, b); break;
-                case common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER: ProtoWriter.WriteInt32(21, b); break;
-                case common.BattleRegulation.RegulationType.SPRINTER_ATTACK: ProtoWriter.WriteInt32(22, b); break;
-                case common.BattleRegulation.RegulationType.SPRINTER_DEFENSE: ProtoWriter.WriteInt32(23, b); break;
-                case common.BattleRegulation.RegulationType.SPRINTER_LIFE: ProtoWriter.WriteInt32(24, b); break;
-                case common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER: ProtoWriter.WriteInt32(25, b); break;
-                case common.BattleRegulation.RegulationType.GUNNER_ATTACK: ProtoWriter.WriteInt32(26, b); break;
-                case common.BattleRegulation.RegulationType.GUNNER_DEFENSE: ProtoWriter.WriteInt32(27, b); break;
-                case common.BattleRegulation.RegulationType.GUNNER_LIFE: ProtoWriter.WriteInt32(28, b); break;
-                case common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED: ProtoWriter.WriteInt32(29, b); break;
-                case common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH: ProtoWriter.WriteInt32(30, b); break;
-                case common.BattleRegulation.RegulationType.CARD_UR_NUM: ProtoWriter.WriteInt32(101, b); break;
-                case common.BattleRegulation.RegulationType.CARD_SR_NUM: ProtoWriter.WriteInt32(102, b); break;
-                case common.BattleRegulation.RegulationType.CARD_R_NUM: ProtoWriter.WriteInt32(103, b); break;
-                case common.BattleRegulation.RegulationType.CARD_TYPE: ProtoWriter.WriteInt32(104, b); break;
-                case common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED: ProtoWriter.WriteInt32(201, b); break;
-                case common.BattleRegulation.RegulationType.HERO_TANK_LIMITED: ProtoWriter.WriteInt32(202, b); break;
-                case common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED: ProtoWriter.WriteInt32(203, b); break;
-                case common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED: ProtoWriter.WriteInt32(204, b); break;
-                case common.BattleRegulation.RegulationType.HERO_GENGER: ProtoWriter.WriteInt32(205, b); break;
-                case common.BattleRegulation.RegulationType.HERO_LIMITED: ProtoWriter.WriteInt32(206, b); break;
-                case common.BattleRegulation.RegulationType.SYSTEM_BOT: ProtoWriter.WriteInt32(301, b); break;
-                case common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE: ProtoWriter.WriteInt32(302, b); break;
-                case common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO: ProtoWriter.WriteInt32(303, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         bool num2 = a.enabled;
         if (num2)
@@ -216,54 +145,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.BattleRegulation.RegulationType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.BattleRegulation.RegulationType.CARD_LEVEL_MIN: ProtoWriter.WriteInt32(0, b); break;
-            case common.BattleRegulation.RegulationType.CARD_LEVEL_MAX: ProtoWriter.WriteInt32(1, b); break;
-            case common.BattleRegulation.RegulationType.BATTLE_TIME: ProtoWriter.WriteInt32(2, b); break;
-            case common.BattleRegulation.RegulationType.GAME_SPEED: ProtoWriter.WriteInt32(3, b); break;
-            case common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE: ProtoWriter.WriteInt32(4, b); break;
-            case common.BattleRegulation.RegulationType.HERO_SKILL_POWER: ProtoWriter.WriteInt32(5, b); break;
-            case common.BattleRegulation.RegulationType.HERO_ATTACK: ProtoWriter.WriteInt32(6, b); break;
-            case common.BattleRegulation.RegulationType.HERO_DEFENSE: ProtoWriter.WriteInt32(7, b); break;
-            case common.BattleRegulation.RegulationType.HERO_LIFE: ProtoWriter.WriteInt32(8, b); break;
-            case common.BattleRegulation.RegulationType.TEAM_MEMBERS: ProtoWriter.WriteInt32(9, b); break;
-            case common.BattleRegulation.RegulationType.HERO_MEDAL: ProtoWriter.WriteInt32(10, b); break;
-            case common.BattleRegulation.RegulationType.RAND_CAPTURE: ProtoWriter.WriteInt32(11, b); break;
-            case common.BattleRegulation.RegulationType.RESIST_STAN: ProtoWriter.WriteInt32(12, b); break;
-            case common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER: ProtoWriter.WriteInt32(13, b); break;
-            case common.BattleRegulation.RegulationType.ATTACKER_ATTACK: ProtoWriter.WriteInt32(14, b); break;
-            case common.BattleRegulation.RegulationType.ATTACKER_DEFENSE: ProtoWriter.WriteInt32(15, b); break;
-            case common.BattleRegulation.RegulationType.ATTACKER_LIFE: ProtoWriter.WriteInt32(16, b); break;
-            case common.BattleRegulation.RegulationType.TANK_SKILL_POWER: ProtoWriter.WriteInt32(17, b); break;
-            case common.BattleRegulation.RegulationType.TANK_ATTACK: ProtoWriter.WriteInt32(18, b); break;
-            case common.BattleRegulation.RegulationType.TANK_DEFENSE: ProtoWriter.WriteInt32(19, b); break;
-            case common.BattleRegulation.RegulationType.TANK_LIFE: ProtoWriter.WriteInt32(20, b); break;
-            case common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER: ProtoWriter.WriteInt32(21, b); break;
-            case common.BattleRegulation.RegulationType.SPRINTER_ATTACK: ProtoWriter.WriteInt32(22, b); break;
-            case common.BattleRegulation.RegulationType.SPRINTER_DEFENSE: ProtoWriter.WriteInt32(23, b); break;
-            case common.BattleRegulation.RegulationType.SPRINTER_LIFE: ProtoWriter.WriteInt32(24, b); break;
-            case common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER: ProtoWriter.WriteInt32(25, b); break;
-            case common.BattleRegulation.RegulationType.GUNNER_ATTACK: ProtoWriter.WriteInt32(26, b); break;
-            case common.BattleRegulation.RegulationType.GUNNER_DEFENSE: ProtoWriter.WriteInt32(27, b); break;
-            case common.BattleRegulation.RegulationType.GUNNER_LIFE: ProtoWriter.WriteInt32(28, b); break;
-            case common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED: ProtoWriter.WriteInt32(29, b); break;
-            case common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH: ProtoWriter.WriteInt32(30, b); break;
-            case common.BattleRegulation.RegulationType.CARD_UR_NUM: ProtoWriter.WriteInt32(101, b); break;
-            case common.BattleRegulation.RegulationType.CARD_SR_NUM: ProtoWriter.WriteInt32(102, b); break;
-            case common.BattleRegulation.RegulationType.CARD_R_NUM: ProtoWriter.WriteInt32(103, b); break;
-            case common.BattleRegulation.RegulationType.CARD_TYPE: ProtoWriter.WriteInt32(104, b); break;
-            case common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED: ProtoWriter.WriteInt32(201, b); break;
-            case common.BattleRegulation.RegulationType.HERO_TANK_LIMITED: ProtoWriter.WriteInt32(202, b); break;
-            case common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED: ProtoWriter.WriteInt32(203, b); break;
-            case common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED: ProtoWriter.WriteInt32(204, b); break;
-            case common.BattleRegulation.RegulationType.HERO_GENGER: ProtoWriter.WriteInt32(205, b); break;
-            case common.BattleRegulation.RegulationType.HERO_LIMITED: ProtoWriter.WriteInt32(206, b); break;
-            case common.BattleRegulation.RegulationType.SYSTEM_BOT: ProtoWriter.WriteInt32(301, b); break;
-            case common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE: ProtoWriter.WriteInt32(302, b); break;
-            case common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO: ProtoWriter.WriteInt32(303, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.BattleRegulation.RegulationType Read(common.BattleRegulation.RegulationType a, ProtoReader b)
@@ -363,11 +245,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.BattleResult a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.BattleResult.BATTLE_RESULT_NONE: ProtoWriter.WriteInt32(0, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.BattleResult Read(common.BattleResult a, ProtoReader b)
@@ -626,14 +504,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.BattleType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.BattleType.BATTLE_TYPE_RANKING: ProtoWriter.WriteInt32(0, b); break;
-            case common.BattleType.BATTLE_ARENA_ATTACKER: ProtoWriter.WriteInt32(1, b); break;
-            case common.BattleType.BATTLE_ARENA_DEFENDER: ProtoWriter.WriteInt32(2, b); break;
-            case common.BattleType.BATTLE_AREA: ProtoWriter.WriteInt32(3, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.BattleType Read(common.BattleType a, ProtoReader b)
@@ -688,23 +559,13 @@ public sealed partial class TalvoRio : TypeModel
         if (num6 != common.CompetitionTeam.TEAM_NONE)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            switch (num6)
-            {
-                case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num6); break;
-            }
+            WriteValue(num6, b);
         }
         common.ChatSendType num7 = a.sendType;
         if (num7 != common.ChatSendType.TYPE_NONE)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            switch (num7)
-            {
-                case common.ChatSendType.TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
-                case common.ChatSendType.GUILD: ProtoWriter.WriteInt32(1, b); break;
-                case common.ChatSendType.ROOM: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num7); break;
-            }
+            WriteValue(num7, b);
         }
         int num8 = a.seq;
         if (num8 != 0)
@@ -761,13 +622,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.ChatSendType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.ChatSendType.TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
-            case common.ChatSendType.GUILD: ProtoWriter.WriteInt32(1, b); break;
-            case common.ChatSendType.ROOM: ProtoWriter.WriteInt32(2, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.ChatSendType Read(common.ChatSendType a, ProtoReader b)
@@ -1052,15 +907,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != common.CompeMatchingEventInfo.EventType.EVENT_NONE)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case common.CompeMatchingEventInfo.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-                case common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(1, b); break;
-                case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(2, b); break;
-                case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-                case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32(4, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         int num2 = a.stageId;
         if (num2 != 0)
@@ -1162,15 +1009,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.CompeMatchingEventInfo.EventType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.CompeMatchingEventInfo.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-            case common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(1, b); break;
-            case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(2, b); break;
-            case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-            case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32(4, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.CompeMatchingEventInfo.EventType Read(common.CompeMatchingEventInfo.EventType a, ProtoReader b)
@@ -1240,11 +1079,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num8 != common.CompetitionTeam.TEAM_NONE)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            switch (num8)
-            {
-                case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num8); break;
-            }
+            WriteValue(num8, b);
         }
         float num9 = a.score;
         if (num9 != 0f)
@@ -1384,49 +1219,13 @@ public sealed partial class TalvoRio : TypeModel
         if (num10 != common.BattleRank.BATTLE_RANK_F)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            switch (num10)
-            {
-                case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
-                case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
-                case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
-                case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
-                case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
-                case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
-                case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32(6, b); break;
-                case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
-                case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
-                case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
-                case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
-                case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
-                case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
-                case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
-                case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num10); break;
-            }
+            WriteValue(num10, b);
         }
         common.BattleRank num11 = a.mostBattleRank;
         if (num11 != common.BattleRank.BATTLE_RANK_F)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            switch (num11)
-            {
-                case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
-                case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
-                case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
-                case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
-                case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
-                case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
-                case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32(6, b); break;
-                case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
-                case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
-                case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
-                case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
-                case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
-                case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
-                case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
-                case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num11); break;
-            }
+            WriteValue(num11, b);
         }
         int num12 = a.mainHeroId;
         if (num12 != 0)
@@ -1450,11 +1249,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num15 != common.CompetitionTeam.TEAM_NONE)
         {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-            switch (num15)
-            {
-                case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num15); break;
-            }
+            WriteValue(num15, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -1728,11 +1523,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num3 != common.BattleResult.BATTLE_RESULT_NONE)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            switch (num3)
-            {
-                case common.BattleResult.BATTLE_RESULT_NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num3); break;
-            }
+            WriteValue(num3, b);
         }
         common.BattleScore num4 = a.score;
         if (num4 != null)
@@ -1784,14 +1575,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num11 != common.BattleType.BATTLE_TYPE_RANKING)
         {
             ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
-            switch (num11)
-            {
-                case common.BattleType.BATTLE_TYPE_RANKING: ProtoWriter.WriteInt32(0, b); break;
-                case common.BattleType.BATTLE_ARENA_ATTACKER: ProtoWriter.WriteInt32(1, b); break;
-                case common.BattleType.BATTLE_ARENA_DEFENDER: ProtoWriter.WriteInt32(2, b); break;
-                case common.BattleType.BATTLE_AREA: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num11); break;
-            }
+            WriteValue(num11, b);
         }
         int num12 = a.competitionRoomId;
         if (num12 != 0)
@@ -2006,14 +1790,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num6 != common.TeamDistributeType.DIST_NONE)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            switch (num6)
-            {
-                case common.TeamDistributeType.DIST_NONE: ProtoWriter.WriteInt32(0, b); break;
-                case common.TeamDistributeType.RANDOM: ProtoWriter.WriteInt32(1, b); break;
-                case common.TeamDistributeType.LEADER: ProtoWriter.WriteInt32(2, b); break;
-                case common.TeamDistributeType.OPTION: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num6); break;
-            }
+            WriteValue(num6, b);
         }
         int num7 = a.createUserId;
         if (num7 != 0)
@@ -2025,11 +1802,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num8 != common.CompetitionState.STATE_NONE)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            switch (num8)
-            {
-                case common.CompetitionState.STATE_NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num8); break;
-            }
+            WriteValue(num8, b);
         }
         bool num9 = a.isNeedPassword;
         if (num9)
@@ -2117,11 +1890,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num22 != common.CompeUserStatus.STATUS_NONE)
         {
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-            switch (num22)
-            {
-                case common.CompeUserStatus.STATUS_NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num22); break;
-            }
+            WriteValue(num22, b);
         }
         int num23 = a.rankLimitLower;
         if (num23 != 0)
@@ -2139,11 +1908,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num25 != common.OsType.OS_TYPE_ANDROID)
         {
             ProtoWriter.WriteFieldHeader(41, WireType.Variant, b);
-            switch (num25)
-            {
-                case common.OsType.OS_TYPE_ANDROID: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num25); break;
-            }
+            WriteValue(num25, b);
         }
         int num26 = a.audienceUserLimit;
         if (num26 != 0)
@@ -2267,11 +2032,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.CompetitionState a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.CompetitionState.STATE_NONE: ProtoWriter.WriteInt32(0, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.CompetitionState Read(common.CompetitionState a, ProtoReader b)
@@ -2288,11 +2049,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.CompetitionTeam a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32(0, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.CompetitionTeam Read(common.CompetitionTeam a, ProtoReader b)
@@ -2309,11 +2066,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.CompeUserStatus a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.CompeUserStatus.STATUS_NONE: ProtoWriter.WriteInt32(0, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.CompeUserStatus Read(common.CompeUserStatus a, ProtoReader b)
@@ -2330,11 +2083,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.InnerAccountType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.InnerAccountType Read(common.InnerAccountType a, ProtoReader b)
@@ -2492,11 +2241,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.OfficialPlayer a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.OfficialPlayer.NONE: ProtoWriter.WriteInt32(0, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.OfficialPlayer Read(common.OfficialPlayer a, ProtoReader b)
@@ -2513,11 +2258,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(common.OsType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case common.OsType.OS_TYPE_ANDROID: ProtoWriter.WriteInt32(0, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static common.OsType Read(common.OsType a, ProtoReader b)
@@ -2529,5 +2270,214 @@ public sealed partial class TalvoRio : TypeModel
             default: b.ThrowEnumException(typeof(common.OsType), num1); break;
         }
         return a;
+    }
+
+    private static void WriteValue(common.BattleMatchingType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.BattleMatchingType.BATTLE_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case common.BattleMatchingType.BATTLE_TYPE_2ON2: ProtoWriter.WriteInt32(1, b); break;
+            case common.BattleMatchingType.BATTLE_TYPE_3ON3: ProtoWriter.WriteInt32(2, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.BattleRank a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
+            case common.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
+            case common.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
+            case common.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
+            case common.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
+            case common.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
+            case common.BattleRank.BATTLE_RANK_S1: ProtoWriter.WriteInt32(6, b); break;
+            case common.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
+            case common.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
+            case common.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
+            case common.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
+            case common.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
+            case common.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
+            case common.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
+            case common.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.BattleRegulation.RegulationType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.BattleRegulation.RegulationType.CARD_LEVEL_MIN: ProtoWriter.WriteInt32(0, b); break;
+            case common.BattleRegulation.RegulationType.CARD_LEVEL_MAX: ProtoWriter.WriteInt32(1, b); break;
+            case common.BattleRegulation.RegulationType.BATTLE_TIME: ProtoWriter.WriteInt32(2, b); break;
+            case common.BattleRegulation.RegulationType.GAME_SPEED: ProtoWriter.WriteInt32(3, b); break;
+            case common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE: ProtoWriter.WriteInt32(4, b); break;
+            case common.BattleRegulation.RegulationType.HERO_SKILL_POWER: ProtoWriter.WriteInt32(5, b); break;
+            case common.BattleRegulation.RegulationType.HERO_ATTACK: ProtoWriter.WriteInt32(6, b); break;
+            case common.BattleRegulation.RegulationType.HERO_DEFENSE: ProtoWriter.WriteInt32(7, b); break;
+            case common.BattleRegulation.RegulationType.HERO_LIFE: ProtoWriter.WriteInt32(8, b); break;
+            case common.BattleRegulation.RegulationType.TEAM_MEMBERS: ProtoWriter.WriteInt32(9, b); break;
+            case common.BattleRegulation.RegulationType.HERO_MEDAL: ProtoWriter.WriteInt32(10, b); break;
+            case common.BattleRegulation.RegulationType.RAND_CAPTURE: ProtoWriter.WriteInt32(11, b); break;
+            case common.BattleRegulation.RegulationType.RESIST_STAN: ProtoWriter.WriteInt32(12, b); break;
+            case common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER: ProtoWriter.WriteInt32(13, b); break;
+            case common.BattleRegulation.RegulationType.ATTACKER_ATTACK: ProtoWriter.WriteInt32(14, b); break;
+            case common.BattleRegulation.RegulationType.ATTACKER_DEFENSE: ProtoWriter.WriteInt32(15, b); break;
+            case common.BattleRegulation.RegulationType.ATTACKER_LIFE: ProtoWriter.WriteInt32(16, b); break;
+            case common.BattleRegulation.RegulationType.TANK_SKILL_POWER: ProtoWriter.WriteInt32(17, b); break;
+            case common.BattleRegulation.RegulationType.TANK_ATTACK: ProtoWriter.WriteInt32(18, b); break;
+            case common.BattleRegulation.RegulationType.TANK_DEFENSE: ProtoWriter.WriteInt32(19, b); break;
+            case common.BattleRegulation.RegulationType.TANK_LIFE: ProtoWriter.WriteInt32(20, b); break;
+            case common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER: ProtoWriter.WriteInt32(21, b); break;
+            case common.BattleRegulation.RegulationType.SPRINTER_ATTACK: ProtoWriter.WriteInt32(22, b); break;
+            case common.BattleRegulation.RegulationType.SPRINTER_DEFENSE: ProtoWriter.WriteInt32(23, b); break;
+            case common.BattleRegulation.RegulationType.SPRINTER_LIFE: ProtoWriter.WriteInt32(24, b); break;
+            case common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER: ProtoWriter.WriteInt32(25, b); break;
+            case common.BattleRegulation.RegulationType.GUNNER_ATTACK: ProtoWriter.WriteInt32(26, b); break;
+            case common.BattleRegulation.RegulationType.GUNNER_DEFENSE: ProtoWriter.WriteInt32(27, b); break;
+            case common.BattleRegulation.RegulationType.GUNNER_LIFE: ProtoWriter.WriteInt32(28, b); break;
+            case common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED: ProtoWriter.WriteInt32(29, b); break;
+            case common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH: ProtoWriter.WriteInt32(30, b); break;
+            case common.BattleRegulation.RegulationType.CARD_UR_NUM: ProtoWriter.WriteInt32(101, b); break;
+            case common.BattleRegulation.RegulationType.CARD_SR_NUM: ProtoWriter.WriteInt32(102, b); break;
+            case common.BattleRegulation.RegulationType.CARD_R_NUM: ProtoWriter.WriteInt32(103, b); break;
+            case common.BattleRegulation.RegulationType.CARD_TYPE: ProtoWriter.WriteInt32(104, b); break;
+            case common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED: ProtoWriter.WriteInt32(201, b); break;
+            case common.BattleRegulation.RegulationType.HERO_TANK_LIMITED: ProtoWriter.WriteInt32(202, b); break;
+            case common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED: ProtoWriter.WriteInt32(203, b); break;
+            case common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED: ProtoWriter.WriteInt32(204, b); break;
+            case common.BattleRegulation.RegulationType.HERO_GENGER: ProtoWriter.WriteInt32(205, b); break;
+            case common.BattleRegulation.RegulationType.HERO_LIMITED: ProtoWriter.WriteInt32(206, b); break;
+            case common.BattleRegulation.RegulationType.SYSTEM_BOT: ProtoWriter.WriteInt32(301, b); break;
+            case common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE: ProtoWriter.WriteInt32(302, b); break;
+            case common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO: ProtoWriter.WriteInt32(303, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.BattleResult a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.BattleResult.BATTLE_RESULT_NONE: ProtoWriter.WriteInt32(0, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.BattleType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.BattleType.BATTLE_TYPE_RANKING: ProtoWriter.WriteInt32(0, b); break;
+            case common.BattleType.BATTLE_ARENA_ATTACKER: ProtoWriter.WriteInt32(1, b); break;
+            case common.BattleType.BATTLE_ARENA_DEFENDER: ProtoWriter.WriteInt32(2, b); break;
+            case common.BattleType.BATTLE_AREA: ProtoWriter.WriteInt32(3, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.ChatSendType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.ChatSendType.TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case common.ChatSendType.GUILD: ProtoWriter.WriteInt32(1, b); break;
+            case common.ChatSendType.ROOM: ProtoWriter.WriteInt32(2, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.CompeMatchingEventInfo.EventType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.CompeMatchingEventInfo.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(1, b); break;
+            case common.CompeMatchingEventInfo.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(2, b); break;
+            case common.CompeMatchingEventInfo.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
+            case common.CompeMatchingEventInfo.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32(4, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.CompetitionState a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.CompetitionState.STATE_NONE: ProtoWriter.WriteInt32(0, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.CompetitionTeam a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.CompetitionTeam.TEAM_NONE: ProtoWriter.WriteInt32(0, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.CompeUserStatus a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.CompeUserStatus.STATUS_NONE: ProtoWriter.WriteInt32(0, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.InnerAccountType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.OfficialPlayer a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.OfficialPlayer.NONE: ProtoWriter.WriteInt32(0, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.OsType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.OsType.OS_TYPE_ANDROID: ProtoWriter.WriteInt32(0, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.SaveConnectAccountType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.SaveConnectAccountType.SAVE_CONNECT_ACCOUNT_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case common.SaveConnectAccountType.GuestAccount: ProtoWriter.WriteInt32(1, b); break;
+            case common.SaveConnectAccountType.RestoreAccount: ProtoWriter.WriteInt32(2, b); break;
+            case common.SaveConnectAccountType.TalsaLinID: ProtoWriter.WriteInt32(3, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(common.TeamDistributeType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case common.TeamDistributeType.DIST_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case common.TeamDistributeType.RANDOM: ProtoWriter.WriteInt32(1, b); break;
+            case common.TeamDistributeType.LEADER: ProtoWriter.WriteInt32(2, b); break;
+            case common.TeamDistributeType.OPTION: ProtoWriter.WriteInt32(3, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
     }
 }

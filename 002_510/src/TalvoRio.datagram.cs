@@ -600,24 +600,13 @@ public sealed partial class TalvoRio : TypeModel
         if (num8 != structure.HeaderPlayerState.UNKNOWN)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            switch (num8)
-            {
-                case structure.HeaderPlayerState.UNKNOWN: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num8); break;
-            }
+            WriteValue(num8, b);
         }
         common.BattleType num9 = a.battleType;
         if (num9 != common.BattleType.BATTLE_TYPE_RANKING)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            switch (num9)
-            {
-                case common.BattleType.BATTLE_TYPE_RANKING: ProtoWriter.WriteInt32(0, b); break;
-                case common.BattleType.BATTLE_ARENA_ATTACKER: ProtoWriter.WriteInt32(1, b); break;
-                case common.BattleType.BATTLE_ARENA_DEFENDER: ProtoWriter.WriteInt32(2, b); break;
-                case common.BattleType.BATTLE_AREA: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num9); break;
-            }
+            WriteValue(num9, b);
         }
         int num10 = a.senderId;
         if (num10 != 0)

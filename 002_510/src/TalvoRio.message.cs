@@ -973,16 +973,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != message.PshArenaRoom.EventType.EVENT_NONE)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case message.PshArenaRoom.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-                case message.PshArenaRoom.EventType.EVENT_JOIN: ProtoWriter.WriteInt32(1, b); break;
-                case message.PshArenaRoom.EventType.EVENT_LEAVE: ProtoWriter.WriteInt32(2, b); break;
-                case message.PshArenaRoom.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-                case message.PshArenaRoom.EventType.EVENT_JOIN_MATCHING: ProtoWriter.WriteInt32(4, b); break;
-                case message.PshArenaRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE: ProtoWriter.WriteInt32(5, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         int num2 = a.roomId;
         if (num2 != 0)
@@ -1000,13 +991,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num4 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            switch (num4)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num4); break;
-            }
+            WriteValue(num4, b);
         }
         int num5 = a.arenaId;
         if (num5 != 0)
@@ -1077,16 +1062,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(message.PshArenaRoom.EventType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case message.PshArenaRoom.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-            case message.PshArenaRoom.EventType.EVENT_JOIN: ProtoWriter.WriteInt32(1, b); break;
-            case message.PshArenaRoom.EventType.EVENT_LEAVE: ProtoWriter.WriteInt32(2, b); break;
-            case message.PshArenaRoom.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-            case message.PshArenaRoom.EventType.EVENT_JOIN_MATCHING: ProtoWriter.WriteInt32(4, b); break;
-            case message.PshArenaRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE: ProtoWriter.WriteInt32(5, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static message.PshArenaRoom.EventType Read(message.PshArenaRoom.EventType a, ProtoReader b)
@@ -1113,17 +1089,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != message.PshCompeBattle.EventType.EVENT_NONE)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case message.PshCompeBattle.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-                case message.PshCompeBattle.EventType.EVENT_JOIN: ProtoWriter.WriteInt32(1, b); break;
-                case message.PshCompeBattle.EventType.EVENT_LEAVE: ProtoWriter.WriteInt32(2, b); break;
-                case message.PshCompeBattle.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-                case message.PshCompeBattle.EventType.EVENT_JOIN_MATCHG: ProtoWriter.WriteInt32(4, b); break;
-                case message.PshCompeBattle.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(5, b); break;
-                case message.PshCompeBattle.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(6, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         long num2 = a.battleRoomId;
         if (num2 != 0L)
@@ -1281,17 +1247,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(message.PshCompeBattle.EventType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case message.PshCompeBattle.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-            case message.PshCompeBattle.EventType.EVENT_JOIN: ProtoWriter.WriteInt32(1, b); break;
-            case message.PshCompeBattle.EventType.EVENT_LEAVE: ProtoWriter.WriteInt32(2, b); break;
-            case message.PshCompeBattle.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-            case message.PshCompeBattle.EventType.EVENT_JOIN_MATCHG: ProtoWriter.WriteInt32(4, b); break;
-            case message.PshCompeBattle.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(5, b); break;
-            case message.PshCompeBattle.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(6, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static message.PshCompeBattle.EventType Read(message.PshCompeBattle.EventType a, ProtoReader b)
@@ -1456,19 +1412,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != message.PshCustomRoom.EventType.EVENT_NONE)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case message.PshCustomRoom.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-                case message.PshCustomRoom.EventType.EVENT_JOIN: ProtoWriter.WriteInt32(1, b); break;
-                case message.PshCustomRoom.EventType.EVENT_LEAVE: ProtoWriter.WriteInt32(2, b); break;
-                case message.PshCustomRoom.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-                case message.PshCustomRoom.EventType.EVENT_CHANGE_USER_STATE: ProtoWriter.WriteInt32(4, b); break;
-                case message.PshCustomRoom.EventType.EVENT_START_BATTLE: ProtoWriter.WriteInt32(5, b); break;
-                case message.PshCustomRoom.EventType.EVENT_JOIN_AUDIENCE: ProtoWriter.WriteInt32(6, b); break;
-                case message.PshCustomRoom.EventType.EVENT_LEAVE_AUDIENCE: ProtoWriter.WriteInt32(7, b); break;
-                case message.PshCustomRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE: ProtoWriter.WriteInt32(8, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         int num2 = a.roomId;
         if (num2 != 0)
@@ -1649,19 +1593,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(message.PshCustomRoom.EventType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case message.PshCustomRoom.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-            case message.PshCustomRoom.EventType.EVENT_JOIN: ProtoWriter.WriteInt32(1, b); break;
-            case message.PshCustomRoom.EventType.EVENT_LEAVE: ProtoWriter.WriteInt32(2, b); break;
-            case message.PshCustomRoom.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-            case message.PshCustomRoom.EventType.EVENT_CHANGE_USER_STATE: ProtoWriter.WriteInt32(4, b); break;
-            case message.PshCustomRoom.EventType.EVENT_START_BATTLE: ProtoWriter.WriteInt32(5, b); break;
-            case message.PshCustomRoom.EventType.EVENT_JOIN_AUDIENCE: ProtoWriter.WriteInt32(6, b); break;
-            case message.PshCustomRoom.EventType.EVENT_LEAVE_AUDIENCE: ProtoWriter.WriteInt32(7, b); break;
-            case message.PshCustomRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE: ProtoWriter.WriteInt32(8, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static message.PshCustomRoom.EventType Read(message.PshCustomRoom.EventType a, ProtoReader b)
@@ -1777,13 +1709,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num2 != message.PshMemberListUpdate.EventType.EVENT_TYPE_NONE)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            switch (num2)
-            {
-                case message.PshMemberListUpdate.EventType.EVENT_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
-                case message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBERIN: ProtoWriter.WriteInt32(1, b); break;
-                case message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBEROUT: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num2); break;
-            }
+            WriteValue(num2, b);
         }
         int num3 = a.blueMemberSize;
         if (num3 != 0)
@@ -1837,13 +1763,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(message.PshMemberListUpdate.EventType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case message.PshMemberListUpdate.EventType.EVENT_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
-            case message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBERIN: ProtoWriter.WriteInt32(1, b); break;
-            case message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBEROUT: ProtoWriter.WriteInt32(2, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static message.PshMemberListUpdate.EventType Read(message.PshMemberListUpdate.EventType a, ProtoReader b)
@@ -1867,28 +1787,13 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != message.PshRankMatch.EventType.EVENT_NONE)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case message.PshRankMatch.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-                case message.PshRankMatch.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(1, b); break;
-                case message.PshRankMatch.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(2, b); break;
-                case message.PshRankMatch.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-                case message.PshRankMatch.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32(4, b); break;
-                case message.PshRankMatch.EventType.EVENT_DELETE_FOR_MAINTENANCE: ProtoWriter.WriteInt32(5, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         structure.ArenaType num2 = a.arenaType;
         if (num2 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            switch (num2)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num2); break;
-            }
+            WriteValue(num2, b);
         }
         int num3 = a.arenaId;
         if (num3 != 0)
@@ -2006,16 +1911,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(message.PshRankMatch.EventType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case message.PshRankMatch.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
-            case message.PshRankMatch.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(1, b); break;
-            case message.PshRankMatch.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(2, b); break;
-            case message.PshRankMatch.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
-            case message.PshRankMatch.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32(4, b); break;
-            case message.PshRankMatch.EventType.EVENT_DELETE_FOR_MAINTENANCE: ProtoWriter.WriteInt32(5, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static message.PshRankMatch.EventType Read(message.PshRankMatch.EventType a, ProtoReader b)
@@ -2201,11 +2097,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(message.ReqAuth.ProtocolVersion a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case message.ReqAuth.ProtocolVersion.VERSION: ProtoWriter.WriteInt32(2, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static message.ReqAuth.ProtocolVersion Read(message.ReqAuth.ProtocolVersion a, ProtoReader b)
@@ -2296,13 +2188,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num6 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            switch (num6)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num6); break;
-            }
+            WriteValue(num6, b);
         }
         float num7 = a.connectionScore;
         if (num7 != 0f)
@@ -2636,13 +2522,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num2 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            switch (num2)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num2); break;
-            }
+            WriteValue(num2, b);
         }
         int num3 = a.arenaId;
         if (num3 != 0)
@@ -2851,13 +2731,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num2 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            switch (num2)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num2); break;
-            }
+            WriteValue(num2, b);
         }
         int num3 = a.arenaId;
         if (num3 != 0)
@@ -2916,11 +2790,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num3 != common.BattleResult.BATTLE_RESULT_NONE)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            switch (num3)
-            {
-                case common.BattleResult.BATTLE_RESULT_NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num3); break;
-            }
+            WriteValue(num3, b);
         }
         common.BattleScore num4 = a.score;
         if (num4 != null)
@@ -3070,14 +2940,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num26 != common.BattleType.BATTLE_TYPE_RANKING)
         {
             ProtoWriter.WriteFieldHeader(50, WireType.Variant, b);
-            switch (num26)
-            {
-                case common.BattleType.BATTLE_TYPE_RANKING: ProtoWriter.WriteInt32(0, b); break;
-                case common.BattleType.BATTLE_ARENA_ATTACKER: ProtoWriter.WriteInt32(1, b); break;
-                case common.BattleType.BATTLE_ARENA_DEFENDER: ProtoWriter.WriteInt32(2, b); break;
-                case common.BattleType.BATTLE_AREA: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num26); break;
-            }
+            WriteValue(num26, b);
         }
         int num27 = a.eventId;
         if (num27 != 0)
@@ -3447,11 +3310,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != common.BattleResult.BATTLE_RESULT_NONE)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case common.BattleResult.BATTLE_RESULT_NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         common.BattleScore num2 = a.score;
         if (num2 != null)
@@ -4695,14 +4554,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num6 != common.BattleType.BATTLE_TYPE_RANKING)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            switch (num6)
-            {
-                case common.BattleType.BATTLE_TYPE_RANKING: ProtoWriter.WriteInt32(0, b); break;
-                case common.BattleType.BATTLE_ARENA_ATTACKER: ProtoWriter.WriteInt32(1, b); break;
-                case common.BattleType.BATTLE_ARENA_DEFENDER: ProtoWriter.WriteInt32(2, b); break;
-                case common.BattleType.BATTLE_AREA: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num6); break;
-            }
+            WriteValue(num6, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4969,13 +4821,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num6 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            switch (num6)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num6); break;
-            }
+            WriteValue(num6, b);
         }
         int num7 = a.arenaId;
         if (num7 != 0)
@@ -5215,13 +5061,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num8 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            switch (num8)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num8); break;
-            }
+            WriteValue(num8, b);
         }
         float num9 = a.connectionScore;
         if (num9 != 0f)
@@ -5318,13 +5158,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num2 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            switch (num2)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num2); break;
-            }
+            WriteValue(num2, b);
         }
         int num3 = a.arenaId;
         if (num3 != 0)
@@ -5527,13 +5361,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5608,14 +5436,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num3 != common.SaveConnectAccountType.SAVE_CONNECT_ACCOUNT_TYPE_NONE)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            switch (num3)
-            {
-                case common.SaveConnectAccountType.SAVE_CONNECT_ACCOUNT_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
-                case common.SaveConnectAccountType.GuestAccount: ProtoWriter.WriteInt32(1, b); break;
-                case common.SaveConnectAccountType.RestoreAccount: ProtoWriter.WriteInt32(2, b); break;
-                case common.SaveConnectAccountType.TalsaLinID: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num3); break;
-            }
+            WriteValue(num3, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5815,13 +5636,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != structure.ArenaType.ARENA_TYPE_RANK)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-                case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-                case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6515,54 +6330,7 @@ public sealed partial class TalvoRio : TypeModel
             foreach (common.BattleRegulation.RegulationType item in a.ngList)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                switch (item)
-                {
-                    case common.BattleRegulation.RegulationType.CARD_LEVEL_MIN: ProtoWriter.WriteInt32(0, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_LEVEL_MAX: ProtoWriter.WriteInt32(1, b); break;
-                    case common.BattleRegulation.RegulationType.BATTLE_TIME: ProtoWriter.WriteInt32(2, b); break;
-                    case common.BattleRegulation.RegulationType.GAME_SPEED: ProtoWriter.WriteInt32(3, b); break;
-                    case common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE: ProtoWriter.WriteInt32(4, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_SKILL_POWER: ProtoWriter.WriteInt32(5, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_ATTACK: ProtoWriter.WriteInt32(6, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_DEFENSE: ProtoWriter.WriteInt32(7, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_LIFE: ProtoWriter.WriteInt32(8, b); break;
-                    case common.BattleRegulation.RegulationType.TEAM_MEMBERS: ProtoWriter.WriteInt32(9, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_MEDAL: ProtoWriter.WriteInt32(10, b); break;
-                    case common.BattleRegulation.RegulationType.RAND_CAPTURE: ProtoWriter.WriteInt32(11, b); break;
-                    case common.BattleRegulation.RegulationType.RESIST_STAN: ProtoWriter.WriteInt32(12, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER: ProtoWriter.WriteInt32(13, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_ATTACK: ProtoWriter.WriteInt32(14, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_DEFENSE: ProtoWriter.WriteInt32(15, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_LIFE: ProtoWriter.WriteInt32(16, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_SKILL_POWER: ProtoWriter.WriteInt32(17, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_ATTACK: ProtoWriter.WriteInt32(18, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_DEFENSE: ProtoWriter.WriteInt32(19, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_LIFE: ProtoWriter.WriteInt32(20, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER: ProtoWriter.WriteInt32(21, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_ATTACK: ProtoWriter.WriteInt32(22, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_DEFENSE: ProtoWriter.WriteInt32(23, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_LIFE: ProtoWriter.WriteInt32(24, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER: ProtoWriter.WriteInt32(25, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_ATTACK: ProtoWriter.WriteInt32(26, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_DEFENSE: ProtoWriter.WriteInt32(27, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_LIFE: ProtoWriter.WriteInt32(28, b); break;
-                    case common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED: ProtoWriter.WriteInt32(29, b); break;
-                    case common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH: ProtoWriter.WriteInt32(30, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_UR_NUM: ProtoWriter.WriteInt32(101, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_SR_NUM: ProtoWriter.WriteInt32(102, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_R_NUM: ProtoWriter.WriteInt32(103, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_TYPE: ProtoWriter.WriteInt32(104, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED: ProtoWriter.WriteInt32(201, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_TANK_LIMITED: ProtoWriter.WriteInt32(202, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED: ProtoWriter.WriteInt32(203, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED: ProtoWriter.WriteInt32(204, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_GENGER: ProtoWriter.WriteInt32(205, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_LIMITED: ProtoWriter.WriteInt32(206, b); break;
-                    case common.BattleRegulation.RegulationType.SYSTEM_BOT: ProtoWriter.WriteInt32(301, b); break;
-                    case common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE: ProtoWriter.WriteInt32(302, b); break;
-                    case common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO: ProtoWriter.WriteInt32(303, b); break;
-                    default: ProtoWriter.ThrowEnumException(b, item); break;
-                }
+                WriteValue(item, b);
             }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6992,13 +6760,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num5 != message.ResFinishBattle.RankResult.None)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            switch (num5)
-            {
-                case message.ResFinishBattle.RankResult.None: ProtoWriter.WriteInt32(1, b); break;
-                case message.ResFinishBattle.RankResult.Up: ProtoWriter.WriteInt32(2, b); break;
-                case message.ResFinishBattle.RankResult.Down: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num5); break;
-            }
+            WriteValue(num5, b);
         }
         bool num6 = a.isMostRankUp;
         if (num6)
@@ -8636,54 +8398,7 @@ public sealed partial class TalvoRio : TypeModel
             foreach (common.BattleRegulation.RegulationType item in a.ngList)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-                switch (item)
-                {
-                    case common.BattleRegulation.RegulationType.CARD_LEVEL_MIN: ProtoWriter.WriteInt32(0, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_LEVEL_MAX: ProtoWriter.WriteInt32(1, b); break;
-                    case common.BattleRegulation.RegulationType.BATTLE_TIME: ProtoWriter.WriteInt32(2, b); break;
-                    case common.BattleRegulation.RegulationType.GAME_SPEED: ProtoWriter.WriteInt32(3, b); break;
-                    case common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE: ProtoWriter.WriteInt32(4, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_SKILL_POWER: ProtoWriter.WriteInt32(5, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_ATTACK: ProtoWriter.WriteInt32(6, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_DEFENSE: ProtoWriter.WriteInt32(7, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_LIFE: ProtoWriter.WriteInt32(8, b); break;
-                    case common.BattleRegulation.RegulationType.TEAM_MEMBERS: ProtoWriter.WriteInt32(9, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_MEDAL: ProtoWriter.WriteInt32(10, b); break;
-                    case common.BattleRegulation.RegulationType.RAND_CAPTURE: ProtoWriter.WriteInt32(11, b); break;
-                    case common.BattleRegulation.RegulationType.RESIST_STAN: ProtoWriter.WriteInt32(12, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER: ProtoWriter.WriteInt32(13, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_ATTACK: ProtoWriter.WriteInt32(14, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_DEFENSE: ProtoWriter.WriteInt32(15, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_LIFE: ProtoWriter.WriteInt32(16, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_SKILL_POWER: ProtoWriter.WriteInt32(17, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_ATTACK: ProtoWriter.WriteInt32(18, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_DEFENSE: ProtoWriter.WriteInt32(19, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_LIFE: ProtoWriter.WriteInt32(20, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER: ProtoWriter.WriteInt32(21, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_ATTACK: ProtoWriter.WriteInt32(22, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_DEFENSE: ProtoWriter.WriteInt32(23, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_LIFE: ProtoWriter.WriteInt32(24, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER: ProtoWriter.WriteInt32(25, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_ATTACK: ProtoWriter.WriteInt32(26, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_DEFENSE: ProtoWriter.WriteInt32(27, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_LIFE: ProtoWriter.WriteInt32(28, b); break;
-                    case common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED: ProtoWriter.WriteInt32(29, b); break;
-                    case common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH: ProtoWriter.WriteInt32(30, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_UR_NUM: ProtoWriter.WriteInt32(101, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_SR_NUM: ProtoWriter.WriteInt32(102, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_R_NUM: ProtoWriter.WriteInt32(103, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_TYPE: ProtoWriter.WriteInt32(104, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED: ProtoWriter.WriteInt32(201, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_TANK_LIMITED: ProtoWriter.WriteInt32(202, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED: ProtoWriter.WriteInt32(203, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED: ProtoWriter.WriteInt32(204, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_GENGER: ProtoWriter.WriteInt32(205, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_LIMITED: ProtoWriter.WriteInt32(206, b); break;
-                    case common.BattleRegulation.RegulationType.SYSTEM_BOT: ProtoWriter.WriteInt32(301, b); break;
-                    case common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE: ProtoWriter.WriteInt32(302, b); break;
-                    case common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO: ProtoWriter.WriteInt32(303, b); break;
-                    default: ProtoWriter.ThrowEnumException(b, item); break;
-                }
+                WriteValue(item, b);
             }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8860,54 +8575,7 @@ public sealed partial class TalvoRio : TypeModel
             foreach (common.BattleRegulation.RegulationType item in a.ngList)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                switch (item)
-                {
-                    case common.BattleRegulation.RegulationType.CARD_LEVEL_MIN: ProtoWriter.WriteInt32(0, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_LEVEL_MAX: ProtoWriter.WriteInt32(1, b); break;
-                    case common.BattleRegulation.RegulationType.BATTLE_TIME: ProtoWriter.WriteInt32(2, b); break;
-                    case common.BattleRegulation.RegulationType.GAME_SPEED: ProtoWriter.WriteInt32(3, b); break;
-                    case common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE: ProtoWriter.WriteInt32(4, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_SKILL_POWER: ProtoWriter.WriteInt32(5, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_ATTACK: ProtoWriter.WriteInt32(6, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_DEFENSE: ProtoWriter.WriteInt32(7, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_LIFE: ProtoWriter.WriteInt32(8, b); break;
-                    case common.BattleRegulation.RegulationType.TEAM_MEMBERS: ProtoWriter.WriteInt32(9, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_MEDAL: ProtoWriter.WriteInt32(10, b); break;
-                    case common.BattleRegulation.RegulationType.RAND_CAPTURE: ProtoWriter.WriteInt32(11, b); break;
-                    case common.BattleRegulation.RegulationType.RESIST_STAN: ProtoWriter.WriteInt32(12, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER: ProtoWriter.WriteInt32(13, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_ATTACK: ProtoWriter.WriteInt32(14, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_DEFENSE: ProtoWriter.WriteInt32(15, b); break;
-                    case common.BattleRegulation.RegulationType.ATTACKER_LIFE: ProtoWriter.WriteInt32(16, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_SKILL_POWER: ProtoWriter.WriteInt32(17, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_ATTACK: ProtoWriter.WriteInt32(18, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_DEFENSE: ProtoWriter.WriteInt32(19, b); break;
-                    case common.BattleRegulation.RegulationType.TANK_LIFE: ProtoWriter.WriteInt32(20, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER: ProtoWriter.WriteInt32(21, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_ATTACK: ProtoWriter.WriteInt32(22, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_DEFENSE: ProtoWriter.WriteInt32(23, b); break;
-                    case common.BattleRegulation.RegulationType.SPRINTER_LIFE: ProtoWriter.WriteInt32(24, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER: ProtoWriter.WriteInt32(25, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_ATTACK: ProtoWriter.WriteInt32(26, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_DEFENSE: ProtoWriter.WriteInt32(27, b); break;
-                    case common.BattleRegulation.RegulationType.GUNNER_LIFE: ProtoWriter.WriteInt32(28, b); break;
-                    case common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED: ProtoWriter.WriteInt32(29, b); break;
-                    case common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH: ProtoWriter.WriteInt32(30, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_UR_NUM: ProtoWriter.WriteInt32(101, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_SR_NUM: ProtoWriter.WriteInt32(102, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_R_NUM: ProtoWriter.WriteInt32(103, b); break;
-                    case common.BattleRegulation.RegulationType.CARD_TYPE: ProtoWriter.WriteInt32(104, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED: ProtoWriter.WriteInt32(201, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_TANK_LIMITED: ProtoWriter.WriteInt32(202, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED: ProtoWriter.WriteInt32(203, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED: ProtoWriter.WriteInt32(204, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_GENGER: ProtoWriter.WriteInt32(205, b); break;
-                    case common.BattleRegulation.RegulationType.HERO_LIMITED: ProtoWriter.WriteInt32(206, b); break;
-                    case common.BattleRegulation.RegulationType.SYSTEM_BOT: ProtoWriter.WriteInt32(301, b); break;
-                    case common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE: ProtoWriter.WriteInt32(302, b); break;
-                    case common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO: ProtoWriter.WriteInt32(303, b); break;
-                    default: ProtoWriter.ThrowEnumException(b, item); break;
-                }
+                WriteValue(item, b);
             }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9257,14 +8925,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(message.ResPlayCardGacha.FixedResult a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case message.ResPlayCardGacha.FixedResult.NONE: ProtoWriter.WriteInt32(0, b); break;
-            case message.ResPlayCardGacha.FixedResult.UR: ProtoWriter.WriteInt32(1, b); break;
-            case message.ResPlayCardGacha.FixedResult.SR_OVER: ProtoWriter.WriteInt32(2, b); break;
-            case message.ResPlayCardGacha.FixedResult.SR: ProtoWriter.WriteInt32(3, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static message.ResPlayCardGacha.FixedResult Read(message.ResPlayCardGacha.FixedResult a, ProtoReader b)
@@ -10474,5 +10135,108 @@ public sealed partial class TalvoRio : TypeModel
         if ((object)a == null)
             ProtoReader.NoteObject(a = new message.ResUser(), b);
         return a;
+    }
+
+    private static void WriteValue(message.PshArenaRoom.EventType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case message.PshArenaRoom.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case message.PshArenaRoom.EventType.EVENT_JOIN: ProtoWriter.WriteInt32(1, b); break;
+            case message.PshArenaRoom.EventType.EVENT_LEAVE: ProtoWriter.WriteInt32(2, b); break;
+            case message.PshArenaRoom.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
+            case message.PshArenaRoom.EventType.EVENT_JOIN_MATCHING: ProtoWriter.WriteInt32(4, b); break;
+            case message.PshArenaRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE: ProtoWriter.WriteInt32(5, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(message.PshCompeBattle.EventType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case message.PshCompeBattle.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case message.PshCompeBattle.EventType.EVENT_JOIN: ProtoWriter.WriteInt32(1, b); break;
+            case message.PshCompeBattle.EventType.EVENT_LEAVE: ProtoWriter.WriteInt32(2, b); break;
+            case message.PshCompeBattle.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
+            case message.PshCompeBattle.EventType.EVENT_JOIN_MATCHG: ProtoWriter.WriteInt32(4, b); break;
+            case message.PshCompeBattle.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(5, b); break;
+            case message.PshCompeBattle.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(6, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(message.PshCustomRoom.EventType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case message.PshCustomRoom.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case message.PshCustomRoom.EventType.EVENT_JOIN: ProtoWriter.WriteInt32(1, b); break;
+            case message.PshCustomRoom.EventType.EVENT_LEAVE: ProtoWriter.WriteInt32(2, b); break;
+            case message.PshCustomRoom.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
+            case message.PshCustomRoom.EventType.EVENT_CHANGE_USER_STATE: ProtoWriter.WriteInt32(4, b); break;
+            case message.PshCustomRoom.EventType.EVENT_START_BATTLE: ProtoWriter.WriteInt32(5, b); break;
+            case message.PshCustomRoom.EventType.EVENT_JOIN_AUDIENCE: ProtoWriter.WriteInt32(6, b); break;
+            case message.PshCustomRoom.EventType.EVENT_LEAVE_AUDIENCE: ProtoWriter.WriteInt32(7, b); break;
+            case message.PshCustomRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE: ProtoWriter.WriteInt32(8, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(message.PshMemberListUpdate.EventType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case message.PshMemberListUpdate.EventType.EVENT_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBERIN: ProtoWriter.WriteInt32(1, b); break;
+            case message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBEROUT: ProtoWriter.WriteInt32(2, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(message.PshRankMatch.EventType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case message.PshRankMatch.EventType.EVENT_NONE: ProtoWriter.WriteInt32(0, b); break;
+            case message.PshRankMatch.EventType.EVENT_COMPLETE_MATCHING: ProtoWriter.WriteInt32(1, b); break;
+            case message.PshRankMatch.EventType.EVENT_ERROR: ProtoWriter.WriteInt32(2, b); break;
+            case message.PshRankMatch.EventType.EVENT_DELETE: ProtoWriter.WriteInt32(3, b); break;
+            case message.PshRankMatch.EventType.EVENT_CANCEL: ProtoWriter.WriteInt32(4, b); break;
+            case message.PshRankMatch.EventType.EVENT_DELETE_FOR_MAINTENANCE: ProtoWriter.WriteInt32(5, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(message.ReqAuth.ProtocolVersion a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case message.ReqAuth.ProtocolVersion.VERSION: ProtoWriter.WriteInt32(2, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(message.ResFinishBattle.RankResult a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case message.ResFinishBattle.RankResult.None: ProtoWriter.WriteInt32(1, b); break;
+            case message.ResFinishBattle.RankResult.Up: ProtoWriter.WriteInt32(2, b); break;
+            case message.ResFinishBattle.RankResult.Down: ProtoWriter.WriteInt32(3, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(message.ResPlayCardGacha.FixedResult a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case message.ResPlayCardGacha.FixedResult.NONE: ProtoWriter.WriteInt32(0, b); break;
+            case message.ResPlayCardGacha.FixedResult.UR: ProtoWriter.WriteInt32(1, b); break;
+            case message.ResPlayCardGacha.FixedResult.SR_OVER: ProtoWriter.WriteInt32(2, b); break;
+            case message.ResPlayCardGacha.FixedResult.SR: ProtoWriter.WriteInt32(3, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
     }
 }

@@ -6,13 +6,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.ArenaType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
-            case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
-            case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.ArenaType Read(structure.ArenaType a, ProtoReader b)
@@ -135,11 +129,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.AttributeType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.AttributeType.ATTRIBUTE_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.AttributeType Read(structure.AttributeType a, ProtoReader b)
@@ -306,15 +296,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num6 != structure.BattleBuffParam.AreaType.None)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            switch (num6)
-            {
-                case structure.BattleBuffParam.AreaType.None: ProtoWriter.WriteInt32(0, b); break;
-                case structure.BattleBuffParam.AreaType.Personal: ProtoWriter.WriteInt32(1, b); break;
-                case structure.BattleBuffParam.AreaType.PersonalPermanent: ProtoWriter.WriteInt32(2, b); break;
-                case structure.BattleBuffParam.AreaType.Land: ProtoWriter.WriteInt32(3, b); break;
-                case structure.BattleBuffParam.AreaType.Obj: ProtoWriter.WriteInt32(4, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num6); break;
-            }
+            WriteValue(num6, b);
         }
         structure.BattleSkillParam num7 = a.skillParam;
         if (num7 != null)
@@ -449,15 +431,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.BattleBuffParam.AreaType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.BattleBuffParam.AreaType.None: ProtoWriter.WriteInt32(0, b); break;
-            case structure.BattleBuffParam.AreaType.Personal: ProtoWriter.WriteInt32(1, b); break;
-            case structure.BattleBuffParam.AreaType.PersonalPermanent: ProtoWriter.WriteInt32(2, b); break;
-            case structure.BattleBuffParam.AreaType.Land: ProtoWriter.WriteInt32(3, b); break;
-            case structure.BattleBuffParam.AreaType.Obj: ProtoWriter.WriteInt32(4, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.BattleBuffParam.AreaType Read(structure.BattleBuffParam.AreaType a, ProtoReader b)
@@ -723,25 +697,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.BattleRank a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
-            case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
-            case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
-            case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
-            case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
-            case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
-            case structure.BattleRank.BATTLE_RANK_S: ProtoWriter.WriteInt32(6, b); break;
-            case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
-            case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
-            case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
-            case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
-            case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
-            case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
-            case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
-            case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.BattleRank Read(structure.BattleRank a, ProtoReader b)
@@ -902,24 +858,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num7 != structure.BattleReplayHeader.PublishStatus.Published)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            switch (num7)
-            {
-                case structure.BattleReplayHeader.PublishStatus.Published: ProtoWriter.WriteInt32(0, b); break;
-                case structure.BattleReplayHeader.PublishStatus.RoomLost: ProtoWriter.WriteInt32(1, b); break;
-                case structure.BattleReplayHeader.PublishStatus.InvalidBattle: ProtoWriter.WriteInt32(2, b); break;
-                case structure.BattleReplayHeader.PublishStatus.MissingUser: ProtoWriter.WriteInt32(3, b); break;
-                case structure.BattleReplayHeader.PublishStatus.NotJoined: ProtoWriter.WriteInt32(4, b); break;
-                case structure.BattleReplayHeader.PublishStatus.AlternativeHostNotFound: ProtoWriter.WriteInt32(5, b); break;
-                case structure.BattleReplayHeader.PublishStatus.SendTimeOut: ProtoWriter.WriteInt32(6, b); break;
-                case structure.BattleReplayHeader.PublishStatus.ReturningPlayer: ProtoWriter.WriteInt32(7, b); break;
-                case structure.BattleReplayHeader.PublishStatus.AlternativePlayer: ProtoWriter.WriteInt32(8, b); break;
-                case structure.BattleReplayHeader.PublishStatus.NotHost: ProtoWriter.WriteInt32(9, b); break;
-                case structure.BattleReplayHeader.PublishStatus.WaitSyncBlocking: ProtoWriter.WriteInt32(10, b); break;
-                case structure.BattleReplayHeader.PublishStatus.Dropped: ProtoWriter.WriteInt32(901, b); break;
-                case structure.BattleReplayHeader.PublishStatus.Resend: ProtoWriter.WriteInt32(902, b); break;
-                case structure.BattleReplayHeader.PublishStatus.Unknown: ProtoWriter.WriteInt32(999, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num7); break;
-            }
+            WriteValue(num7, b);
         }
         int num8 = a.localHostId;
         if (num8 != 0)
@@ -1625,16 +1564,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num1 != structure.BattleSkillParam.Type.None)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            switch (num1)
-            {
-                case structure.BattleSkillParam.Type.None: ProtoWriter.WriteInt32(0, b); break;
-                case structure.BattleSkillParam.Type.Card: ProtoWriter.WriteInt32(1, b); break;
-                case structure.BattleSkillParam.Type.Skill: ProtoWriter.WriteInt32(2, b); break;
-                case structure.BattleSkillParam.Type.HeroSkill: ProtoWriter.WriteInt32(3, b); break;
-                case structure.BattleSkillParam.Type.HeroPassive: ProtoWriter.WriteInt32(4, b); break;
-                case structure.BattleSkillParam.Type.HeroAction: ProtoWriter.WriteInt32(5, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num1); break;
-            }
+            WriteValue(num1, b);
         }
         int num2 = a.user_id;
         if (num2 != 0)
@@ -1682,16 +1612,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.BattleSkillParam.Type a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.BattleSkillParam.Type.None: ProtoWriter.WriteInt32(0, b); break;
-            case structure.BattleSkillParam.Type.Card: ProtoWriter.WriteInt32(1, b); break;
-            case structure.BattleSkillParam.Type.Skill: ProtoWriter.WriteInt32(2, b); break;
-            case structure.BattleSkillParam.Type.HeroSkill: ProtoWriter.WriteInt32(3, b); break;
-            case structure.BattleSkillParam.Type.HeroPassive: ProtoWriter.WriteInt32(4, b); break;
-            case structure.BattleSkillParam.Type.HeroAction: ProtoWriter.WriteInt32(5, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.BattleSkillParam.Type Read(structure.BattleSkillParam.Type a, ProtoReader b)
@@ -1930,13 +1851,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num9 != structure.Guild.JoinType.APPROVAL)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            switch (num9)
-            {
-                case structure.Guild.JoinType.APPROVAL: ProtoWriter.WriteInt32(1, b); break;
-                case structure.Guild.JoinType.FREE: ProtoWriter.WriteInt32(2, b); break;
-                case structure.Guild.JoinType.STOP: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num9); break;
-            }
+            WriteValue(num9, b);
         }
         int num10 = a.iconId;
         if (num10 != 0)
@@ -1984,17 +1899,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num17 != structure.Guild.JoinStatus.NONE)
         {
             ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-            switch (num17)
-            {
-                case structure.Guild.JoinStatus.NONE: ProtoWriter.WriteInt32(0, b); break;
-                case structure.Guild.JoinStatus.JOIN_REQUEST: ProtoWriter.WriteInt32(1, b); break;
-                case structure.Guild.JoinStatus.JOINED: ProtoWriter.WriteInt32(2, b); break;
-                case structure.Guild.JoinStatus.LEAVE: ProtoWriter.WriteInt32(3, b); break;
-                case structure.Guild.JoinStatus.FORCE_LEAVE: ProtoWriter.WriteInt32(4, b); break;
-                case structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL: ProtoWriter.WriteInt32(5, b); break;
-                case structure.Guild.JoinStatus.JOIN_REQUEST_FOR_BLOCKUSER: ProtoWriter.WriteInt32(6, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num17); break;
-            }
+            WriteValue(num17, b);
         }
         int num18 = a.memberNum;
         if (num18 != 0)
@@ -2116,17 +2021,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.Guild.JoinStatus a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.Guild.JoinStatus.NONE: ProtoWriter.WriteInt32(0, b); break;
-            case structure.Guild.JoinStatus.JOIN_REQUEST: ProtoWriter.WriteInt32(1, b); break;
-            case structure.Guild.JoinStatus.JOINED: ProtoWriter.WriteInt32(2, b); break;
-            case structure.Guild.JoinStatus.LEAVE: ProtoWriter.WriteInt32(3, b); break;
-            case structure.Guild.JoinStatus.FORCE_LEAVE: ProtoWriter.WriteInt32(4, b); break;
-            case structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL: ProtoWriter.WriteInt32(5, b); break;
-            case structure.Guild.JoinStatus.JOIN_REQUEST_FOR_BLOCKUSER: ProtoWriter.WriteInt32(6, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.Guild.JoinStatus Read(structure.Guild.JoinStatus a, ProtoReader b)
@@ -2149,13 +2044,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.Guild.JoinType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.Guild.JoinType.APPROVAL: ProtoWriter.WriteInt32(1, b); break;
-            case structure.Guild.JoinType.FREE: ProtoWriter.WriteInt32(2, b); break;
-            case structure.Guild.JoinType.STOP: ProtoWriter.WriteInt32(3, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.Guild.JoinType Read(structure.Guild.JoinType a, ProtoReader b)
@@ -2245,11 +2134,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num11 != common.OfficialPlayer.NONE)
         {
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            switch (num11)
-            {
-                case common.OfficialPlayer.NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num11); break;
-            }
+            WriteValue(num11, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2369,11 +2254,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num9 != common.OfficialPlayer.NONE)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            switch (num9)
-            {
-                case common.OfficialPlayer.NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num9); break;
-            }
+            WriteValue(num9, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2524,11 +2405,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.HeaderPlayerState a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.HeaderPlayerState.UNKNOWN: ProtoWriter.WriteInt32(0, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.HeaderPlayerState Read(structure.HeaderPlayerState a, ProtoReader b)
@@ -2740,15 +2617,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num4 != structure.HeroMedalInfo.Color.NONE)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            switch (num4)
-            {
-                case structure.HeroMedalInfo.Color.NONE: ProtoWriter.WriteInt32(0, b); break;
-                case structure.HeroMedalInfo.Color.BLUE: ProtoWriter.WriteInt32(1, b); break;
-                case structure.HeroMedalInfo.Color.PURPLE: ProtoWriter.WriteInt32(2, b); break;
-                case structure.HeroMedalInfo.Color.YELLOW: ProtoWriter.WriteInt32(3, b); break;
-                case structure.HeroMedalInfo.Color.GREEN: ProtoWriter.WriteInt32(4, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num4); break;
-            }
+            WriteValue(num4, b);
         }
         int num5 = a.medalId;
         if (num5 != 0)
@@ -2796,15 +2665,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.HeroMedalInfo.Color a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.HeroMedalInfo.Color.NONE: ProtoWriter.WriteInt32(0, b); break;
-            case structure.HeroMedalInfo.Color.BLUE: ProtoWriter.WriteInt32(1, b); break;
-            case structure.HeroMedalInfo.Color.PURPLE: ProtoWriter.WriteInt32(2, b); break;
-            case structure.HeroMedalInfo.Color.YELLOW: ProtoWriter.WriteInt32(3, b); break;
-            case structure.HeroMedalInfo.Color.GREEN: ProtoWriter.WriteInt32(4, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.HeroMedalInfo.Color Read(structure.HeroMedalInfo.Color a, ProtoReader b)
@@ -3110,14 +2971,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num2 != structure.Mission.Type.PERSONAL)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            switch (num2)
-            {
-                case structure.Mission.Type.PERSONAL: ProtoWriter.WriteInt32(1, b); break;
-                case structure.Mission.Type.GUILD: ProtoWriter.WriteInt32(2, b); break;
-                case structure.Mission.Type.ALL: ProtoWriter.WriteInt32(3, b); break;
-                case structure.Mission.Type.RANDOM: ProtoWriter.WriteInt32(4, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num2); break;
-            }
+            WriteValue(num2, b);
         }
         int num3 = a.missionId;
         if (num3 != 0)
@@ -3147,15 +3001,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num7 != structure.Mission.State.ACCEPT)
         {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            switch (num7)
-            {
-                case structure.Mission.State.ACCEPT: ProtoWriter.WriteInt32(1, b); break;
-                case structure.Mission.State.RUNNING: ProtoWriter.WriteInt32(2, b); break;
-                case structure.Mission.State.COMPLETE: ProtoWriter.WriteInt32(3, b); break;
-                case structure.Mission.State.EXPIRE: ProtoWriter.WriteInt32(4, b); break;
-                case structure.Mission.State.RECV_WAIT: ProtoWriter.WriteInt32(5, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num7); break;
-            }
+            WriteValue(num7, b);
         }
         int num8 = a.total;
         if (num8 != 0)
@@ -3185,14 +3031,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num12 != structure.Mission.TabType.NORMAL)
         {
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            switch (num12)
-            {
-                case structure.Mission.TabType.NORMAL: ProtoWriter.WriteInt32(1, b); break;
-                case structure.Mission.TabType.DAILY: ProtoWriter.WriteInt32(2, b); break;
-                case structure.Mission.TabType.EVENT: ProtoWriter.WriteInt32(3, b); break;
-                case structure.Mission.TabType.WEEKLY: ProtoWriter.WriteInt32(4, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num12); break;
-            }
+            WriteValue(num12, b);
         }
         bool num13 = a.isNew;
         if (num13)
@@ -3264,15 +3103,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.Mission.State a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.Mission.State.ACCEPT: ProtoWriter.WriteInt32(1, b); break;
-            case structure.Mission.State.RUNNING: ProtoWriter.WriteInt32(2, b); break;
-            case structure.Mission.State.COMPLETE: ProtoWriter.WriteInt32(3, b); break;
-            case structure.Mission.State.EXPIRE: ProtoWriter.WriteInt32(4, b); break;
-            case structure.Mission.State.RECV_WAIT: ProtoWriter.WriteInt32(5, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.Mission.State Read(structure.Mission.State a, ProtoReader b)
@@ -3293,14 +3124,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.Mission.TabType a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.Mission.TabType.NORMAL: ProtoWriter.WriteInt32(1, b); break;
-            case structure.Mission.TabType.DAILY: ProtoWriter.WriteInt32(2, b); break;
-            case structure.Mission.TabType.EVENT: ProtoWriter.WriteInt32(3, b); break;
-            case structure.Mission.TabType.WEEKLY: ProtoWriter.WriteInt32(4, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.Mission.TabType Read(structure.Mission.TabType a, ProtoReader b)
@@ -3320,14 +3144,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.Mission.Type a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.Mission.Type.PERSONAL: ProtoWriter.WriteInt32(1, b); break;
-            case structure.Mission.Type.GUILD: ProtoWriter.WriteInt32(2, b); break;
-            case structure.Mission.Type.ALL: ProtoWriter.WriteInt32(3, b); break;
-            case structure.Mission.Type.RANDOM: ProtoWriter.WriteInt32(4, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.Mission.Type Read(structure.Mission.Type a, ProtoReader b)
@@ -3811,11 +3628,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num8 != common.OfficialPlayer.NONE)
         {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            switch (num8)
-            {
-                case common.OfficialPlayer.NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num8); break;
-            }
+            WriteValue(num8, b);
         }
         int num9 = a.followNum;
         if (num9 != 0)
@@ -3839,49 +3652,13 @@ public sealed partial class TalvoRio : TypeModel
         if (num12 != structure.BattleRank.BATTLE_RANK_F)
         {
             ProtoWriter.WriteFieldHeader(32, WireType.Variant, b);
-            switch (num12)
-            {
-                case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
-                case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
-                case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
-                case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
-                case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
-                case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
-                case structure.BattleRank.BATTLE_RANK_S: ProtoWriter.WriteInt32(6, b); break;
-                case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
-                case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
-                case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
-                case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
-                case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
-                case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
-                case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
-                case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num12); break;
-            }
+            WriteValue(num12, b);
         }
         structure.BattleRank num13 = a.mostBattleRank;
         if (num13 != structure.BattleRank.BATTLE_RANK_F)
         {
             ProtoWriter.WriteFieldHeader(33, WireType.Variant, b);
-            switch (num13)
-            {
-                case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
-                case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
-                case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
-                case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
-                case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
-                case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
-                case structure.BattleRank.BATTLE_RANK_S: ProtoWriter.WriteInt32(6, b); break;
-                case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
-                case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
-                case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
-                case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
-                case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
-                case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
-                case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
-                case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num13); break;
-            }
+            WriteValue(num13, b);
         }
         int num14 = a.mainHeroId;
         if (num14 != 0)
@@ -4533,11 +4310,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num9 != common.OfficialPlayer.NONE)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            switch (num9)
-            {
-                case common.OfficialPlayer.NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num9); break;
-            }
+            WriteValue(num9, b);
         }
         int num10 = a.guildId;
         if (num10 != 0)
@@ -4789,13 +4562,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num3 != structure.SingleChallenge.State.NONE)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            switch (num3)
-            {
-                case structure.SingleChallenge.State.NONE: ProtoWriter.WriteInt32(0, b); break;
-                case structure.SingleChallenge.State.CLEAR: ProtoWriter.WriteInt32(1, b); break;
-                case structure.SingleChallenge.State.COMPLETE: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num3); break;
-            }
+            WriteValue(num3, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4831,13 +4598,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.SingleChallenge.State a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.SingleChallenge.State.NONE: ProtoWriter.WriteInt32(0, b); break;
-            case structure.SingleChallenge.State.CLEAR: ProtoWriter.WriteInt32(1, b); break;
-            case structure.SingleChallenge.State.COMPLETE: ProtoWriter.WriteInt32(2, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.SingleChallenge.State Read(structure.SingleChallenge.State a, ProtoReader b)
@@ -4959,14 +4720,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num4 != structure.SyncGame.BattleResult.RESULT_UNKNOWN)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            switch (num4)
-            {
-                case structure.SyncGame.BattleResult.RESULT_UNKNOWN: ProtoWriter.WriteInt32(0, b); break;
-                case structure.SyncGame.BattleResult.RESULT_BLUE_WIN: ProtoWriter.WriteInt32(1, b); break;
-                case structure.SyncGame.BattleResult.RESULT_RED_WIN: ProtoWriter.WriteInt32(2, b); break;
-                case structure.SyncGame.BattleResult.RESULT_DRAW: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num4); break;
-            }
+            WriteValue(num4, b);
         }
         int num5 = a.firstLandCaptureGroupId;
         if (num5 != 0)
@@ -5014,14 +4768,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.SyncGame.BattleResult a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.SyncGame.BattleResult.RESULT_UNKNOWN: ProtoWriter.WriteInt32(0, b); break;
-            case structure.SyncGame.BattleResult.RESULT_BLUE_WIN: ProtoWriter.WriteInt32(1, b); break;
-            case structure.SyncGame.BattleResult.RESULT_RED_WIN: ProtoWriter.WriteInt32(2, b); break;
-            case structure.SyncGame.BattleResult.RESULT_DRAW: ProtoWriter.WriteInt32(3, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.SyncGame.BattleResult Read(structure.SyncGame.BattleResult a, ProtoReader b)
@@ -5296,14 +5043,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num2 != structure.TimeReward.State.NONE)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            switch (num2)
-            {
-                case structure.TimeReward.State.NONE: ProtoWriter.WriteInt32(0, b); break;
-                case structure.TimeReward.State.CLOSED: ProtoWriter.WriteInt32(1, b); break;
-                case structure.TimeReward.State.WAITING: ProtoWriter.WriteInt32(2, b); break;
-                case structure.TimeReward.State.OPENED: ProtoWriter.WriteInt32(3, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num2); break;
-            }
+            WriteValue(num2, b);
         }
         string num3 = a.completedDate;
         if (num3 != null && num3 != "")
@@ -5315,26 +5055,13 @@ public sealed partial class TalvoRio : TypeModel
         if (num4 != structure.TimeReward.Type.N)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            switch (num4)
-            {
-                case structure.TimeReward.Type.N: ProtoWriter.WriteInt32(0, b); break;
-                case structure.TimeReward.Type.R: ProtoWriter.WriteInt32(1, b); break;
-                case structure.TimeReward.Type.SR: ProtoWriter.WriteInt32(2, b); break;
-                case structure.TimeReward.Type.SSR: ProtoWriter.WriteInt32(3, b); break;
-                case structure.TimeReward.Type.EX1: ProtoWriter.WriteInt32(4, b); break;
-                case structure.TimeReward.Type.EX2: ProtoWriter.WriteInt32(5, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num4); break;
-            }
+            WriteValue(num4, b);
         }
         structure.AttributeType num5 = a.attr;
         if (num5 != structure.AttributeType.ATTRIBUTE_TYPE_NONE)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            switch (num5)
-            {
-                case structure.AttributeType.ATTRIBUTE_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num5); break;
-            }
+            WriteValue(num5, b);
         }
         int num6 = a.cardId;
         if (num6 != 0)
@@ -5352,13 +5079,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num8 != structure.TimeReward.ObtainBy.Battle)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            switch (num8)
-            {
-                case structure.TimeReward.ObtainBy.Battle: ProtoWriter.WriteInt32(0, b); break;
-                case structure.TimeReward.ObtainBy.Event: ProtoWriter.WriteInt32(1, b); break;
-                case structure.TimeReward.ObtainBy.Tutorial: ProtoWriter.WriteInt32(2, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num8); break;
-            }
+            WriteValue(num8, b);
         }
         string num9 = a.startDate;
         if (num9 != null && num9 != "")
@@ -5436,13 +5157,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.TimeReward.ObtainBy a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.TimeReward.ObtainBy.Battle: ProtoWriter.WriteInt32(0, b); break;
-            case structure.TimeReward.ObtainBy.Event: ProtoWriter.WriteInt32(1, b); break;
-            case structure.TimeReward.ObtainBy.Tutorial: ProtoWriter.WriteInt32(2, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.TimeReward.ObtainBy Read(structure.TimeReward.ObtainBy a, ProtoReader b)
@@ -5461,14 +5176,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.TimeReward.State a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.TimeReward.State.NONE: ProtoWriter.WriteInt32(0, b); break;
-            case structure.TimeReward.State.CLOSED: ProtoWriter.WriteInt32(1, b); break;
-            case structure.TimeReward.State.WAITING: ProtoWriter.WriteInt32(2, b); break;
-            case structure.TimeReward.State.OPENED: ProtoWriter.WriteInt32(3, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.TimeReward.State Read(structure.TimeReward.State a, ProtoReader b)
@@ -5488,16 +5196,7 @@ public sealed partial class TalvoRio : TypeModel
     private static void Write(structure.TimeReward.Type a, ProtoWriter b)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
-        {
-            case structure.TimeReward.Type.N: ProtoWriter.WriteInt32(0, b); break;
-            case structure.TimeReward.Type.R: ProtoWriter.WriteInt32(1, b); break;
-            case structure.TimeReward.Type.SR: ProtoWriter.WriteInt32(2, b); break;
-            case structure.TimeReward.Type.SSR: ProtoWriter.WriteInt32(3, b); break;
-            case structure.TimeReward.Type.EX1: ProtoWriter.WriteInt32(4, b); break;
-            case structure.TimeReward.Type.EX2: ProtoWriter.WriteInt32(5, b); break;
-            default: ProtoWriter.ThrowEnumException(b, a); break;
-        }
+        WriteValue(a, b);
     }
 
     private static structure.TimeReward.Type Read(structure.TimeReward.Type a, ProtoReader b)
@@ -5592,11 +5291,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num8 != common.OfficialPlayer.NONE)
         {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            switch (num8)
-            {
-                case common.OfficialPlayer.NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num8); break;
-            }
+            WriteValue(num8, b);
         }
         if (a.reply != null)
             foreach (structure.TweetInfo.Reply item in a.reply)
@@ -5716,11 +5411,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num8 != common.OfficialPlayer.NONE)
         {
             ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            switch (num8)
-            {
-                case common.OfficialPlayer.NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num8); break;
-            }
+            WriteValue(num8, b);
         }
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5833,11 +5524,7 @@ public sealed partial class TalvoRio : TypeModel
         if (num9 != common.OfficialPlayer.NONE)
         {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            switch (num9)
-            {
-                case common.OfficialPlayer.NONE: ProtoWriter.WriteInt32(0, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num9); break;
-            }
+            WriteValue(num9, b);
         }
         int num10 = a.level;
         if (num10 != 0)
@@ -5897,49 +5584,13 @@ public sealed partial class TalvoRio : TypeModel
         if (num19 != structure.BattleRank.BATTLE_RANK_F)
         {
             ProtoWriter.WriteFieldHeader(46, WireType.Variant, b);
-            switch (num19)
-            {
-                case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
-                case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
-                case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
-                case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
-                case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
-                case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
-                case structure.BattleRank.BATTLE_RANK_S: ProtoWriter.WriteInt32(6, b); break;
-                case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
-                case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
-                case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
-                case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
-                case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
-                case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
-                case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
-                case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num19); break;
-            }
+            WriteValue(num19, b);
         }
         structure.BattleRank num20 = a.mostBattleRank;
         if (num20 != structure.BattleRank.BATTLE_RANK_F)
         {
             ProtoWriter.WriteFieldHeader(47, WireType.Variant, b);
-            switch (num20)
-            {
-                case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
-                case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
-                case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
-                case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
-                case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
-                case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
-                case structure.BattleRank.BATTLE_RANK_S: ProtoWriter.WriteInt32(6, b); break;
-                case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
-                case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
-                case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
-                case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
-                case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
-                case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
-                case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
-                case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
-                default: ProtoWriter.ThrowEnumException(b, num20); break;
-            }
+            WriteValue(num20, b);
         }
         int num21 = a.moneyCharge;
         if (num21 != 0)
@@ -6414,5 +6065,242 @@ public sealed partial class TalvoRio : TypeModel
         if ((object)a == null)
             ProtoReader.NoteObject(a = new structure.UserMedalInfo(), b);
         return a;
+    }
+
+    private static void WriteValue(structure.ArenaType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.ArenaType.ARENA_TYPE_RANK: ProtoWriter.WriteInt32(0, b); break;
+            case structure.ArenaType.AtShortVersion: ProtoWriter.WriteInt32(1, b); break;
+            case structure.ArenaType.AtSecond: ProtoWriter.WriteInt32(2, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.AttributeType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.AttributeType.ATTRIBUTE_TYPE_NONE: ProtoWriter.WriteInt32(0, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.BattleBuffParam.AreaType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.BattleBuffParam.AreaType.None: ProtoWriter.WriteInt32(0, b); break;
+            case structure.BattleBuffParam.AreaType.Personal: ProtoWriter.WriteInt32(1, b); break;
+            case structure.BattleBuffParam.AreaType.PersonalPermanent: ProtoWriter.WriteInt32(2, b); break;
+            case structure.BattleBuffParam.AreaType.Land: ProtoWriter.WriteInt32(3, b); break;
+            case structure.BattleBuffParam.AreaType.Obj: ProtoWriter.WriteInt32(4, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.BattleRank a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32(0, b); break;
+            case structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32(1, b); break;
+            case structure.BattleRank.BATTLE_RANK_D: ProtoWriter.WriteInt32(2, b); break;
+            case structure.BattleRank.BATTLE_RANK_C: ProtoWriter.WriteInt32(3, b); break;
+            case structure.BattleRank.BATTLE_RANK_B: ProtoWriter.WriteInt32(4, b); break;
+            case structure.BattleRank.BATTLE_RANK_A: ProtoWriter.WriteInt32(5, b); break;
+            case structure.BattleRank.BATTLE_RANK_S: ProtoWriter.WriteInt32(6, b); break;
+            case structure.BattleRank.BATTLE_RANK_S2: ProtoWriter.WriteInt32(7, b); break;
+            case structure.BattleRank.BATTLE_RANK_S3: ProtoWriter.WriteInt32(8, b); break;
+            case structure.BattleRank.BATTLE_RANK_S4: ProtoWriter.WriteInt32(9, b); break;
+            case structure.BattleRank.BATTLE_RANK_S5: ProtoWriter.WriteInt32(10, b); break;
+            case structure.BattleRank.BATTLE_RANK_S6: ProtoWriter.WriteInt32(11, b); break;
+            case structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32(12, b); break;
+            case structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32(13, b); break;
+            case structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32(14, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.BattleReplayHeader.PublishStatus a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.BattleReplayHeader.PublishStatus.Published: ProtoWriter.WriteInt32(0, b); break;
+            case structure.BattleReplayHeader.PublishStatus.RoomLost: ProtoWriter.WriteInt32(1, b); break;
+            case structure.BattleReplayHeader.PublishStatus.InvalidBattle: ProtoWriter.WriteInt32(2, b); break;
+            case structure.BattleReplayHeader.PublishStatus.MissingUser: ProtoWriter.WriteInt32(3, b); break;
+            case structure.BattleReplayHeader.PublishStatus.NotJoined: ProtoWriter.WriteInt32(4, b); break;
+            case structure.BattleReplayHeader.PublishStatus.AlternativeHostNotFound: ProtoWriter.WriteInt32(5, b); break;
+            case structure.BattleReplayHeader.PublishStatus.SendTimeOut: ProtoWriter.WriteInt32(6, b); break;
+            case structure.BattleReplayHeader.PublishStatus.ReturningPlayer: ProtoWriter.WriteInt32(7, b); break;
+            case structure.BattleReplayHeader.PublishStatus.AlternativePlayer: ProtoWriter.WriteInt32(8, b); break;
+            case structure.BattleReplayHeader.PublishStatus.NotHost: ProtoWriter.WriteInt32(9, b); break;
+            case structure.BattleReplayHeader.PublishStatus.WaitSyncBlocking: ProtoWriter.WriteInt32(10, b); break;
+            case structure.BattleReplayHeader.PublishStatus.Dropped: ProtoWriter.WriteInt32(901, b); break;
+            case structure.BattleReplayHeader.PublishStatus.Resend: ProtoWriter.WriteInt32(902, b); break;
+            case structure.BattleReplayHeader.PublishStatus.Unknown: ProtoWriter.WriteInt32(999, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.BattleSkillParam.Type a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.BattleSkillParam.Type.None: ProtoWriter.WriteInt32(0, b); break;
+            case structure.BattleSkillParam.Type.Card: ProtoWriter.WriteInt32(1, b); break;
+            case structure.BattleSkillParam.Type.Skill: ProtoWriter.WriteInt32(2, b); break;
+            case structure.BattleSkillParam.Type.HeroSkill: ProtoWriter.WriteInt32(3, b); break;
+            case structure.BattleSkillParam.Type.HeroPassive: ProtoWriter.WriteInt32(4, b); break;
+            case structure.BattleSkillParam.Type.HeroAction: ProtoWriter.WriteInt32(5, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.Guild.JoinStatus a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.Guild.JoinStatus.NONE: ProtoWriter.WriteInt32(0, b); break;
+            case structure.Guild.JoinStatus.JOIN_REQUEST: ProtoWriter.WriteInt32(1, b); break;
+            case structure.Guild.JoinStatus.JOINED: ProtoWriter.WriteInt32(2, b); break;
+            case structure.Guild.JoinStatus.LEAVE: ProtoWriter.WriteInt32(3, b); break;
+            case structure.Guild.JoinStatus.FORCE_LEAVE: ProtoWriter.WriteInt32(4, b); break;
+            case structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL: ProtoWriter.WriteInt32(5, b); break;
+            case structure.Guild.JoinStatus.JOIN_REQUEST_FOR_BLOCKUSER: ProtoWriter.WriteInt32(6, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.Guild.JoinType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.Guild.JoinType.APPROVAL: ProtoWriter.WriteInt32(1, b); break;
+            case structure.Guild.JoinType.FREE: ProtoWriter.WriteInt32(2, b); break;
+            case structure.Guild.JoinType.STOP: ProtoWriter.WriteInt32(3, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.HeaderPlayerState a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.HeaderPlayerState.UNKNOWN: ProtoWriter.WriteInt32(0, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.HeroMedalInfo.Color a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.HeroMedalInfo.Color.NONE: ProtoWriter.WriteInt32(0, b); break;
+            case structure.HeroMedalInfo.Color.BLUE: ProtoWriter.WriteInt32(1, b); break;
+            case structure.HeroMedalInfo.Color.PURPLE: ProtoWriter.WriteInt32(2, b); break;
+            case structure.HeroMedalInfo.Color.YELLOW: ProtoWriter.WriteInt32(3, b); break;
+            case structure.HeroMedalInfo.Color.GREEN: ProtoWriter.WriteInt32(4, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.Mission.State a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.Mission.State.ACCEPT: ProtoWriter.WriteInt32(1, b); break;
+            case structure.Mission.State.RUNNING: ProtoWriter.WriteInt32(2, b); break;
+            case structure.Mission.State.COMPLETE: ProtoWriter.WriteInt32(3, b); break;
+            case structure.Mission.State.EXPIRE: ProtoWriter.WriteInt32(4, b); break;
+            case structure.Mission.State.RECV_WAIT: ProtoWriter.WriteInt32(5, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.Mission.TabType a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.Mission.TabType.NORMAL: ProtoWriter.WriteInt32(1, b); break;
+            case structure.Mission.TabType.DAILY: ProtoWriter.WriteInt32(2, b); break;
+            case structure.Mission.TabType.EVENT: ProtoWriter.WriteInt32(3, b); break;
+            case structure.Mission.TabType.WEEKLY: ProtoWriter.WriteInt32(4, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.Mission.Type a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.Mission.Type.PERSONAL: ProtoWriter.WriteInt32(1, b); break;
+            case structure.Mission.Type.GUILD: ProtoWriter.WriteInt32(2, b); break;
+            case structure.Mission.Type.ALL: ProtoWriter.WriteInt32(3, b); break;
+            case structure.Mission.Type.RANDOM: ProtoWriter.WriteInt32(4, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.SingleChallenge.State a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.SingleChallenge.State.NONE: ProtoWriter.WriteInt32(0, b); break;
+            case structure.SingleChallenge.State.CLEAR: ProtoWriter.WriteInt32(1, b); break;
+            case structure.SingleChallenge.State.COMPLETE: ProtoWriter.WriteInt32(2, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.SyncGame.BattleResult a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.SyncGame.BattleResult.RESULT_UNKNOWN: ProtoWriter.WriteInt32(0, b); break;
+            case structure.SyncGame.BattleResult.RESULT_BLUE_WIN: ProtoWriter.WriteInt32(1, b); break;
+            case structure.SyncGame.BattleResult.RESULT_RED_WIN: ProtoWriter.WriteInt32(2, b); break;
+            case structure.SyncGame.BattleResult.RESULT_DRAW: ProtoWriter.WriteInt32(3, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.TimeReward.ObtainBy a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.TimeReward.ObtainBy.Battle: ProtoWriter.WriteInt32(0, b); break;
+            case structure.TimeReward.ObtainBy.Event: ProtoWriter.WriteInt32(1, b); break;
+            case structure.TimeReward.ObtainBy.Tutorial: ProtoWriter.WriteInt32(2, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.TimeReward.State a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.TimeReward.State.NONE: ProtoWriter.WriteInt32(0, b); break;
+            case structure.TimeReward.State.CLOSED: ProtoWriter.WriteInt32(1, b); break;
+            case structure.TimeReward.State.WAITING: ProtoWriter.WriteInt32(2, b); break;
+            case structure.TimeReward.State.OPENED: ProtoWriter.WriteInt32(3, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
+    }
+
+    private static void WriteValue(structure.TimeReward.Type a, ProtoWriter b)
+    {
+        switch (a)
+        {
+            case structure.TimeReward.Type.N: ProtoWriter.WriteInt32(0, b); break;
+            case structure.TimeReward.Type.R: ProtoWriter.WriteInt32(1, b); break;
+            case structure.TimeReward.Type.SR: ProtoWriter.WriteInt32(2, b); break;
+            case structure.TimeReward.Type.SSR: ProtoWriter.WriteInt32(3, b); break;
+            case structure.TimeReward.Type.EX1: ProtoWriter.WriteInt32(4, b); break;
+            case structure.TimeReward.Type.EX2: ProtoWriter.WriteInt32(5, b); break;
+            default: ProtoWriter.ThrowEnumException(b, a); break;
+        }
     }
 }
