@@ -65,6 +65,27 @@ public class TalvoRioTests
     }
 
     [Fact]
+    public void TwoPacketsBackToBackMergeAsTheRuntimeModelMergesThem()
+    {
+        var first = new packet.GamePacket { rpc = new packet.Rpc { resCreateArenaRoom = new message.ResCreateArenaRoom(),
+            reqLogin = new message.ReqLogin { userId = 42, deviceInfo = new message.ReqLogin.DeviceInfo { deviceModel = "Pixel7" } } } };
+        var second = new packet.GamePacket { rpc = new packet.Rpc { resCreateArenaRoom = new message.ResCreateArenaRoom(),
+            reqLogin = new message.ReqLogin { deviceInfo = new message.ReqLogin.DeviceInfo { operatingSystem = "Android 14" } } } };
+        first.rpc.resCreateArenaRoom.ngList.Add(common.BattleRegulation.RegulationType.CARD_LEVEL_MAX);
+        second.rpc.resCreateArenaRoom.ngList.Add(common.BattleRegulation.RegulationType.BATTLE_TIME);
+        var runtime = RuntimeTypeModel.Create();
+        var bytes = Bytes(runtime, first).Concat(Bytes(runtime, second)).ToArray();
+
+        var copy = (packet.GamePacket)Decode(new TalvoRio(), bytes, typeof(packet.GamePacket));
+
+        Assert.Equal(42, copy.rpc.reqLogin.userId);
+        Assert.Equal("Pixel7", copy.rpc.reqLogin.deviceInfo.deviceModel);
+        Assert.Equal("Android 14", copy.rpc.reqLogin.deviceInfo.operatingSystem);
+        Assert.Equal(new[] { common.BattleRegulation.RegulationType.CARD_LEVEL_MAX, common.BattleRegulation.RegulationType.BATTLE_TIME }, copy.rpc.resCreateArenaRoom.ngList);
+        Assert.Equal(Bytes(runtime, Decode(runtime, bytes, typeof(packet.GamePacket))), Bytes(new TalvoRio(), copy));
+    }
+
+    [Fact]
     public void EveryKnownTypeRoundTripsItsDefaultThroughTalvoRio()
     {
         var model = new TalvoRio();
