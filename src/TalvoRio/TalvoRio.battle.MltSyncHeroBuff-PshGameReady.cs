@@ -11,7 +11,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.MltSyncHeroBuff();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           System.Collections.Generic.List<structure.SyncHeroBuffInfo> heroBuffs = instance.heroBuffs;
           if (heroBuffs == null)
@@ -28,13 +28,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.MltSyncHeroBuff();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.MltSyncHeroBuff();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -47,12 +47,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     if (land != null) {
       foreach (structure.LandInfo item in land) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) item, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
         TalvoRio.Write(item, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -63,7 +63,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.MltSyncLand();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           System.Collections.Generic.List<structure.LandInfo> land = instance.land;
           if (land == null)
@@ -80,13 +80,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.MltSyncLand();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.MltSyncLand();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -110,7 +110,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
       ProtoBuf.ProtoWriter.WriteSingle(skillGauge, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -121,7 +121,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.MltSyncPlayer();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           int hp = reader.ReadInt32();
           instance.hp = hp;
@@ -129,7 +129,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 3:
           if (instance == null) {
             instance = new battle.MltSyncPlayer();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           int equipSlot = reader.ReadInt32();
           instance.equipSlot = equipSlot;
@@ -137,7 +137,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 4:
           if (instance == null) {
             instance = new battle.MltSyncPlayer();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           float skillGauge = reader.ReadSingle();
           instance.skillGauge = skillGauge;
@@ -145,13 +145,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.MltSyncPlayer();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.MltSyncPlayer();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -171,12 +171,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     if (objs != null) {
       foreach (structure.SyncSkillObjInfo obj in objs) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) obj, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj, writer);
         TalvoRio.Write(obj, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -187,7 +187,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.MltSyncSkillObject();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           System.Collections.Generic.List<int> ownerUserIds = instance.ownerUserIds;
           if (ownerUserIds == null)
@@ -208,7 +208,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 2:
           if (instance == null) {
             instance = new battle.MltSyncSkillObject();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           System.Collections.Generic.List<structure.SyncSkillObjInfo> objs = instance.objs;
           if (objs == null)
@@ -225,13 +225,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.MltSyncSkillObject();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.MltSyncSkillObject();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -240,7 +240,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
   private static void Write(battle.NtfFindHost instance, ProtoBuf.ProtoWriter writer) {
     if (instance.GetType() != typeof (battle.NtfFindHost))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (battle.NtfFindHost), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -248,13 +248,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     while (reader.ReadFieldHeader() > 0) {
       if (instance == null) {
         instance = new battle.NtfFindHost();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.NtfFindHost();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -298,7 +298,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(responseCount, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -309,7 +309,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.NtfReceiveArrivalTime();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           float requestSendTime = reader.ReadSingle();
           instance.requestSendTime = requestSendTime;
@@ -317,7 +317,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 2:
           if (instance == null) {
             instance = new battle.NtfReceiveArrivalTime();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           float requestRelayTime = reader.ReadSingle();
           instance.requestRelayTime = requestRelayTime;
@@ -325,7 +325,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 3:
           if (instance == null) {
             instance = new battle.NtfReceiveArrivalTime();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           float requestReceiveTime = reader.ReadSingle();
           instance.requestReceiveTime = requestReceiveTime;
@@ -333,7 +333,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 4:
           if (instance == null) {
             instance = new battle.NtfReceiveArrivalTime();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           int requestCount = reader.ReadInt32();
           instance.requestCount = requestCount;
@@ -341,7 +341,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 11:
           if (instance == null) {
             instance = new battle.NtfReceiveArrivalTime();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           float responseSendTime = reader.ReadSingle();
           instance.responseSendTime = responseSendTime;
@@ -349,7 +349,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 12:
           if (instance == null) {
             instance = new battle.NtfReceiveArrivalTime();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           float responseRelayTime = reader.ReadSingle();
           instance.responseRelayTime = responseRelayTime;
@@ -357,7 +357,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 13:
           if (instance == null) {
             instance = new battle.NtfReceiveArrivalTime();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           int responseCount = reader.ReadInt32();
           instance.responseCount = responseCount;
@@ -365,13 +365,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.NtfReceiveArrivalTime();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.NtfReceiveArrivalTime();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -385,7 +385,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(packetId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -396,7 +396,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.NtfReceived();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           int packetId = reader.ReadInt32();
           instance.packetId = packetId;
@@ -404,13 +404,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.NtfReceived();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.NtfReceived();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -422,11 +422,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     structure.Player player = instance.player;
     if (player != null) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) player, writer);
+      ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(player, writer);
       TalvoRio.Write(player, writer);
       ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -437,7 +437,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.PshAddPlayer();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           structure.Player player = instance.player;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -449,13 +449,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.PshAddPlayer();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.PshAddPlayer();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -464,7 +464,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
   private static void Write(battle.PshAllReceivedGameEnd instance, ProtoBuf.ProtoWriter writer) {
     if (instance.GetType() != typeof (battle.PshAllReceivedGameEnd))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (battle.PshAllReceivedGameEnd), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -472,13 +472,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     while (reader.ReadFieldHeader() > 0) {
       if (instance == null) {
         instance = new battle.PshAllReceivedGameEnd();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.PshAllReceivedGameEnd();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -499,7 +499,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.WriteInt32(cpuUserId, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -510,7 +510,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.PshChangeHost();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           int hostId = reader.ReadInt32();
           instance.hostId = hostId;
@@ -518,7 +518,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 2:
           if (instance == null) {
             instance = new battle.PshChangeHost();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           System.Collections.Generic.List<int> cpuUserIds = instance.cpuUserIds;
           if (cpuUserIds == null)
@@ -539,13 +539,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.PshChangeHost();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.PshChangeHost();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -554,7 +554,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
   private static void Write(battle.PshFindHost instance, ProtoBuf.ProtoWriter writer) {
     if (instance.GetType() != typeof (battle.PshFindHost))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (battle.PshFindHost), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -562,13 +562,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     while (reader.ReadFieldHeader() > 0) {
       if (instance == null) {
         instance = new battle.PshFindHost();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.PshFindHost();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -582,7 +582,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, writer);
       ProtoBuf.ProtoWriter.WriteSingle(countdown, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -593,7 +593,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.PshGameCountdown();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           float countdown = reader.ReadSingle();
           instance.countdown = countdown;
@@ -601,13 +601,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.PshGameCountdown();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.PshGameCountdown();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -621,7 +621,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(winner, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -632,7 +632,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
         case 1:
           if (instance == null) {
             instance = new battle.PshGameEnd();
-            ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           int winner = reader.ReadInt32();
           instance.winner = winner;
@@ -640,13 +640,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       }
       if (instance == null) {
         instance = new battle.PshGameEnd();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.PshGameEnd();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -655,7 +655,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
   private static void Write(battle.PshGameLost instance, ProtoBuf.ProtoWriter writer) {
     if (instance.GetType() != typeof (battle.PshGameLost))
       ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (battle.PshGameLost), instance.GetType());
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 
 
@@ -663,13 +663,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     while (reader.ReadFieldHeader() > 0) {
       if (instance == null) {
         instance = new battle.PshGameLost();
-        ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
-      reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+      reader.AppendExtensionData(instance);
     }
     if (instance == null) {
       instance = new battle.PshGameLost();
-      ProtoBuf.ProtoReader.NoteObject((object) instance, reader);
+      ProtoBuf.ProtoReader.NoteObject(instance, reader);
     }
     return instance;
   }
@@ -683,6 +683,6 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(userId, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
   }
 }

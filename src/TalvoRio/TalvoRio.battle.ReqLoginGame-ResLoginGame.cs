@@ -55,13 +55,13 @@ public sealed partial class TalvoRio : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ReqPing), obj.GetType());
         }
         int num = ((int)obj.index);
-        if (num != ((int)0))
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
         }
         float num2 = ((float)obj.timer);
-        if (num2 != ((float)0))
+        if (num2 != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
             ProtoWriter.WriteSingle(num2, writer);
@@ -97,7 +97,7 @@ public sealed partial class TalvoRio : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ReqPlayerReturn), obj.GetType());
         }
         int num = ((int)obj.userId);
-        if (num != ((int)0))
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
@@ -151,7 +151,7 @@ public sealed partial class TalvoRio : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResAltPlayer), obj.GetType());
         }
         int num = ((int)obj.userId);
-        if (num != ((int)0))
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);
@@ -211,17 +211,17 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteBoolean(flag, writer);
         }
         global::battle.ResCheckRoomAlive.RoomAliveStatus status = (global::battle.ResCheckRoomAlive.RoomAliveStatus)obj.status;
-        if (status != ((global::battle.ResCheckRoomAlive.RoomAliveStatus)0))
+        if (status != (global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN))
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 
             switch (status)
             {
-                case (global::battle.ResCheckRoomAlive.RoomAliveStatus)0: ProtoWriter.WriteInt32((int)0, writer); break;
-                case (global::battle.ResCheckRoomAlive.RoomAliveStatus)1: ProtoWriter.WriteInt32((int)1, writer); break;
-                case (global::battle.ResCheckRoomAlive.RoomAliveStatus)2: ProtoWriter.WriteInt32((int)2, writer); break;
-                case (global::battle.ResCheckRoomAlive.RoomAliveStatus)3: ProtoWriter.WriteInt32((int)3, writer); break;
-                case (global::battle.ResCheckRoomAlive.RoomAliveStatus)4: ProtoWriter.WriteInt32((int)4, writer); break;
+                case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN: ProtoWriter.WriteInt32(0, writer); break;
+                case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_FINISH: ProtoWriter.WriteInt32(1, writer); break;
+                case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_ALIVE: ProtoWriter.WriteInt32(2, writer); break;
+                case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_LOST: ProtoWriter.WriteInt32(3, writer); break;
+                case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_TIMEOUT: ProtoWriter.WriteInt32(4, writer); break;
             default:
                     ProtoWriter.ThrowEnumException(writer, status);
                     break;
@@ -245,11 +245,11 @@ public sealed partial class TalvoRio : TypeModel
                     int statusValue = reader.ReadInt32();
                     switch (statusValue)
                     {
-                        case 0: status = (global::battle.ResCheckRoomAlive.RoomAliveStatus)0; break;
-                        case 1: status = (global::battle.ResCheckRoomAlive.RoomAliveStatus)1; break;
-                        case 2: status = (global::battle.ResCheckRoomAlive.RoomAliveStatus)2; break;
-                        case 3: status = (global::battle.ResCheckRoomAlive.RoomAliveStatus)3; break;
-                        case 4: status = (global::battle.ResCheckRoomAlive.RoomAliveStatus)4; break;
+                        case 0: status = global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN; break;
+                        case 1: status = global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_FINISH; break;
+                        case 2: status = global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_ALIVE; break;
+                        case 3: status = global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_LOST; break;
+                        case 4: status = global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_TIMEOUT; break;
                         default:
                             reader.ThrowEnumException(typeof(global::battle.ResCheckRoomAlive.RoomAliveStatus), statusValue);
                             break;
@@ -270,11 +270,11 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (enumValue)
         {
-            case (global::battle.ResCheckRoomAlive.RoomAliveStatus)0: ProtoWriter.WriteInt32((int)0, writer); break;
-            case (global::battle.ResCheckRoomAlive.RoomAliveStatus)1: ProtoWriter.WriteInt32((int)1, writer); break;
-            case (global::battle.ResCheckRoomAlive.RoomAliveStatus)2: ProtoWriter.WriteInt32((int)2, writer); break;
-            case (global::battle.ResCheckRoomAlive.RoomAliveStatus)3: ProtoWriter.WriteInt32((int)3, writer); break;
-            case (global::battle.ResCheckRoomAlive.RoomAliveStatus)4: ProtoWriter.WriteInt32((int)4, writer); break;
+            case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN: ProtoWriter.WriteInt32(0, writer); break;
+            case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_FINISH: ProtoWriter.WriteInt32(1, writer); break;
+            case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_ALIVE: ProtoWriter.WriteInt32(2, writer); break;
+            case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_LOST: ProtoWriter.WriteInt32(3, writer); break;
+            case global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_TIMEOUT: ProtoWriter.WriteInt32(4, writer); break;
         default:
                 ProtoWriter.ThrowEnumException(writer, enumValue);
                 break;
@@ -285,11 +285,11 @@ public sealed partial class TalvoRio : TypeModel
         int num = reader.ReadInt32();
         switch (num)
         {
-            case 0: return (global::battle.ResCheckRoomAlive.RoomAliveStatus)0;
-            case 1: return (global::battle.ResCheckRoomAlive.RoomAliveStatus)1;
-            case 2: return (global::battle.ResCheckRoomAlive.RoomAliveStatus)2;
-            case 3: return (global::battle.ResCheckRoomAlive.RoomAliveStatus)3;
-            case 4: return (global::battle.ResCheckRoomAlive.RoomAliveStatus)4;
+            case 0: return global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN;
+            case 1: return global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_FINISH;
+            case 2: return global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_ALIVE;
+            case 3: return global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_LOST;
+            case 4: return global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_TIMEOUT;
         default:
                 reader.ThrowEnumException(typeof(global::battle.ResCheckRoomAlive.RoomAliveStatus), num);
 
@@ -360,17 +360,17 @@ public sealed partial class TalvoRio : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResJoinGame), obj.GetType());
         }
         global::battle.ResJoinGame.ResultType result = (global::battle.ResJoinGame.ResultType)obj.result;
-        if (result != ((global::battle.ResJoinGame.ResultType)0))
+        if (result != (global::battle.ResJoinGame.ResultType.UNKNOWN))
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 
             switch (result)
             {
-                case (global::battle.ResJoinGame.ResultType)0: ProtoWriter.WriteInt32((int)0, writer); break;
-                case (global::battle.ResJoinGame.ResultType)1: ProtoWriter.WriteInt32((int)1, writer); break;
-                case (global::battle.ResJoinGame.ResultType)2: ProtoWriter.WriteInt32((int)2, writer); break;
-                case (global::battle.ResJoinGame.ResultType)3: ProtoWriter.WriteInt32((int)3, writer); break;
-                case (global::battle.ResJoinGame.ResultType)4: ProtoWriter.WriteInt32((int)4, writer); break;
+                case global::battle.ResJoinGame.ResultType.UNKNOWN: ProtoWriter.WriteInt32(0, writer); break;
+                case global::battle.ResJoinGame.ResultType.SUCCESS: ProtoWriter.WriteInt32(1, writer); break;
+                case global::battle.ResJoinGame.ResultType.ALTERNATIVE: ProtoWriter.WriteInt32(2, writer); break;
+                case global::battle.ResJoinGame.ResultType.ALT_FIRST_LOGIN: ProtoWriter.WriteInt32(3, writer); break;
+                case global::battle.ResJoinGame.ResultType.ALREADY_START_BATTLE: ProtoWriter.WriteInt32(4, writer); break;
             default:
                     ProtoWriter.ThrowEnumException(writer, result);
                     break;
@@ -390,11 +390,11 @@ public sealed partial class TalvoRio : TypeModel
                     int resultValue = reader.ReadInt32();
                     switch (resultValue)
                     {
-                        case 0: result = (global::battle.ResJoinGame.ResultType)0; break;
-                        case 1: result = (global::battle.ResJoinGame.ResultType)1; break;
-                        case 2: result = (global::battle.ResJoinGame.ResultType)2; break;
-                        case 3: result = (global::battle.ResJoinGame.ResultType)3; break;
-                        case 4: result = (global::battle.ResJoinGame.ResultType)4; break;
+                        case 0: result = global::battle.ResJoinGame.ResultType.UNKNOWN; break;
+                        case 1: result = global::battle.ResJoinGame.ResultType.SUCCESS; break;
+                        case 2: result = global::battle.ResJoinGame.ResultType.ALTERNATIVE; break;
+                        case 3: result = global::battle.ResJoinGame.ResultType.ALT_FIRST_LOGIN; break;
+                        case 4: result = global::battle.ResJoinGame.ResultType.ALREADY_START_BATTLE; break;
                         default:
                             reader.ThrowEnumException(typeof(global::battle.ResJoinGame.ResultType), resultValue);
                             break;
@@ -415,11 +415,11 @@ public sealed partial class TalvoRio : TypeModel
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (enumValue)
         {
-            case (global::battle.ResJoinGame.ResultType)0: ProtoWriter.WriteInt32((int)0, writer); break;
-            case (global::battle.ResJoinGame.ResultType)1: ProtoWriter.WriteInt32((int)1, writer); break;
-            case (global::battle.ResJoinGame.ResultType)2: ProtoWriter.WriteInt32((int)2, writer); break;
-            case (global::battle.ResJoinGame.ResultType)3: ProtoWriter.WriteInt32((int)3, writer); break;
-            case (global::battle.ResJoinGame.ResultType)4: ProtoWriter.WriteInt32((int)4, writer); break;
+            case global::battle.ResJoinGame.ResultType.UNKNOWN: ProtoWriter.WriteInt32(0, writer); break;
+            case global::battle.ResJoinGame.ResultType.SUCCESS: ProtoWriter.WriteInt32(1, writer); break;
+            case global::battle.ResJoinGame.ResultType.ALTERNATIVE: ProtoWriter.WriteInt32(2, writer); break;
+            case global::battle.ResJoinGame.ResultType.ALT_FIRST_LOGIN: ProtoWriter.WriteInt32(3, writer); break;
+            case global::battle.ResJoinGame.ResultType.ALREADY_START_BATTLE: ProtoWriter.WriteInt32(4, writer); break;
         default:
                 ProtoWriter.ThrowEnumException(writer, enumValue);
                 break;
@@ -430,11 +430,11 @@ public sealed partial class TalvoRio : TypeModel
         int num = reader.ReadInt32();
         switch (num)
         {
-            case 0: return (global::battle.ResJoinGame.ResultType)0;
-            case 1: return (global::battle.ResJoinGame.ResultType)1;
-            case 2: return (global::battle.ResJoinGame.ResultType)2;
-            case 3: return (global::battle.ResJoinGame.ResultType)3;
-            case 4: return (global::battle.ResJoinGame.ResultType)4;
+            case 0: return global::battle.ResJoinGame.ResultType.UNKNOWN;
+            case 1: return global::battle.ResJoinGame.ResultType.SUCCESS;
+            case 2: return global::battle.ResJoinGame.ResultType.ALTERNATIVE;
+            case 3: return global::battle.ResJoinGame.ResultType.ALT_FIRST_LOGIN;
+            case 4: return global::battle.ResJoinGame.ResultType.ALREADY_START_BATTLE;
         default:
                 reader.ThrowEnumException(typeof(global::battle.ResJoinGame.ResultType), num);
 
@@ -448,7 +448,7 @@ public sealed partial class TalvoRio : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResJoinGameAudience), obj.GetType());
         }
         int num = ((int)obj.result);
-        if (num != ((int)0))
+        if (num != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(num, writer);

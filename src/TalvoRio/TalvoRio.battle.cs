@@ -5,7 +5,7 @@ public sealed partial class TalvoRio : TypeModel
 {
     private static void Write(battle.MltAction a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltAction))
+        if (a.GetType() != typeof(battle.MltAction))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltAction), a.GetType());
         structure.Target num1 = a.id;
         if (num1 != null)
@@ -70,7 +70,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltAction(), b);
             switch (num)
             {
@@ -109,14 +109,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltAction(), b);
         return a;
     }
 
     private static void Write(battle.MltCaptureLand a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltCaptureLand))
+        if (a.GetType() != typeof(battle.MltCaptureLand))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltCaptureLand), a.GetType());
         int num1 = a.landId;
         if (num1 != 0)
@@ -149,7 +149,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltCaptureLand(), b);
             switch (num)
             {
@@ -171,14 +171,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltCaptureLand(), b);
         return a;
     }
 
     private static void Write(battle.MltChat a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltChat))
+        if (a.GetType() != typeof(battle.MltChat))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltChat), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -188,7 +188,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltChat(), b);
             switch (num)
             {
@@ -197,14 +197,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltChat(), b);
         return a;
     }
 
     private static void Write(battle.MltCheckArrivalTime a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltCheckArrivalTime))
+        if (a.GetType() != typeof(battle.MltCheckArrivalTime))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltCheckArrivalTime), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -214,7 +214,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltCheckArrivalTime(), b);
             switch (num)
             {
@@ -223,14 +223,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltCheckArrivalTime(), b);
         return a;
     }
 
     private static void Write(battle.MltCreateSkillObject a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltCreateSkillObject))
+        if (a.GetType() != typeof(battle.MltCreateSkillObject))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltCreateSkillObject), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -240,7 +240,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltCreateSkillObject(), b);
             switch (num)
             {
@@ -249,14 +249,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltCreateSkillObject(), b);
         return a;
     }
 
     private static void Write(battle.MltDamage a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltDamage))
+        if (a.GetType() != typeof(battle.MltDamage))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltDamage), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -266,7 +266,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltDamage(), b);
             switch (num)
             {
@@ -275,14 +275,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltDamage(), b);
         return a;
     }
 
     private static void Write(battle.MltDead a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltDead))
+        if (a.GetType() != typeof(battle.MltDead))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltDead), a.GetType());
         int num1 = a.attackerId;
         if (num1 != 0)
@@ -327,7 +327,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltDead(), b);
             switch (num)
             {
@@ -355,14 +355,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltDead(), b);
         return a;
     }
 
     private static void Write(battle.MltHeartbeat a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltHeartbeat))
+        if (a.GetType() != typeof(battle.MltHeartbeat))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltHeartbeat), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -372,7 +372,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltHeartbeat(), b);
             switch (num)
             {
@@ -381,14 +381,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltHeartbeat(), b);
         return a;
     }
 
     private static void Write(battle.MltPos a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltPos))
+        if (a.GetType() != typeof(battle.MltPos))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltPos), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -398,7 +398,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltPos(), b);
             switch (num)
             {
@@ -407,14 +407,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltPos(), b);
         return a;
     }
 
     private static void Write(battle.MltPosSkillRangeObject a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltPosSkillRangeObject))
+        if (a.GetType() != typeof(battle.MltPosSkillRangeObject))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltPosSkillRangeObject), a.GetType());
         int num1 = a.objId;
         if (num1 != 0)
@@ -445,7 +445,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltPosSkillRangeObject(), b);
             switch (num)
             {
@@ -465,14 +465,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltPosSkillRangeObject(), b);
         return a;
     }
 
     private static void Write(battle.MltSyncBattleScore a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltSyncBattleScore))
+        if (a.GetType() != typeof(battle.MltSyncBattleScore))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltSyncBattleScore), a.GetType());
         common.BattleScore num1 = a.score;
         if (num1 != null)
@@ -499,7 +499,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltSyncBattleScore(), b);
             switch (num)
             {
@@ -518,14 +518,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltSyncBattleScore(), b);
         return a;
     }
 
     private static void Write(battle.MltSyncHero a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltSyncHero))
+        if (a.GetType() != typeof(battle.MltSyncHero))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltSyncHero), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -535,7 +535,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.MltSyncHero(), b);
             switch (num)
             {
@@ -544,14 +544,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.MltSyncHero(), b);
         return a;
     }
 
     private static void Write(battle.MltSyncHeroBuff a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.MltSyncHeroBuff))
+        if (a.GetType() != typeof(battle.MltSyncHeroBuff))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltSyncHeroBuff), a.GetType());
         if (a.heroBuffs != null)
             foreach (structure.SyncHeroBuffInfo item in a.heroBuffs)
@@ -570,7 +570,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.ResLoginGame(), b);
             switch (num)
             {
@@ -607,14 +607,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.ResLoginGame(), b);
         return a;
     }
 
     private static void Write(battle.ResLogoutGame a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.ResLogoutGame))
+        if (a.GetType() != typeof(battle.ResLogoutGame))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResLogoutGame), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -624,7 +624,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.ResLogoutGame(), b);
             switch (num)
             {
@@ -633,14 +633,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.ResLogoutGame(), b);
         return a;
     }
 
     private static void Write(battle.ResPing a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.ResPing))
+        if (a.GetType() != typeof(battle.ResPing))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResPing), a.GetType());
         int num1 = a.index;
         if (num1 != 0)
@@ -662,7 +662,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.ResPing(), b);
             switch (num)
             {
@@ -677,14 +677,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.ResPing(), b);
         return a;
     }
 
     private static void Write(battle.ResPlayerReturn a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.ResPlayerReturn))
+        if (a.GetType() != typeof(battle.ResPlayerReturn))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResPlayerReturn), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -712,7 +712,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.ResPlayerReturn(), b);
             switch (num)
             {
@@ -730,14 +730,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.ResPlayerReturn(), b);
         return a;
     }
 
     private static void Write(battle.ResReceivedGameEnd a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(battle.ResReceivedGameEnd))
+        if (a.GetType() != typeof(battle.ResReceivedGameEnd))
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResReceivedGameEnd), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -747,7 +747,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new battle.ResReceivedGameEnd(), b);
             switch (num)
             {
@@ -756,7 +756,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new battle.ResReceivedGameEnd(), b);
         return a;
     }

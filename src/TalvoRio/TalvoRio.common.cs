@@ -55,7 +55,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(common.BattleRegulation a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.BattleRegulation))
+        if (a.GetType() != typeof(common.BattleRegulation))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleRegulation), a.GetType());
         common.BattleRegulation.RegulationType num1 = a.type;
         if (num1 != common.BattleRegulation.RegulationType.CARD_LEVEL_MIN)
@@ -102,7 +102,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.BattleRegulation(), b);
             switch (num)
             {
@@ -137,7 +137,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.BattleRegulation(), b);
         return a;
     }
@@ -204,7 +204,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(common.BattleRegulationList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.BattleRegulationList))
+        if (a.GetType() != typeof(common.BattleRegulationList))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleRegulationList), a.GetType());
         if (a.regulations != null)
             foreach (common.BattleRegulation item in a.regulations)
@@ -223,7 +223,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.BattleRegulationList(), b);
             switch (num)
             {
@@ -237,7 +237,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.BattleRegulationList(), b);
         return a;
     }
@@ -261,7 +261,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(common.BattleScore a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.BattleScore))
+        if (a.GetType() != typeof(common.BattleScore))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleScore), a.GetType());
         int num1 = a.timeSeconds;
         if (num1 != 0)
@@ -415,7 +415,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.BattleScore(), b);
             switch (num)
             {
@@ -496,7 +496,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.BattleScore(), b);
         return a;
     }
@@ -523,7 +523,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(common.ChatMessage a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.ChatMessage))
+        if (a.GetType() != typeof(common.ChatMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.ChatMessage), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -581,7 +581,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.ChatMessage(), b);
             switch (num)
             {
@@ -614,7 +614,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.ChatMessage(), b);
         return a;
     }
@@ -640,7 +640,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(common.CompeAudienceInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeAudienceInfo))
+        if (a.GetType() != typeof(common.CompeAudienceInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeAudienceInfo), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -662,7 +662,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeAudienceInfo(), b);
             switch (num)
             {
@@ -677,14 +677,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeAudienceInfo(), b);
         return a;
     }
 
     private static void Write(common.CompeBattleEntryInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeBattleEntryInfo))
+        if (a.GetType() != typeof(common.CompeBattleEntryInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeBattleEntryInfo), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -706,7 +706,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeBattleEntryInfo(), b);
             switch (num)
             {
@@ -721,14 +721,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeBattleEntryInfo(), b);
         return a;
     }
 
     private static void Write(common.CompeBattleLog a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeBattleLog))
+        if (a.GetType() != typeof(common.CompeBattleLog))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeBattleLog), a.GetType());
         int num1 = a.blueTeamLandCount;
         if (num1 != 0)
@@ -759,7 +759,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeBattleLog(), b);
             switch (num)
             {
@@ -779,14 +779,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeBattleLog(), b);
         return a;
     }
 
     private static void Write(common.CompeBattleLog.WinMember a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeBattleLog.WinMember))
+        if (a.GetType() != typeof(common.CompeBattleLog.WinMember))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeBattleLog.WinMember), a.GetType());
         string num1 = a.name;
         if (num1 != null && num1 != "")
@@ -820,7 +820,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeBattleLog.WinMember(), b);
             switch (num)
             {
@@ -841,14 +841,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeBattleLog.WinMember(), b);
         return a;
     }
 
     private static void Write(common.CompeGuildInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeGuildInfo))
+        if (a.GetType() != typeof(common.CompeGuildInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeGuildInfo), a.GetType());
         string num1 = a.name;
         if (num1 != null && num1 != "")
@@ -876,7 +876,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeGuildInfo(), b);
             switch (num)
             {
@@ -894,14 +894,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeGuildInfo(), b);
         return a;
     }
 
     private static void Write(common.CompeMatchingEventInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeMatchingEventInfo))
+        if (a.GetType() != typeof(common.CompeMatchingEventInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMatchingEventInfo), a.GetType());
         common.CompeMatchingEventInfo.EventType num1 = a.type;
         if (num1 != common.CompeMatchingEventInfo.EventType.EVENT_NONE)
@@ -964,7 +964,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeMatchingEventInfo(), b);
             switch (num)
             {
@@ -1001,7 +1001,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeMatchingEventInfo(), b);
         return a;
     }
@@ -1029,7 +1029,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(common.CompeMatchingUserInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeMatchingUserInfo))
+        if (a.GetType() != typeof(common.CompeMatchingUserInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMatchingUserInfo), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -1108,7 +1108,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeMatchingUserInfo(), b);
             switch (num)
             {
@@ -1152,14 +1152,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeMatchingUserInfo(), b);
         return a;
     }
 
     private static void Write(common.CompeMemberProfile a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeMemberProfile))
+        if (a.GetType() != typeof(common.CompeMemberProfile))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMemberProfile), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -1259,7 +1259,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeMemberProfile(), b);
             switch (num)
             {
@@ -1313,14 +1313,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeMemberProfile(), b);
         return a;
     }
 
     private static void Write(common.CompeMission a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeMission))
+        if (a.GetType() != typeof(common.CompeMission))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMission), a.GetType());
         int num1 = a.compeRewardId;
         if (num1 != 0)
@@ -1354,7 +1354,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeMission(), b);
             switch (num)
             {
@@ -1375,14 +1375,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeMission(), b);
         return a;
     }
 
     private static void Write(common.CompeMissionState a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompeMissionState))
+        if (a.GetType() != typeof(common.CompeMissionState))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMissionState), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -1392,7 +1392,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompeMissionState(), b);
             switch (num)
             {
@@ -1401,14 +1401,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompeMissionState(), b);
         return a;
     }
 
     private static void Write(common.CompePlayerScoreInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompePlayerScoreInfo))
+        if (a.GetType() != typeof(common.CompePlayerScoreInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompePlayerScoreInfo), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -1430,7 +1430,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompePlayerScoreInfo(), b);
             switch (num)
             {
@@ -1445,14 +1445,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompePlayerScoreInfo(), b);
         return a;
     }
 
     private static void Write(common.CompePrizeWinner a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompePrizeWinner))
+        if (a.GetType() != typeof(common.CompePrizeWinner))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompePrizeWinner), a.GetType());
         common.CompetitionReward num1 = a.reward;
         if (num1 != null)
@@ -1479,7 +1479,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompePrizeWinner(), b);
             switch (num)
             {
@@ -1498,14 +1498,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompePrizeWinner(), b);
         return a;
     }
 
     private static void Write(common.CompetitionBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompetitionBattle))
+        if (a.GetType() != typeof(common.CompetitionBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionBattle), a.GetType());
         string num1 = a.roomId;
         if (num1 != null && num1 != "")
@@ -1598,7 +1598,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompetitionBattle(), b);
             switch (num)
             {
@@ -1650,14 +1650,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompetitionBattle(), b);
         return a;
     }
 
     private static void Write(common.CompetitionBattle.Member a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompetitionBattle.Member))
+        if (a.GetType() != typeof(common.CompetitionBattle.Member))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionBattle.Member), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -1685,7 +1685,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompetitionBattle.Member(), b);
             switch (num)
             {
@@ -1703,14 +1703,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompetitionBattle.Member(), b);
         return a;
     }
 
     private static void Write(common.CompetitionReward a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompetitionReward))
+        if (a.GetType() != typeof(common.CompetitionReward))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionReward), a.GetType());
         int num1 = a.id;
         if (num1 != 0)
@@ -1732,7 +1732,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompetitionReward(), b);
             switch (num)
             {
@@ -1747,14 +1747,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompetitionReward(), b);
         return a;
     }
 
     private static void Write(common.CompetitionRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.CompetitionRoom))
+        if (a.GetType() != typeof(common.CompetitionRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionRoom), a.GetType());
         int num1 = a.roomId;
         if (num1 != 0)
@@ -1925,7 +1925,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.CompetitionRoom(), b);
             switch (num)
             {
@@ -2024,7 +2024,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.CompetitionRoom(), b);
         return a;
     }
@@ -2099,7 +2099,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(common.MatchingCardInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.MatchingCardInfo))
+        if (a.GetType() != typeof(common.MatchingCardInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.MatchingCardInfo), a.GetType());
         int num1 = a.id;
         if (num1 != 0)
@@ -2133,7 +2133,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.MatchingCardInfo(), b);
             switch (num)
             {
@@ -2154,14 +2154,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.MatchingCardInfo(), b);
         return a;
     }
 
     private static void Write(common.MatchingDeckInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(common.MatchingDeckInfo))
+        if (a.GetType() != typeof(common.MatchingDeckInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(common.MatchingDeckInfo), a.GetType());
         common.MatchingCardInfo num1 = a.card1;
         if (num1 != null)
@@ -2204,7 +2204,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new common.MatchingDeckInfo(), b);
             switch (num)
             {
@@ -2233,7 +2233,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new common.MatchingDeckInfo(), b);
         return a;
     }

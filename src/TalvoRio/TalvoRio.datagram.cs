@@ -5,7 +5,7 @@ public sealed partial class TalvoRio : TypeModel
 {
     private static void Write(datagram.Data a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(datagram.Data))
+        if (a.GetType() != typeof(datagram.Data))
             TypeModel.ThrowUnexpectedSubtype(typeof(datagram.Data), a.GetType());
         int num1 = a.protocolId;
         if (num1 != 0)
@@ -490,7 +490,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(datagram.GameData a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(datagram.GameData))
+        if (a.GetType() != typeof(datagram.GameData))
             TypeModel.ThrowUnexpectedSubtype(typeof(datagram.GameData), a.GetType());
         datagram.Header num1 = a.header;
         if (num1 != null)
@@ -523,7 +523,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new datagram.GameData(), b);
             switch (num)
             {
@@ -545,14 +545,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new datagram.GameData(), b);
         return a;
     }
 
     private static void Write(datagram.Header a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(datagram.Header))
+        if (a.GetType() != typeof(datagram.Header))
             TypeModel.ThrowUnexpectedSubtype(typeof(datagram.Header), a.GetType());
         long num1 = a.unixTimeStamp;
         if (num1 != 0L)
@@ -646,7 +646,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new datagram.Header(), b);
             switch (num)
             {
@@ -697,7 +697,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new datagram.Header(), b);
         return a;
     }

@@ -17,17 +17,17 @@ public sealed partial class TalvoRio : TypeModel
 			default:
 				if (instance == null)
 				{
-					DbgResClearAllUserMedal dbgResClearAllUserMedal = (DbgResClearAllUserMedal)(object)(instance = new DbgResClearAllUserMedal());
-					ProtoReader.NoteObject(dbgResClearAllUserMedal, reader);
+					instance = new DbgResClearAllUserMedal();
+					ProtoReader.NoteObject(instance, reader);
 				}
-				reader.AppendExtensionData((IExtensible)instance);
+				reader.AppendExtensionData(instance);
 				break;
 			case 1:
 			{
 				if (instance == null)
 				{
-					DbgResClearAllUserMedal dbgResClearAllUserMedal2 = (DbgResClearAllUserMedal)(object)(instance = new DbgResClearAllUserMedal());
-					ProtoReader.NoteObject(dbgResClearAllUserMedal2, reader);
+					instance = new DbgResClearAllUserMedal();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				List<UserMedalInfo> list = instance.userMedalInfoList ?? new List<UserMedalInfo>();
 				int fieldNumber2 = reader.FieldNumber;
@@ -54,11 +54,11 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(DbgResClearTutorial instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(DbgResClearTutorial))
+		if (instance.GetType() != typeof(DbgResClearTutorial))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResClearTutorial), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResClearTutorial), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	private static DbgResClearTutorial Read(DbgResClearTutorial instance, ProtoReader reader)
@@ -68,10 +68,10 @@ public sealed partial class TalvoRio : TypeModel
 		{
 			if (instance == null)
 			{
-				DbgResClearTutorial dbgResClearTutorial = (DbgResClearTutorial)(object)(instance = new DbgResClearTutorial());
-				ProtoReader.NoteObject(dbgResClearTutorial, reader);
+				instance = new DbgResClearTutorial();
+				ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -83,11 +83,11 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(DbgResCreateRoom instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(DbgResCreateRoom))
+		if (instance.GetType() != typeof(DbgResCreateRoom))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResCreateRoom), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResCreateRoom), instance.GetType());
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	private static DbgResCreateRoom Read(DbgResCreateRoom instance, ProtoReader reader)
@@ -97,10 +97,10 @@ public sealed partial class TalvoRio : TypeModel
 		{
 			if (instance == null)
 			{
-				DbgResCreateRoom dbgResCreateRoom = (DbgResCreateRoom)(object)(instance = new DbgResCreateRoom());
-				ProtoReader.NoteObject(dbgResCreateRoom, reader);
+				instance = new DbgResCreateRoom();
+				ProtoReader.NoteObject(instance, reader);
 			}
-			reader.AppendExtensionData((IExtensible)instance);
+			reader.AppendExtensionData(instance);
 		}
 		if (instance == null)
 		{
@@ -112,9 +112,9 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(DbgResFinishBattle instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(DbgResFinishBattle))
+		if (instance.GetType() != typeof(DbgResFinishBattle))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResFinishBattle), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResFinishBattle), instance.GetType());
 		}
 		if (instance.user != null)
 		{
@@ -177,7 +177,7 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	private static DbgResFinishBattle Read(DbgResFinishBattle instance, ProtoReader reader)
@@ -190,17 +190,17 @@ public sealed partial class TalvoRio : TypeModel
 			default:
 				if (instance == null)
 				{
-					DbgResFinishBattle dbgResFinishBattle = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
-					ProtoReader.NoteObject(dbgResFinishBattle, reader);
+					instance = new DbgResFinishBattle();
+					ProtoReader.NoteObject(instance, reader);
 				}
-				reader.AppendExtensionData((IExtensible)instance);
+				reader.AppendExtensionData(instance);
 				break;
 			case 1:
 			{
 				if (instance == null)
 				{
-					DbgResFinishBattle dbgResFinishBattle2 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
-					ProtoReader.NoteObject(dbgResFinishBattle2, reader);
+					instance = new DbgResFinishBattle();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				User user = instance.user;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -216,8 +216,8 @@ public sealed partial class TalvoRio : TypeModel
 			{
 				if (instance == null)
 				{
-					DbgResFinishBattle dbgResFinishBattle3 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
-					ProtoReader.NoteObject(dbgResFinishBattle3, reader);
+					instance = new DbgResFinishBattle();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				List<TimeReward> list = instance.newTimeReward ?? new List<TimeReward>();
 				int fieldNumber2 = reader.FieldNumber;
@@ -236,8 +236,8 @@ public sealed partial class TalvoRio : TypeModel
 			{
 				if (instance == null)
 				{
-					DbgResFinishBattle dbgResFinishBattle4 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
-					ProtoReader.NoteObject(dbgResFinishBattle4, reader);
+					instance = new DbgResFinishBattle();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				List<Mission> list3 = instance.missionResults ?? new List<Mission>();
 				int fieldNumber3 = reader.FieldNumber;
@@ -255,24 +255,24 @@ public sealed partial class TalvoRio : TypeModel
 			case 4:
 				if (instance == null)
 				{
-					DbgResFinishBattle dbgResFinishBattle5 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
-					ProtoReader.NoteObject(dbgResFinishBattle5, reader);
+					instance = new DbgResFinishBattle();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.addBattlePoint = reader.ReadInt32();
 				break;
 			case 5:
 				if (instance == null)
 				{
-					DbgResFinishBattle dbgResFinishBattle6 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
-					ProtoReader.NoteObject(dbgResFinishBattle6, reader);
+					instance = new DbgResFinishBattle();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.rankResult = Read(instance.rankResult, reader);
 				break;
 			case 6:
 				if (instance == null)
 				{
-					DbgResFinishBattle dbgResFinishBattle7 = (DbgResFinishBattle)(object)(instance = new DbgResFinishBattle());
-					ProtoReader.NoteObject(dbgResFinishBattle7, reader);
+					instance = new DbgResFinishBattle();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.isMostRankUp = reader.ReadBoolean();
 				break;
@@ -330,9 +330,9 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(DbgResGetEventLogs instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(DbgResGetEventLogs))
+		if (instance.GetType() != typeof(DbgResGetEventLogs))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetEventLogs), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetEventLogs), instance.GetType());
 		}
 		if (instance.eventLogs != null)
 		{
@@ -345,7 +345,7 @@ public sealed partial class TalvoRio : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	private static DbgResGetEventLogs Read(DbgResGetEventLogs instance, ProtoReader reader)
@@ -358,17 +358,17 @@ public sealed partial class TalvoRio : TypeModel
 			default:
 				if (instance == null)
 				{
-					DbgResGetEventLogs dbgResGetEventLogs = (DbgResGetEventLogs)(object)(instance = new DbgResGetEventLogs());
-					ProtoReader.NoteObject(dbgResGetEventLogs, reader);
+					instance = new DbgResGetEventLogs();
+					ProtoReader.NoteObject(instance, reader);
 				}
-				reader.AppendExtensionData((IExtensible)instance);
+				reader.AppendExtensionData(instance);
 				break;
 			case 1:
 			{
 				if (instance == null)
 				{
-					DbgResGetEventLogs dbgResGetEventLogs2 = (DbgResGetEventLogs)(object)(instance = new DbgResGetEventLogs());
-					ProtoReader.NoteObject(dbgResGetEventLogs2, reader);
+					instance = new DbgResGetEventLogs();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				List<EventLog> list = instance.eventLogs ?? new List<EventLog>();
 				int fieldNumber2 = reader.FieldNumber;
@@ -395,9 +395,9 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(DbgResGetHighlight instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(DbgResGetHighlight))
+		if (instance.GetType() != typeof(DbgResGetHighlight))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetHighlight), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetHighlight), instance.GetType());
 		}
 		if (instance.arenaRoom != null)
 		{
@@ -506,7 +506,7 @@ public sealed partial class TalvoRio : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	private static DbgResGetHighlight Read(DbgResGetHighlight instance, ProtoReader reader)
@@ -519,17 +519,17 @@ public sealed partial class TalvoRio : TypeModel
 			default:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
-				reader.AppendExtensionData((IExtensible)instance);
+				reader.AppendExtensionData(instance);
 				break;
 			case 1:
 			{
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight2 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight2, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				List<DbgResGetHighlight.RoomInfo> list = instance.arenaRoom ?? new List<DbgResGetHighlight.RoomInfo>();
 				int fieldNumber3 = reader.FieldNumber;
@@ -548,8 +548,8 @@ public sealed partial class TalvoRio : TypeModel
 			{
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight3 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight3, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				List<DbgResGetHighlight.RoomInfo> list3 = instance.customRoom ?? new List<DbgResGetHighlight.RoomInfo>();
 				int fieldNumber2 = reader.FieldNumber;
@@ -568,8 +568,8 @@ public sealed partial class TalvoRio : TypeModel
 			{
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight4 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight4, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				List<int> list5 = instance.rewardLoginIdList ?? new List<int>();
 				if (reader.WireType != WireType.String)
@@ -594,8 +594,8 @@ public sealed partial class TalvoRio : TypeModel
 			{
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight5 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight5, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				List<RewardLoginStraight> list6 = instance.rewardLoginStraightList ?? new List<RewardLoginStraight>();
 				int fieldNumber4 = reader.FieldNumber;
@@ -613,72 +613,72 @@ public sealed partial class TalvoRio : TypeModel
 			case 13:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight6 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight6, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.loginRewardId = reader.ReadInt32();
 				break;
 			case 21:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight7 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight7, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.newRewardCnt = reader.ReadInt32();
 				break;
 			case 22:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight8 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight8, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.newMissionCnt = reader.ReadInt32();
 				break;
 			case 23:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight9 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight9, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.achievedMissionCnt = reader.ReadInt32();
 				break;
 			case 24:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight10 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight10, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.rewardCnt = reader.ReadInt32();
 				break;
 			case 31:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight11 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight11, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.followerNum = reader.ReadInt32();
 				break;
 			case 32:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight12 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight12, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.preFollowerNum = reader.ReadInt32();
 				break;
 			case 41:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight13 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight13, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.playableCardGachaCnt = reader.ReadInt32();
 				break;
 			case 42:
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight14 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight14, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				instance.playableHeroGachaCnt = reader.ReadInt32();
 				break;
@@ -686,8 +686,8 @@ public sealed partial class TalvoRio : TypeModel
 			{
 				if (instance == null)
 				{
-					DbgResGetHighlight dbgResGetHighlight15 = (DbgResGetHighlight)(object)(instance = new DbgResGetHighlight());
-					ProtoReader.NoteObject(dbgResGetHighlight15, reader);
+					instance = new DbgResGetHighlight();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				List<TweetInfo> list8 = instance.tweetInfo ?? new List<TweetInfo>();
 				int fieldNumber = reader.FieldNumber;
@@ -714,9 +714,9 @@ public sealed partial class TalvoRio : TypeModel
 
 	private static void Write(DbgResGetHighlight.RoomInfo instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(DbgResGetHighlight.RoomInfo))
+		if (instance.GetType() != typeof(DbgResGetHighlight.RoomInfo))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetHighlight.RoomInfo), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetHighlight.RoomInfo), instance.GetType());
 		}
 		int num = instance.userId;
 		if (num != 0)
@@ -754,6 +754,6 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num4, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 }

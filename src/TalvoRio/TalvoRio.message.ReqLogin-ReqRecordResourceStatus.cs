@@ -9,7 +9,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             int value;
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqLogin newInstance = new message.ReqLogin();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -21,7 +21,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 11)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqLogin newInstance = new message.ReqLogin();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -32,7 +32,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 message.ReqLogin.DeviceInfo newValue = Read(oldValue, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 message.ReqLogin.DeviceInfo deviceInfo = newValue;
-                if ((object)deviceInfo != null)
+                if (deviceInfo != null)
                 {
                     instance.deviceInfo = deviceInfo;
                 }
@@ -40,7 +40,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 12)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqLogin newInstance = new message.ReqLogin();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -62,15 +62,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 instance.saveConnectAccountType = accountType;
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqLogin newInstance = new message.ReqLogin();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqLogin newInstance = new message.ReqLogin();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -81,9 +81,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ReqLogin.DeviceInfo instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(message.ReqLogin.DeviceInfo))
+        if (instance.GetType() != typeof(message.ReqLogin.DeviceInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLogin.DeviceInfo), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLogin.DeviceInfo), instance.GetType());
         }
 
         string text = instance.deviceModel;
@@ -106,7 +106,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(text, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static message.ReqLogin.DeviceInfo Read(message.ReqLogin.DeviceInfo instance, ProtoBuf.ProtoReader source)
@@ -117,7 +117,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             string text;
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqLogin.DeviceInfo newInstance = new message.ReqLogin.DeviceInfo();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -132,7 +132,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 2)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqLogin.DeviceInfo newInstance = new message.ReqLogin.DeviceInfo();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -145,15 +145,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 }
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqLogin.DeviceInfo newInstance = new message.ReqLogin.DeviceInfo();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqLogin.DeviceInfo newInstance = new message.ReqLogin.DeviceInfo();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -164,9 +164,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ReqMeasureRotationBanner instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(message.ReqMeasureRotationBanner))
+        if (instance.GetType() != typeof(message.ReqMeasureRotationBanner))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqMeasureRotationBanner), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqMeasureRotationBanner), instance.GetType());
         }
 
         int bannerId = instance.bannerId;
@@ -176,7 +176,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(bannerId, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static message.ReqMeasureRotationBanner Read(message.ReqMeasureRotationBanner instance, ProtoBuf.ProtoReader source)
@@ -186,7 +186,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqMeasureRotationBanner newInstance = new message.ReqMeasureRotationBanner();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -196,15 +196,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 instance.bannerId = value;
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqMeasureRotationBanner newInstance = new message.ReqMeasureRotationBanner();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqMeasureRotationBanner newInstance = new message.ReqMeasureRotationBanner();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -215,12 +215,12 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ReqNotUsedApi1231 instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(message.ReqNotUsedApi1231))
+        if (instance.GetType() != typeof(message.ReqNotUsedApi1231))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqNotUsedApi1231), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqNotUsedApi1231), instance.GetType());
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static message.ReqNotUsedApi1231 Read(message.ReqNotUsedApi1231 instance, ProtoBuf.ProtoReader source)
@@ -228,15 +228,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         int fieldNumber;
         while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqNotUsedApi1231 newInstance = new message.ReqNotUsedApi1231();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqNotUsedApi1231 newInstance = new message.ReqNotUsedApi1231();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -247,9 +247,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ReqOpenRewardBox instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(message.ReqOpenRewardBox))
+        if (instance.GetType() != typeof(message.ReqOpenRewardBox))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqOpenRewardBox), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqOpenRewardBox), instance.GetType());
         }
 
         System.Collections.Generic.List<long> idList = instance.rewardBoxIdList;
@@ -265,7 +265,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static message.ReqOpenRewardBox Read(message.ReqOpenRewardBox instance, ProtoBuf.ProtoReader source)
@@ -275,7 +275,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         {
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqOpenRewardBox newInstance = new message.ReqOpenRewardBox();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -307,15 +307,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 }
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqOpenRewardBox newInstance = new message.ReqOpenRewardBox();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqOpenRewardBox newInstance = new message.ReqOpenRewardBox();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -326,9 +326,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ReqOpenTimeReward instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(message.ReqOpenTimeReward))
+        if (instance.GetType() != typeof(message.ReqOpenTimeReward))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqOpenTimeReward), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqOpenTimeReward), instance.GetType());
         }
 
         int index = instance.index;
@@ -345,7 +345,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteInt32(useMoney, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static message.ReqOpenTimeReward Read(message.ReqOpenTimeReward instance, ProtoBuf.ProtoReader source)
@@ -356,7 +356,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             int value;
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqOpenTimeReward newInstance = new message.ReqOpenTimeReward();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -368,7 +368,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 2)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqOpenTimeReward newInstance = new message.ReqOpenTimeReward();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -378,15 +378,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 instance.useMoney = value;
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqOpenTimeReward newInstance = new message.ReqOpenTimeReward();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqOpenTimeReward newInstance = new message.ReqOpenTimeReward();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -397,9 +397,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ReqPlayCardGacha instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(message.ReqPlayCardGacha))
+        if (instance.GetType() != typeof(message.ReqPlayCardGacha))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqPlayCardGacha), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqPlayCardGacha), instance.GetType());
         }
 
         int gachaId = instance.gachaId;
@@ -440,7 +440,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteBytes(userPrint, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static message.ReqPlayCardGacha Read(message.ReqPlayCardGacha instance, ProtoBuf.ProtoReader source)
@@ -451,7 +451,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             int value;
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayCardGacha newInstance = new message.ReqPlayCardGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -463,7 +463,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 2)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayCardGacha newInstance = new message.ReqPlayCardGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -475,7 +475,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 3)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayCardGacha newInstance = new message.ReqPlayCardGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -487,7 +487,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 4)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayCardGacha newInstance = new message.ReqPlayCardGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -499,7 +499,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 5)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayCardGacha newInstance = new message.ReqPlayCardGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -512,15 +512,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 }
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqPlayCardGacha newInstance = new message.ReqPlayCardGacha();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqPlayCardGacha newInstance = new message.ReqPlayCardGacha();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -531,9 +531,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ReqPlayHeroGacha instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(message.ReqPlayHeroGacha))
+        if (instance.GetType() != typeof(message.ReqPlayHeroGacha))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqPlayHeroGacha), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqPlayHeroGacha), instance.GetType());
         }
 
         int gachaId = instance.gachaId;
@@ -574,7 +574,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteBytes(userPrint, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static message.ReqPlayHeroGacha Read(message.ReqPlayHeroGacha instance, ProtoBuf.ProtoReader source)
@@ -585,7 +585,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             int value;
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayHeroGacha newInstance = new message.ReqPlayHeroGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -597,7 +597,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 2)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayHeroGacha newInstance = new message.ReqPlayHeroGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -609,7 +609,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 3)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayHeroGacha newInstance = new message.ReqPlayHeroGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -621,7 +621,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 4)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayHeroGacha newInstance = new message.ReqPlayHeroGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -633,7 +633,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 5)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPlayHeroGacha newInstance = new message.ReqPlayHeroGacha();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -646,15 +646,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 }
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqPlayHeroGacha newInstance = new message.ReqPlayHeroGacha();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqPlayHeroGacha newInstance = new message.ReqPlayHeroGacha();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -665,9 +665,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ReqPrepareBattle instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(message.ReqPrepareBattle))
+        if (instance.GetType() != typeof(message.ReqPrepareBattle))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqPrepareBattle), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqPrepareBattle), instance.GetType());
         }
 
         common.BattleType battleType = instance.battleType;
@@ -684,7 +684,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32(battleTypeValue, dest);
                     break;
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)battleType);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, battleType);
                     break;
             }
         }
@@ -707,13 +707,13 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
         }
 
         common.ServerInfo battleServer = instance.battleServer;
-        if ((object)battleServer == null)
+        if (battleServer == null)
         {
         }
         else
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)battleServer, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(battleServer, dest);
             Write(battleServer, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
@@ -725,7 +725,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteBoolean(isAudience, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static message.ReqPrepareBattle Read(message.ReqPrepareBattle instance, ProtoBuf.ProtoReader source)
@@ -737,7 +737,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             int value;
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPrepareBattle newInstance = new message.ReqPrepareBattle();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -761,7 +761,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 2)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPrepareBattle newInstance = new message.ReqPrepareBattle();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -773,7 +773,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 3)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPrepareBattle newInstance = new message.ReqPrepareBattle();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -788,7 +788,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 4)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPrepareBattle newInstance = new message.ReqPrepareBattle();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -799,7 +799,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 common.ServerInfo newValue = Read(oldValue, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
                 common.ServerInfo battleServer = newValue;
-                if ((object)battleServer != null)
+                if (battleServer != null)
                 {
                     instance.battleServer = battleServer;
                 }
@@ -807,7 +807,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 5)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqPrepareBattle newInstance = new message.ReqPrepareBattle();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -817,15 +817,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 instance.isAudience = isAudience;
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqPrepareBattle newInstance = new message.ReqPrepareBattle();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqPrepareBattle newInstance = new message.ReqPrepareBattle();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -836,9 +836,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
     private static void Write(message.ReqRecordResourceStatus instance, ProtoBuf.ProtoWriter dest)
     {
-        if ((object)((object)instance).GetType() != (object)typeof(message.ReqRecordResourceStatus))
+        if (instance.GetType() != typeof(message.ReqRecordResourceStatus))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqRecordResourceStatus), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqRecordResourceStatus), instance.GetType());
         }
 
         int errorCodeNumber = instance.errorCodeNumber;
@@ -889,7 +889,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(url, dest);
         }
 
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static message.ReqRecordResourceStatus Read(message.ReqRecordResourceStatus instance, ProtoBuf.ProtoReader source)
@@ -900,7 +900,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             int value;
             if (fieldNumber == 1)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqRecordResourceStatus newInstance = new message.ReqRecordResourceStatus();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -912,7 +912,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 10)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqRecordResourceStatus newInstance = new message.ReqRecordResourceStatus();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -924,7 +924,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 11)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqRecordResourceStatus newInstance = new message.ReqRecordResourceStatus();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -936,7 +936,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 12)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqRecordResourceStatus newInstance = new message.ReqRecordResourceStatus();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -951,7 +951,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 13)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqRecordResourceStatus newInstance = new message.ReqRecordResourceStatus();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -963,7 +963,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
             }
             if (fieldNumber == 14)
             {
-                if ((object)instance == null)
+                if (instance == null)
                 {
                     message.ReqRecordResourceStatus newInstance = new message.ReqRecordResourceStatus();
                     ProtoBuf.ProtoReader.NoteObject(newInstance, source);
@@ -976,15 +976,15 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                 }
                 continue;
             }
-            if ((object)instance == null)
+            if (instance == null)
             {
                 message.ReqRecordResourceStatus newInstance = new message.ReqRecordResourceStatus();
                 ProtoBuf.ProtoReader.NoteObject(newInstance, source);
                 instance = newInstance;
             }
-            source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+            source.AppendExtensionData(instance);
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             message.ReqRecordResourceStatus newInstance = new message.ReqRecordResourceStatus();
             ProtoBuf.ProtoReader.NoteObject(newInstance, source);

@@ -544,7 +544,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
 		structure.BattleRank battleRank = obj.battleRank;
-		if (battleRank != (structure.BattleRank)0)
+		if (battleRank != structure.BattleRank.BATTLE_RANK_F)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			int rankValue = (int)battleRank;

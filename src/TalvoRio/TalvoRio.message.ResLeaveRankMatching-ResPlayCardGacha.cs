@@ -8,9 +8,9 @@ public sealed partial class TalvoRio : TypeModel
 {
     private static void Write(message.ResLeaveRankMatching obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResLeaveRankMatching))
-            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveRankMatching), ((object)obj).GetType());
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        if (obj.GetType() != typeof(message.ResLeaveRankMatching))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveRankMatching), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static message.ResLeaveRankMatching Read(message.ResLeaveRankMatching obj, ProtoReader reader)
@@ -21,15 +21,15 @@ public sealed partial class TalvoRio : TypeModel
             if (obj == null)
             {
                 message.ResLeaveRankMatching local = new message.ResLeaveRankMatching();
-                ProtoReader.NoteObject((object)local, reader);
+                ProtoReader.NoteObject(local, reader);
                 obj = local;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             message.ResLeaveRankMatching local = new message.ResLeaveRankMatching();
-            ProtoReader.NoteObject((object)local, reader);
+            ProtoReader.NoteObject(local, reader);
             obj = local;
         }
         return obj;
@@ -37,9 +37,9 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ResLeavGuild obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResLeavGuild))
-            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeavGuild), ((object)obj).GetType());
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        if (obj.GetType() != typeof(message.ResLeavGuild))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeavGuild), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static message.ResLeavGuild Read(message.ResLeavGuild obj, ProtoReader reader)
@@ -50,15 +50,15 @@ public sealed partial class TalvoRio : TypeModel
             if (obj == null)
             {
                 message.ResLeavGuild local = new message.ResLeavGuild();
-                ProtoReader.NoteObject((object)local, reader);
+                ProtoReader.NoteObject(local, reader);
                 obj = local;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             message.ResLeavGuild local = new message.ResLeavGuild();
-            ProtoReader.NoteObject((object)local, reader);
+            ProtoReader.NoteObject(local, reader);
             obj = local;
         }
         return obj;
@@ -66,30 +66,30 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ResLogin obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResLogin))
-            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLogin), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResLogin))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLogin), obj.GetType());
         structure.User user = obj.user;
         if (user != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem((object)user, writer);
+            SubItemToken token1 = ProtoWriter.StartSubItem(user, writer);
             Write(user, writer);
             ProtoWriter.EndSubItem(token1, writer);
         }
         common.InnerAccountType innerAccountType = obj.innerAccountType;
-        if (innerAccountType != (common.InnerAccountType)0)
+        if (innerAccountType != common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (innerAccountType)
             {
-                case (common.InnerAccountType)0:
+                case common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
                 case (common.InnerAccountType)1:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)innerAccountType);
+                    ProtoWriter.ThrowEnumException(writer, innerAccountType);
                     break;
             }
         }
@@ -105,7 +105,7 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteFieldHeader(1001, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isMaintenance, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static message.ResLogin Read(message.ResLogin obj, ProtoReader reader)
@@ -120,7 +120,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResLogin local4 = new message.ResLogin();
-                        ProtoReader.NoteObject((object)local4, reader);
+                        ProtoReader.NoteObject(local4, reader);
                         obj = local4;
                     }
                     structure.User user1 = obj.user;
@@ -137,21 +137,21 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResLogin local5 = new message.ResLogin();
-                        ProtoReader.NoteObject((object)local5, reader);
+                        ProtoReader.NoteObject(local5, reader);
                         obj = local5;
                     }
                     int value = reader.ReadInt32();
                     switch (value)
                     {
                         case 0:
-                            innerAccountType = (common.InnerAccountType)0;
+                            innerAccountType = common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE;
                             break;
                         case 1:
                             innerAccountType = (common.InnerAccountType)1;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(common.InnerAccountType), value);
-                            innerAccountType = (common.InnerAccountType)0;
+                            innerAccountType = common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE;
                             break;
                     }
                     common.InnerAccountType innerAccountType1 = innerAccountType;
@@ -161,7 +161,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResLogin local6 = new message.ResLogin();
-                        ProtoReader.NoteObject((object)local6, reader);
+                        ProtoReader.NoteObject(local6, reader);
                         obj = local6;
                     }
                     string str = reader.ReadString();
@@ -175,7 +175,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResLogin local7 = new message.ResLogin();
-                        ProtoReader.NoteObject((object)local7, reader);
+                        ProtoReader.NoteObject(local7, reader);
                         obj = local7;
                     }
                     bool flag = reader.ReadBoolean();
@@ -185,17 +185,17 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResLogin local8 = new message.ResLogin();
-                        ProtoReader.NoteObject((object)local8, reader);
+                        ProtoReader.NoteObject(local8, reader);
                         obj = local8;
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             message.ResLogin local = new message.ResLogin();
-            ProtoReader.NoteObject((object)local, reader);
+            ProtoReader.NoteObject(local, reader);
             obj = local;
         }
         return obj;
@@ -203,9 +203,9 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ResMeasureRotationBanner obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResMeasureRotationBanner))
-            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResMeasureRotationBanner), ((object)obj).GetType());
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        if (obj.GetType() != typeof(message.ResMeasureRotationBanner))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResMeasureRotationBanner), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static message.ResMeasureRotationBanner Read(message.ResMeasureRotationBanner obj, ProtoReader reader)
@@ -216,15 +216,15 @@ public sealed partial class TalvoRio : TypeModel
             if (obj == null)
             {
                 message.ResMeasureRotationBanner local = new message.ResMeasureRotationBanner();
-                ProtoReader.NoteObject((object)local, reader);
+                ProtoReader.NoteObject(local, reader);
                 obj = local;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             message.ResMeasureRotationBanner local = new message.ResMeasureRotationBanner();
-            ProtoReader.NoteObject((object)local, reader);
+            ProtoReader.NoteObject(local, reader);
             obj = local;
         }
         return obj;
@@ -232,9 +232,9 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ResNotUsedApi1231 obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResNotUsedApi1231))
-            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResNotUsedApi1231), ((object)obj).GetType());
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        if (obj.GetType() != typeof(message.ResNotUsedApi1231))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResNotUsedApi1231), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static message.ResNotUsedApi1231 Read(message.ResNotUsedApi1231 obj, ProtoReader reader)
@@ -245,15 +245,15 @@ public sealed partial class TalvoRio : TypeModel
             if (obj == null)
             {
                 message.ResNotUsedApi1231 local = new message.ResNotUsedApi1231();
-                ProtoReader.NoteObject((object)local, reader);
+                ProtoReader.NoteObject(local, reader);
                 obj = local;
             }
-            reader.AppendExtensionData((IExtensible)obj);
+            reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
             message.ResNotUsedApi1231 local = new message.ResNotUsedApi1231();
-            ProtoReader.NoteObject((object)local, reader);
+            ProtoReader.NoteObject(local, reader);
             obj = local;
         }
         return obj;
@@ -261,8 +261,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ResOpenRewardBox obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResOpenRewardBox))
-            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResOpenRewardBox), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResOpenRewardBox))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResOpenRewardBox), obj.GetType());
         List<long> rewardBoxIdList = obj.rewardBoxIdList;
         if (rewardBoxIdList != null)
         {
@@ -276,11 +276,11 @@ public sealed partial class TalvoRio : TypeModel
         if (rewardOverwrite != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem((object)rewardOverwrite, writer);
+            SubItemToken token1 = ProtoWriter.StartSubItem(rewardOverwrite, writer);
             Write(rewardOverwrite, writer);
             ProtoWriter.EndSubItem(token1, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static message.ResOpenRewardBox Read(message.ResOpenRewardBox obj, ProtoReader reader)
@@ -294,7 +294,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenRewardBox local1 = new message.ResOpenRewardBox();
-                        ProtoReader.NoteObject((object)local1, reader);
+                        ProtoReader.NoteObject(local1, reader);
                         obj = local1;
                     }
                     List<long> longList = obj.rewardBoxIdList;
@@ -319,7 +319,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenRewardBox local3 = new message.ResOpenRewardBox();
-                        ProtoReader.NoteObject((object)local3, reader);
+                        ProtoReader.NoteObject(local3, reader);
                         obj = local3;
                     }
                     structure.RewardOverwrite rewardOverwrite1 = obj.rewardOverwrite;
@@ -336,17 +336,17 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenRewardBox local4 = new message.ResOpenRewardBox();
-                        ProtoReader.NoteObject((object)local4, reader);
+                        ProtoReader.NoteObject(local4, reader);
                         obj = local4;
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             message.ResOpenRewardBox local = new message.ResOpenRewardBox();
-            ProtoReader.NoteObject((object)local, reader);
+            ProtoReader.NoteObject(local, reader);
             obj = local;
         }
         return obj;
@@ -354,13 +354,13 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ResOpenTimeReward obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResOpenTimeReward))
-            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResOpenTimeReward), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResOpenTimeReward))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResOpenTimeReward), obj.GetType());
         structure.CardInfo cardInfo = obj.cardInfo;
         if (cardInfo != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem((object)cardInfo, writer);
+            SubItemToken token1 = ProtoWriter.StartSubItem(cardInfo, writer);
             Write(cardInfo, writer);
             ProtoWriter.EndSubItem(token1, writer);
         }
@@ -386,7 +386,7 @@ public sealed partial class TalvoRio : TypeModel
         if (timeReward != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            SubItemToken token2 = ProtoWriter.StartSubItem((object)timeReward, writer);
+            SubItemToken token2 = ProtoWriter.StartSubItem(timeReward, writer);
             Write(timeReward, writer);
             ProtoWriter.EndSubItem(token2, writer);
         }
@@ -435,7 +435,7 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
             ProtoWriter.WriteInt32(newRewardCnt, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static message.ResOpenTimeReward Read(message.ResOpenTimeReward obj, ProtoReader reader)
@@ -449,7 +449,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local1 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local1, reader);
+                        ProtoReader.NoteObject(local1, reader);
                         obj = local1;
                     }
                     structure.CardInfo cardInfo1 = obj.cardInfo;
@@ -466,7 +466,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local3 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local3, reader);
+                        ProtoReader.NoteObject(local3, reader);
                         obj = local3;
                     }
                     int num1 = reader.ReadInt32();
@@ -476,7 +476,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local5 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local5, reader);
+                        ProtoReader.NoteObject(local5, reader);
                         obj = local5;
                     }
                     int num2 = reader.ReadInt32();
@@ -486,7 +486,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local7 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local7, reader);
+                        ProtoReader.NoteObject(local7, reader);
                         obj = local7;
                     }
                     int num3 = reader.ReadInt32();
@@ -496,7 +496,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local9 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local9, reader);
+                        ProtoReader.NoteObject(local9, reader);
                         obj = local9;
                     }
                     structure.TimeReward timeReward1 = obj.timeReward;
@@ -513,7 +513,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local12 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local12, reader);
+                        ProtoReader.NoteObject(local12, reader);
                         obj = local12;
                     }
                     int num4 = reader.ReadInt32();
@@ -523,7 +523,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local14 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local14, reader);
+                        ProtoReader.NoteObject(local14, reader);
                         obj = local14;
                     }
                     int num5 = reader.ReadInt32();
@@ -533,7 +533,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local16 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local16, reader);
+                        ProtoReader.NoteObject(local16, reader);
                         obj = local16;
                     }
                     int num6 = reader.ReadInt32();
@@ -543,7 +543,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local18 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local18, reader);
+                        ProtoReader.NoteObject(local18, reader);
                         obj = local18;
                     }
                     int num7 = reader.ReadInt32();
@@ -553,7 +553,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local20 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local20, reader);
+                        ProtoReader.NoteObject(local20, reader);
                         obj = local20;
                     }
                     int num8 = reader.ReadInt32();
@@ -563,7 +563,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local22 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local22, reader);
+                        ProtoReader.NoteObject(local22, reader);
                         obj = local22;
                     }
                     List<int> intList = obj.levels;
@@ -588,7 +588,7 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local24 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local24, reader);
+                        ProtoReader.NoteObject(local24, reader);
                         obj = local24;
                     }
                     int num10 = reader.ReadInt32();
@@ -598,17 +598,17 @@ public sealed partial class TalvoRio : TypeModel
                     if (obj == null)
                     {
                         message.ResOpenTimeReward local25 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject((object)local25, reader);
+                        ProtoReader.NoteObject(local25, reader);
                         obj = local25;
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
         if (obj == null)
         {
             message.ResOpenTimeReward local = new message.ResOpenTimeReward();
-            ProtoReader.NoteObject((object)local, reader);
+            ProtoReader.NoteObject(local, reader);
             obj = local;
         }
         return obj;
@@ -616,15 +616,15 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ResPlayCardGacha obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(message.ResPlayCardGacha))
-            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResPlayCardGacha), ((object)obj).GetType());
+        if (obj.GetType() != typeof(message.ResPlayCardGacha))
+            TypeModel.ThrowUnexpectedSubtype(typeof(message.ResPlayCardGacha), obj.GetType());
         List<structure.CardInfo> forEffect = obj.forEffect;
         if (forEffect != null)
         {
             foreach (structure.CardInfo cardInfo in forEffect)
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)cardInfo, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(cardInfo, writer);
                 Write(cardInfo, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -650,7 +650,7 @@ public sealed partial class TalvoRio : TypeModel
             foreach (structure.CardInfo cardInfo in forUpdate)
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)cardInfo, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(cardInfo, writer);
                 Write(cardInfo, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -659,7 +659,7 @@ public sealed partial class TalvoRio : TypeModel
         if (gachaInfo != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)gachaInfo, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(gachaInfo, writer);
             Write(gachaInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -685,7 +685,7 @@ public sealed partial class TalvoRio : TypeModel
         if (ticketInfo != null)
         {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)ticketInfo, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(ticketInfo, writer);
             Write(ticketInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -693,7 +693,7 @@ public sealed partial class TalvoRio : TypeModel
         if (userMedalInfo != null)
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)userMedalInfo, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(userMedalInfo, writer);
             Write(userMedalInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -703,7 +703,7 @@ public sealed partial class TalvoRio : TypeModel
             foreach (structure.TicketInfo ticketInfo1 in getTicketInfo1)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)ticketInfo1, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(ticketInfo1, writer);
                 Write(ticketInfo1, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -714,7 +714,7 @@ public sealed partial class TalvoRio : TypeModel
             foreach (structure.TicketInfo ticketInfo1 in useTicketInfo1)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)ticketInfo1, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(ticketInfo1, writer);
                 Write(ticketInfo1, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -738,28 +738,28 @@ public sealed partial class TalvoRio : TypeModel
             }
         }
         message.ResPlayCardGacha.FixedResult fixedResult = obj.fixedResult;
-        if (fixedResult != (message.ResPlayCardGacha.FixedResult)0)
+        if (fixedResult != message.ResPlayCardGacha.FixedResult.NONE)
         {
             ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             switch (fixedResult)
             {
-                case (message.ResPlayCardGacha.FixedResult)0:
+                case message.ResPlayCardGacha.FixedResult.NONE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case (message.ResPlayCardGacha.FixedResult)1:
+                case message.ResPlayCardGacha.FixedResult.UR:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case (message.ResPlayCardGacha.FixedResult)2:
+                case message.ResPlayCardGacha.FixedResult.SR_OVER:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case (message.ResPlayCardGacha.FixedResult)3:
+                case message.ResPlayCardGacha.FixedResult.SR:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(writer, (object)fixedResult);
+                    ProtoWriter.ThrowEnumException(writer, fixedResult);
                     break;
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -5,7 +5,7 @@ public sealed partial class TalvoRio : TypeModel
 {
     private static void Write(message.DbgReqAddCardEnergy a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqAddCardEnergy))
+        if (a.GetType() != typeof(message.DbgReqAddCardEnergy))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqAddCardEnergy), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -15,7 +15,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqAddCardEnergy(), b);
             switch (num)
             {
@@ -24,14 +24,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqAddCardEnergy(), b);
         return a;
     }
 
     private static void Write(message.DbgReqAggregateCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqAggregateCompetition))
+        if (a.GetType() != typeof(message.DbgReqAggregateCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqAggregateCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -41,7 +41,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqAggregateCompetition(), b);
             switch (num)
             {
@@ -50,14 +50,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqAggregateCompetition(), b);
         return a;
     }
 
     private static void Write(message.DbgReqCardLvMax a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqCardLvMax))
+        if (a.GetType() != typeof(message.DbgReqCardLvMax))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqCardLvMax), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -67,7 +67,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqCardLvMax(), b);
             switch (num)
             {
@@ -76,14 +76,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqCardLvMax(), b);
         return a;
     }
 
     private static void Write(message.DbgReqCardRankMax a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqCardRankMax))
+        if (a.GetType() != typeof(message.DbgReqCardRankMax))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqCardRankMax), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -93,7 +93,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqCardRankMax(), b);
             switch (num)
             {
@@ -102,14 +102,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqCardRankMax(), b);
         return a;
     }
 
     private static void Write(message.DbgReqClearAllUserMedal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqClearAllUserMedal))
+        if (a.GetType() != typeof(message.DbgReqClearAllUserMedal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqClearAllUserMedal), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -119,7 +119,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqClearAllUserMedal(), b);
             switch (num)
             {
@@ -128,14 +128,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqClearAllUserMedal(), b);
         return a;
     }
 
     private static void Write(message.DbgReqClearTutorial a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqClearTutorial))
+        if (a.GetType() != typeof(message.DbgReqClearTutorial))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqClearTutorial), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -145,7 +145,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqClearTutorial(), b);
             switch (num)
             {
@@ -154,14 +154,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqClearTutorial(), b);
         return a;
     }
 
     private static void Write(message.DbgReqCreateRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqCreateRoom))
+        if (a.GetType() != typeof(message.DbgReqCreateRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqCreateRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -171,7 +171,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqCreateRoom(), b);
             switch (num)
             {
@@ -180,14 +180,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqCreateRoom(), b);
         return a;
     }
 
     private static void Write(message.DbgReqFinishBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqFinishBattle))
+        if (a.GetType() != typeof(message.DbgReqFinishBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqFinishBattle), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -197,7 +197,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqFinishBattle(), b);
             switch (num)
             {
@@ -206,14 +206,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqFinishBattle(), b);
         return a;
     }
 
     private static void Write(message.DbgReqFinishBattle.Card a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqFinishBattle.Card))
+        if (a.GetType() != typeof(message.DbgReqFinishBattle.Card))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqFinishBattle.Card), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -223,7 +223,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqFinishBattle.Card(), b);
             switch (num)
             {
@@ -232,14 +232,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqFinishBattle.Card(), b);
         return a;
     }
 
     private static void Write(message.DbgReqGetEventLogs a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqGetEventLogs))
+        if (a.GetType() != typeof(message.DbgReqGetEventLogs))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqGetEventLogs), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -249,7 +249,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqGetEventLogs(), b);
             switch (num)
             {
@@ -258,14 +258,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqGetEventLogs(), b);
         return a;
     }
 
     private static void Write(message.DbgReqGetHighlight a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqGetHighlight))
+        if (a.GetType() != typeof(message.DbgReqGetHighlight))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqGetHighlight), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -275,7 +275,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqGetHighlight(), b);
             switch (num)
             {
@@ -284,14 +284,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqGetHighlight(), b);
         return a;
     }
 
     private static void Write(message.DbgReqGetReplayInfoByBattleId a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqGetReplayInfoByBattleId))
+        if (a.GetType() != typeof(message.DbgReqGetReplayInfoByBattleId))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqGetReplayInfoByBattleId), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -301,7 +301,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqGetReplayInfoByBattleId(), b);
             switch (num)
             {
@@ -310,14 +310,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqGetReplayInfoByBattleId(), b);
         return a;
     }
 
     private static void Write(message.DbgReqJoinCompetitionRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqJoinCompetitionRoom))
+        if (a.GetType() != typeof(message.DbgReqJoinCompetitionRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqJoinCompetitionRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -327,7 +327,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqJoinCompetitionRoom(), b);
             switch (num)
             {
@@ -336,14 +336,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqJoinCompetitionRoom(), b);
         return a;
     }
 
     private static void Write(message.DbgReqPutReplayData a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqPutReplayData))
+        if (a.GetType() != typeof(message.DbgReqPutReplayData))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqPutReplayData), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -353,7 +353,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqPutReplayData(), b);
             switch (num)
             {
@@ -362,14 +362,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqPutReplayData(), b);
         return a;
     }
 
     private static void Write(message.DbgReqRankChange a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqRankChange))
+        if (a.GetType() != typeof(message.DbgReqRankChange))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqRankChange), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -379,7 +379,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqRankChange(), b);
             switch (num)
             {
@@ -388,14 +388,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqRankChange(), b);
         return a;
     }
 
     private static void Write(message.DbgReqSetAllUserMedal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqSetAllUserMedal))
+        if (a.GetType() != typeof(message.DbgReqSetAllUserMedal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqSetAllUserMedal), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -405,7 +405,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqSetAllUserMedal(), b);
             switch (num)
             {
@@ -414,14 +414,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqSetAllUserMedal(), b);
         return a;
     }
 
     private static void Write(message.DbgReqTerminateCompetitionMatching a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqTerminateCompetitionMatching))
+        if (a.GetType() != typeof(message.DbgReqTerminateCompetitionMatching))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqTerminateCompetitionMatching), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -431,7 +431,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqTerminateCompetitionMatching(), b);
             switch (num)
             {
@@ -440,14 +440,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqTerminateCompetitionMatching(), b);
         return a;
     }
 
     private static void Write(message.DbgReqTweet a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqTweet))
+        if (a.GetType() != typeof(message.DbgReqTweet))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqTweet), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -457,7 +457,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqTweet(), b);
             switch (num)
             {
@@ -466,14 +466,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqTweet(), b);
         return a;
     }
 
     private static void Write(message.DbgReqUnlockAllCard a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqUnlockAllCard))
+        if (a.GetType() != typeof(message.DbgReqUnlockAllCard))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqUnlockAllCard), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -483,7 +483,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqUnlockAllCard(), b);
             switch (num)
             {
@@ -492,14 +492,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqUnlockAllCard(), b);
         return a;
     }
 
     private static void Write(message.DbgReqUnlockAllHero a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgReqUnlockAllHero))
+        if (a.GetType() != typeof(message.DbgReqUnlockAllHero))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgReqUnlockAllHero), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -509,7 +509,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgReqUnlockAllHero(), b);
             switch (num)
             {
@@ -518,14 +518,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgReqUnlockAllHero(), b);
         return a;
     }
 
     private static void Write(message.DbgResAddCardEnergy a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResAddCardEnergy))
+        if (a.GetType() != typeof(message.DbgResAddCardEnergy))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResAddCardEnergy), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -535,7 +535,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResAddCardEnergy(), b);
             switch (num)
             {
@@ -544,14 +544,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResAddCardEnergy(), b);
         return a;
     }
 
     private static void Write(message.DbgResAggregateCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResAggregateCompetition))
+        if (a.GetType() != typeof(message.DbgResAggregateCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResAggregateCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -561,7 +561,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResAggregateCompetition(), b);
             switch (num)
             {
@@ -570,14 +570,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResAggregateCompetition(), b);
         return a;
     }
 
     private static void Write(message.DbgResCardLvMax a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResCardLvMax))
+        if (a.GetType() != typeof(message.DbgResCardLvMax))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResCardLvMax), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -587,7 +587,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResCardLvMax(), b);
             switch (num)
             {
@@ -596,14 +596,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResCardLvMax(), b);
         return a;
     }
 
     private static void Write(message.DbgResCardRankMax a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResCardRankMax))
+        if (a.GetType() != typeof(message.DbgResCardRankMax))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResCardRankMax), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -613,7 +613,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResCardRankMax(), b);
             switch (num)
             {
@@ -622,14 +622,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResCardRankMax(), b);
         return a;
     }
 
     private static void Write(message.DbgResClearAllUserMedal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResClearAllUserMedal))
+        if (a.GetType() != typeof(message.DbgResClearAllUserMedal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResClearAllUserMedal), a.GetType());
         if (a.userMedalInfoList != null)
             foreach (structure.UserMedalInfo item in a.userMedalInfoList)
@@ -647,7 +647,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResGetHighlight.RoomInfo(), b);
             switch (num)
             {
@@ -674,14 +674,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResGetHighlight.RoomInfo(), b);
         return a;
     }
 
     private static void Write(message.DbgResGetReplayInfoByBattleId a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResGetReplayInfoByBattleId))
+        if (a.GetType() != typeof(message.DbgResGetReplayInfoByBattleId))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResGetReplayInfoByBattleId), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -691,7 +691,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResGetReplayInfoByBattleId(), b);
             switch (num)
             {
@@ -700,14 +700,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResGetReplayInfoByBattleId(), b);
         return a;
     }
 
     private static void Write(message.DbgResJoinCompetitionRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResJoinCompetitionRoom))
+        if (a.GetType() != typeof(message.DbgResJoinCompetitionRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResJoinCompetitionRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -717,7 +717,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResJoinCompetitionRoom(), b);
             switch (num)
             {
@@ -726,14 +726,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResJoinCompetitionRoom(), b);
         return a;
     }
 
     private static void Write(message.DbgResPutReplayData a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResPutReplayData))
+        if (a.GetType() != typeof(message.DbgResPutReplayData))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResPutReplayData), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -743,7 +743,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResPutReplayData(), b);
             switch (num)
             {
@@ -752,14 +752,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResPutReplayData(), b);
         return a;
     }
 
     private static void Write(message.DbgResRankChange a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResRankChange))
+        if (a.GetType() != typeof(message.DbgResRankChange))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResRankChange), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -769,7 +769,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResRankChange(), b);
             switch (num)
             {
@@ -778,14 +778,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResRankChange(), b);
         return a;
     }
 
     private static void Write(message.DbgResSetAllUserMedal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResSetAllUserMedal))
+        if (a.GetType() != typeof(message.DbgResSetAllUserMedal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResSetAllUserMedal), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -795,7 +795,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResSetAllUserMedal(), b);
             switch (num)
             {
@@ -804,14 +804,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResSetAllUserMedal(), b);
         return a;
     }
 
     private static void Write(message.DbgResTerminateCompetitionMatching a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResTerminateCompetitionMatching))
+        if (a.GetType() != typeof(message.DbgResTerminateCompetitionMatching))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResTerminateCompetitionMatching), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -821,7 +821,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResTerminateCompetitionMatching(), b);
             switch (num)
             {
@@ -830,14 +830,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResTerminateCompetitionMatching(), b);
         return a;
     }
 
     private static void Write(message.DbgResTweet a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResTweet))
+        if (a.GetType() != typeof(message.DbgResTweet))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResTweet), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -847,7 +847,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResTweet(), b);
             switch (num)
             {
@@ -856,14 +856,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResTweet(), b);
         return a;
     }
 
     private static void Write(message.DbgResUnlockAllCard a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResUnlockAllCard))
+        if (a.GetType() != typeof(message.DbgResUnlockAllCard))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResUnlockAllCard), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -873,7 +873,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResUnlockAllCard(), b);
             switch (num)
             {
@@ -882,14 +882,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResUnlockAllCard(), b);
         return a;
     }
 
     private static void Write(message.DbgResUnlockAllHero a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.DbgResUnlockAllHero))
+        if (a.GetType() != typeof(message.DbgResUnlockAllHero))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.DbgResUnlockAllHero), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -899,7 +899,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.DbgResUnlockAllHero(), b);
             switch (num)
             {
@@ -908,14 +908,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.DbgResUnlockAllHero(), b);
         return a;
     }
 
     private static void Write(message.HspItemInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.HspItemInfo))
+        if (a.GetType() != typeof(message.HspItemInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.HspItemInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -925,7 +925,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.HspItemInfo(), b);
             switch (num)
             {
@@ -934,14 +934,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.HspItemInfo(), b);
         return a;
     }
 
     private static void Write(message.PshAnnounce a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshAnnounce))
+        if (a.GetType() != typeof(message.PshAnnounce))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshAnnounce), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -951,7 +951,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshAnnounce(), b);
             switch (num)
             {
@@ -960,14 +960,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshAnnounce(), b);
         return a;
     }
 
     private static void Write(message.PshArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshArenaRoom))
+        if (a.GetType() != typeof(message.PshArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshArenaRoom), a.GetType());
         message.PshArenaRoom.EventType num1 = a.type;
         if (num1 != message.PshArenaRoom.EventType.EVENT_NONE)
@@ -1022,7 +1022,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshArenaRoom(), b);
             switch (num)
             {
@@ -1054,7 +1054,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshArenaRoom(), b);
         return a;
     }
@@ -1083,7 +1083,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.PshCompeBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshCompeBattle))
+        if (a.GetType() != typeof(message.PshCompeBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshCompeBattle), a.GetType());
         message.PshCompeBattle.EventType num1 = a.type;
         if (num1 != message.PshCompeBattle.EventType.EVENT_NONE)
@@ -1176,7 +1176,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshCompeBattle(), b);
             switch (num)
             {
@@ -1239,7 +1239,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshCompeBattle(), b);
         return a;
     }
@@ -1269,7 +1269,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.PshCompeBattleLogUpdate a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshCompeBattleLogUpdate))
+        if (a.GetType() != typeof(message.PshCompeBattleLogUpdate))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshCompeBattleLogUpdate), a.GetType());
         if (a.battleLog != null)
             foreach (common.CompeBattleLog item in a.battleLog)
@@ -1288,7 +1288,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshCompeBattleLogUpdate(), b);
             switch (num)
             {
@@ -1302,14 +1302,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshCompeBattleLogUpdate(), b);
         return a;
     }
 
     private static void Write(message.PshCompeBattleStart a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshCompeBattleStart))
+        if (a.GetType() != typeof(message.PshCompeBattleStart))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshCompeBattleStart), a.GetType());
         int num1 = a.competitionRoomId;
         if (num1 != 0)
@@ -1342,7 +1342,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshCompeBattleStart(), b);
             switch (num)
             {
@@ -1364,14 +1364,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshCompeBattleStart(), b);
         return a;
     }
 
     private static void Write(message.PshCompeCommentUpdate a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshCompeCommentUpdate))
+        if (a.GetType() != typeof(message.PshCompeCommentUpdate))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshCompeCommentUpdate), a.GetType());
         string num1 = a.comment;
         if (num1 != null && num1 != "")
@@ -1387,7 +1387,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshCompeCommentUpdate(), b);
             switch (num)
             {
@@ -1399,14 +1399,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshCompeCommentUpdate(), b);
         return a;
     }
 
     private static void Write(message.PshCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshCustomRoom))
+        if (a.GetType() != typeof(message.PshCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshCustomRoom), a.GetType());
         message.PshCustomRoom.EventType num1 = a.type;
         if (num1 != message.PshCustomRoom.EventType.EVENT_NONE)
@@ -1515,7 +1515,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshCustomRoom(), b);
             switch (num)
             {
@@ -1585,7 +1585,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshCustomRoom(), b);
         return a;
     }
@@ -1617,7 +1617,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.PshDbgCompeServerRestart a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshDbgCompeServerRestart))
+        if (a.GetType() != typeof(message.PshDbgCompeServerRestart))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshDbgCompeServerRestart), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -1627,7 +1627,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshDbgCompeServerRestart(), b);
             switch (num)
             {
@@ -1636,14 +1636,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshDbgCompeServerRestart(), b);
         return a;
     }
 
     private static void Write(message.PshDbgCompeServerRestart.EventType a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshDbgCompeServerRestart.EventType))
+        if (a.GetType() != typeof(message.PshDbgCompeServerRestart.EventType))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshDbgCompeServerRestart.EventType), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -1653,7 +1653,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshDbgCompeServerRestart.EventType(), b);
             switch (num)
             {
@@ -1662,14 +1662,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshDbgCompeServerRestart.EventType(), b);
         return a;
     }
 
     private static void Write(message.PshLobbyRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshLobbyRoom))
+        if (a.GetType() != typeof(message.PshLobbyRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshLobbyRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -1679,7 +1679,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshLobbyRoom(), b);
             switch (num)
             {
@@ -1688,14 +1688,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshLobbyRoom(), b);
         return a;
     }
 
     private static void Write(message.PshMemberListUpdate a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshMemberListUpdate))
+        if (a.GetType() != typeof(message.PshMemberListUpdate))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshMemberListUpdate), a.GetType());
         common.CompeMemberProfile num1 = a.memberInfo;
         if (num1 != null)
@@ -1732,7 +1732,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshMemberListUpdate(), b);
             switch (num)
             {
@@ -1755,7 +1755,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshMemberListUpdate(), b);
         return a;
     }
@@ -1781,7 +1781,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.PshRankMatch a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshRankMatch))
+        if (a.GetType() != typeof(message.PshRankMatch))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshRankMatch), a.GetType());
         message.PshRankMatch.EventType num1 = a.type;
         if (num1 != message.PshRankMatch.EventType.EVENT_NONE)
@@ -1858,7 +1858,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshRankMatch(), b);
             switch (num)
             {
@@ -1903,7 +1903,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshRankMatch(), b);
         return a;
     }
@@ -1932,7 +1932,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.PshSendChat a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshSendChat))
+        if (a.GetType() != typeof(message.PshSendChat))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshSendChat), a.GetType());
         common.ChatMessage num1 = a.chatMessage;
         if (num1 != null)
@@ -1959,7 +1959,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshSendChat(), b);
             switch (num)
             {
@@ -1978,14 +1978,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshSendChat(), b);
         return a;
     }
 
     private static void Write(message.PshTopPlayer a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.PshTopPlayer))
+        if (a.GetType() != typeof(message.PshTopPlayer))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.PshTopPlayer), a.GetType());
         common.CompePlayerScoreInfo num1 = a.playerScoreInfo;
         if (num1 != null)
@@ -2004,7 +2004,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.PshTopPlayer(), b);
             switch (num)
             {
@@ -2018,14 +2018,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.PshTopPlayer(), b);
         return a;
     }
 
     private static void Write(message.ReqAuth a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqAuth))
+        if (a.GetType() != typeof(message.ReqAuth))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqAuth), a.GetType());
         string num1 = a.sno;
         if (num1 != null && num1 != "")
@@ -2060,7 +2060,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqAuth(), b);
             switch (num)
             {
@@ -2089,7 +2089,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqAuth(), b);
         return a;
     }
@@ -2113,7 +2113,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ReqBadReputationTweetUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqBadReputationTweetUser))
+        if (a.GetType() != typeof(message.ReqBadReputationTweetUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqBadReputationTweetUser), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2123,7 +2123,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqBadReputationTweetUser(), b);
             switch (num)
             {
@@ -2132,14 +2132,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqBadReputationTweetUser(), b);
         return a;
     }
 
     private static void Write(message.ReqBlock a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqBlock))
+        if (a.GetType() != typeof(message.ReqBlock))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqBlock), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -2152,7 +2152,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ReqCreateArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqCreateArenaRoom))
+        if (a.GetType() != typeof(message.ReqCreateArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqCreateArenaRoom), a.GetType());
         int num1 = a.arenaId;
         if (num1 != 0)
@@ -2204,7 +2204,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqCreateArenaRoom(), b);
             switch (num)
             {
@@ -2234,14 +2234,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqCreateArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqCreateCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqCreateCompetition))
+        if (a.GetType() != typeof(message.ReqCreateCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqCreateCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2251,7 +2251,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqCreateCompetition(), b);
             switch (num)
             {
@@ -2260,14 +2260,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqCreateCompetition(), b);
         return a;
     }
 
     private static void Write(message.ReqCreateCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqCreateCustomRoom))
+        if (a.GetType() != typeof(message.ReqCreateCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqCreateCustomRoom), a.GetType());
         int num1 = a.stageId;
         if (num1 != 0)
@@ -2340,7 +2340,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqCreateCustomRoom(), b);
             switch (num)
             {
@@ -2389,14 +2389,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqCreateCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqCreateCustomRoomAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqCreateCustomRoomAsAudience))
+        if (a.GetType() != typeof(message.ReqCreateCustomRoomAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqCreateCustomRoomAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2406,7 +2406,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqCreateCustomRoomAsAudience(), b);
             switch (num)
             {
@@ -2415,14 +2415,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqCreateCustomRoomAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ReqCreateGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqCreateGuild))
+        if (a.GetType() != typeof(message.ReqCreateGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqCreateGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2432,7 +2432,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqCreateGuild(), b);
             switch (num)
             {
@@ -2441,14 +2441,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqCreateGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqCreateUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqCreateUser))
+        if (a.GetType() != typeof(message.ReqCreateUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqCreateUser), a.GetType());
         string num1 = a.sno;
         if (num1 != null && num1 != "")
@@ -2482,7 +2482,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqCreateUser(), b);
             switch (num)
             {
@@ -2503,14 +2503,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqCreateUser(), b);
         return a;
     }
 
     private static void Write(message.ReqDeleteArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqDeleteArenaRoom))
+        if (a.GetType() != typeof(message.ReqDeleteArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqDeleteArenaRoom), a.GetType());
         int num1 = a.roomId;
         if (num1 != 0)
@@ -2538,7 +2538,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqDeleteArenaRoom(), b);
             switch (num)
             {
@@ -2556,14 +2556,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqDeleteArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqDeleteCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqDeleteCustomRoom))
+        if (a.GetType() != typeof(message.ReqDeleteCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqDeleteCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2573,7 +2573,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqDeleteCustomRoom(), b);
             switch (num)
             {
@@ -2582,14 +2582,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqDeleteCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqDissolveCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqDissolveCompetition))
+        if (a.GetType() != typeof(message.ReqDissolveCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqDissolveCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2599,7 +2599,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqDissolveCompetition(), b);
             switch (num)
             {
@@ -2608,14 +2608,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqDissolveCompetition(), b);
         return a;
     }
 
     private static void Write(message.ReqEditCompetitionComment a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqEditCompetitionComment))
+        if (a.GetType() != typeof(message.ReqEditCompetitionComment))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqEditCompetitionComment), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2625,7 +2625,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqEditCompetitionComment(), b);
             switch (num)
             {
@@ -2634,14 +2634,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqEditCompetitionComment(), b);
         return a;
     }
 
     private static void Write(message.ReqEditGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqEditGuild))
+        if (a.GetType() != typeof(message.ReqEditGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqEditGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2651,7 +2651,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqEditGuild(), b);
             switch (num)
             {
@@ -2660,14 +2660,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqEditGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqEntryCompeBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqEntryCompeBattle))
+        if (a.GetType() != typeof(message.ReqEntryCompeBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqEntryCompeBattle), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2677,7 +2677,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqEntryCompeBattle(), b);
             switch (num)
             {
@@ -2686,14 +2686,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqEntryCompeBattle(), b);
         return a;
     }
 
     private static void Write(message.ReqEntryCompeBattleAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqEntryCompeBattleAsAudience))
+        if (a.GetType() != typeof(message.ReqEntryCompeBattleAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqEntryCompeBattleAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2703,7 +2703,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqEntryCompeBattleAsAudience(), b);
             switch (num)
             {
@@ -2712,14 +2712,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqEntryCompeBattleAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ReqFinishArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFinishArenaRoom))
+        if (a.GetType() != typeof(message.ReqFinishArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishArenaRoom), a.GetType());
         int num1 = a.roomId;
         if (num1 != 0)
@@ -2747,7 +2747,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFinishArenaRoom(), b);
             switch (num)
             {
@@ -2765,14 +2765,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFinishArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqFinishBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFinishBattle))
+        if (a.GetType() != typeof(message.ReqFinishBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle), a.GetType());
         string num1 = a.roomId;
         if (num1 != null && num1 != "")
@@ -2963,7 +2963,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFinishBattle(), b);
             switch (num)
             {
@@ -3068,14 +3068,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFinishBattle(), b);
         return a;
     }
 
     private static void Write(message.ReqFinishBattle.Card a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFinishBattle.Card))
+        if (a.GetType() != typeof(message.ReqFinishBattle.Card))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle.Card), a.GetType());
         int num1 = a.cardId;
         if (num1 != 0)
@@ -3115,7 +3115,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFinishBattle.Card(), b);
             switch (num)
             {
@@ -3139,14 +3139,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFinishBattle.Card(), b);
         return a;
     }
 
     private static void Write(message.ReqFinishBattle.Member a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFinishBattle.Member))
+        if (a.GetType() != typeof(message.ReqFinishBattle.Member))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishBattle.Member), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -3174,7 +3174,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFinishBattle.Member(), b);
             switch (num)
             {
@@ -3192,14 +3192,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFinishBattle.Member(), b);
         return a;
     }
 
     private static void Write(message.ReqFinishCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFinishCustomRoom))
+        if (a.GetType() != typeof(message.ReqFinishCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3209,7 +3209,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFinishCustomRoom(), b);
             switch (num)
             {
@@ -3218,14 +3218,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFinishCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqFinishHeroChallenge a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFinishHeroChallenge))
+        if (a.GetType() != typeof(message.ReqFinishHeroChallenge))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishHeroChallenge), a.GetType());
         int num1 = a.heroId;
         if (num1 != 0)
@@ -3248,7 +3248,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFinishHeroChallenge(), b);
             switch (num)
             {
@@ -3271,14 +3271,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFinishHeroChallenge(), b);
         return a;
     }
 
     private static void Write(message.ReqFinishLiveBroadcasting a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFinishLiveBroadcasting))
+        if (a.GetType() != typeof(message.ReqFinishLiveBroadcasting))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishLiveBroadcasting), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3288,7 +3288,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFinishLiveBroadcasting(), b);
             switch (num)
             {
@@ -3297,14 +3297,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFinishLiveBroadcasting(), b);
         return a;
     }
 
     private static void Write(message.ReqFinishSingleBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFinishSingleBattle))
+        if (a.GetType() != typeof(message.ReqFinishSingleBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishSingleBattle), a.GetType());
         common.BattleResult num1 = a.result;
         if (num1 != common.BattleResult.BATTLE_RESULT_NONE)
@@ -3347,7 +3347,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFinishSingleBattle(), b);
             switch (num)
             {
@@ -3373,14 +3373,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFinishSingleBattle(), b);
         return a;
     }
 
     private static void Write(message.ReqFinishTutorialBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFinishTutorialBattle))
+        if (a.GetType() != typeof(message.ReqFinishTutorialBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFinishTutorialBattle), a.GetType());
         if (a.tutorialId != null)
             foreach (int item in a.tutorialId)
@@ -3397,7 +3397,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFinishTutorialBattle(), b);
             switch (num)
             {
@@ -3417,14 +3417,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFinishTutorialBattle(), b);
         return a;
     }
 
     private static void Write(message.ReqFollow a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFollow))
+        if (a.GetType() != typeof(message.ReqFollow))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFollow), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3434,7 +3434,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFollow(), b);
             switch (num)
             {
@@ -3443,14 +3443,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFollow(), b);
         return a;
     }
 
     private static void Write(message.ReqForceLeaveGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqForceLeaveGuild))
+        if (a.GetType() != typeof(message.ReqForceLeaveGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqForceLeaveGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3460,7 +3460,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqForceLeaveGuild(), b);
             switch (num)
             {
@@ -3469,14 +3469,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqForceLeaveGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqForceLeavGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqForceLeavGuild))
+        if (a.GetType() != typeof(message.ReqForceLeavGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqForceLeavGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3486,7 +3486,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqForceLeavGuild(), b);
             switch (num)
             {
@@ -3495,14 +3495,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqForceLeavGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqFriendInvite a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqFriendInvite))
+        if (a.GetType() != typeof(message.ReqFriendInvite))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqFriendInvite), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3512,7 +3512,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqFriendInvite(), b);
             switch (num)
             {
@@ -3521,14 +3521,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqFriendInvite(), b);
         return a;
     }
 
     private static void Write(message.ReqGetBattleRanking a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetBattleRanking))
+        if (a.GetType() != typeof(message.ReqGetBattleRanking))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleRanking), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3538,7 +3538,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetBattleRanking(), b);
             switch (num)
             {
@@ -3547,14 +3547,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetBattleRanking(), b);
         return a;
     }
 
     private static void Write(message.ReqGetBattleRankingList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetBattleRankingList))
+        if (a.GetType() != typeof(message.ReqGetBattleRankingList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleRankingList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3564,7 +3564,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetBattleRankingList(), b);
             switch (num)
             {
@@ -3573,14 +3573,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetBattleRankingList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetBattleScore a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetBattleScore))
+        if (a.GetType() != typeof(message.ReqGetBattleScore))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleScore), a.GetType());
         int num1 = a.requestByTimeStartSeconds;
         if (num1 != 0)
@@ -3602,7 +3602,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetBattleScore(), b);
             switch (num)
             {
@@ -3617,14 +3617,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetBattleScore(), b);
         return a;
     }
 
     private static void Write(message.ReqGetBattleScoreTotal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetBattleScoreTotal))
+        if (a.GetType() != typeof(message.ReqGetBattleScoreTotal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBattleScoreTotal), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3634,7 +3634,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetBattleScoreTotal(), b);
             switch (num)
             {
@@ -3643,14 +3643,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetBattleScoreTotal(), b);
         return a;
     }
 
     private static void Write(message.ReqGetBlockedIdList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetBlockedIdList))
+        if (a.GetType() != typeof(message.ReqGetBlockedIdList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBlockedIdList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3660,7 +3660,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetBlockedIdList(), b);
             switch (num)
             {
@@ -3669,14 +3669,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetBlockedIdList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetBlockIdList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetBlockIdList))
+        if (a.GetType() != typeof(message.ReqGetBlockIdList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBlockIdList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3686,7 +3686,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetBlockIdList(), b);
             switch (num)
             {
@@ -3695,14 +3695,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetBlockIdList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetBlockList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetBlockList))
+        if (a.GetType() != typeof(message.ReqGetBlockList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetBlockList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3712,7 +3712,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetBlockList(), b);
             switch (num)
             {
@@ -3721,14 +3721,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetBlockList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetCardGachaList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetCardGachaList))
+        if (a.GetType() != typeof(message.ReqGetCardGachaList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetCardGachaList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3738,7 +3738,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetCardGachaList(), b);
             switch (num)
             {
@@ -3747,14 +3747,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetCardGachaList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetCardList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetCardList))
+        if (a.GetType() != typeof(message.ReqGetCardList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetCardList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3764,7 +3764,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetCardList(), b);
             switch (num)
             {
@@ -3773,14 +3773,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetCardList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetCompeBattleAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetCompeBattleAudience))
+        if (a.GetType() != typeof(message.ReqGetCompeBattleAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetCompeBattleAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3790,7 +3790,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetCompeBattleAudience(), b);
             switch (num)
             {
@@ -3799,14 +3799,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetCompeBattleAudience(), b);
         return a;
     }
 
     private static void Write(message.ReqGetCompetitionInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetCompetitionInfo))
+        if (a.GetType() != typeof(message.ReqGetCompetitionInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetCompetitionInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3816,7 +3816,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetCompetitionInfo(), b);
             switch (num)
             {
@@ -3825,14 +3825,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetCompetitionInfo(), b);
         return a;
     }
 
     private static void Write(message.ReqGetCompetitionList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetCompetitionList))
+        if (a.GetType() != typeof(message.ReqGetCompetitionList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetCompetitionList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3842,7 +3842,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetCompetitionList(), b);
             switch (num)
             {
@@ -3851,14 +3851,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetCompetitionList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetCompetitionResult a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetCompetitionResult))
+        if (a.GetType() != typeof(message.ReqGetCompetitionResult))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetCompetitionResult), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3868,7 +3868,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetCompetitionResult(), b);
             switch (num)
             {
@@ -3877,14 +3877,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetCompetitionResult(), b);
         return a;
     }
 
     private static void Write(message.ReqGetDeckList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetDeckList))
+        if (a.GetType() != typeof(message.ReqGetDeckList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetDeckList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3894,7 +3894,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetDeckList(), b);
             switch (num)
             {
@@ -3903,14 +3903,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetDeckList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetFollowerIdList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetFollowerIdList))
+        if (a.GetType() != typeof(message.ReqGetFollowerIdList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetFollowerIdList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3920,7 +3920,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetFollowerIdList(), b);
             switch (num)
             {
@@ -3929,14 +3929,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetFollowerIdList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetFollowerList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetFollowerList))
+        if (a.GetType() != typeof(message.ReqGetFollowerList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetFollowerList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3946,7 +3946,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetFollowerList(), b);
             switch (num)
             {
@@ -3955,14 +3955,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetFollowerList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetFollowList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetFollowList))
+        if (a.GetType() != typeof(message.ReqGetFollowList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetFollowList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3972,7 +3972,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetFollowList(), b);
             switch (num)
             {
@@ -3981,14 +3981,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetFollowList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetFriendBattleRankingList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetFriendBattleRankingList))
+        if (a.GetType() != typeof(message.ReqGetFriendBattleRankingList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetFriendBattleRankingList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3998,7 +3998,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetFriendBattleRankingList(), b);
             switch (num)
             {
@@ -4007,14 +4007,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetFriendBattleRankingList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetFriendDeck a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetFriendDeck))
+        if (a.GetType() != typeof(message.ReqGetFriendDeck))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetFriendDeck), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4024,7 +4024,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetFriendDeck(), b);
             switch (num)
             {
@@ -4033,14 +4033,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetFriendDeck(), b);
         return a;
     }
 
     private static void Write(message.ReqGetGuildInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetGuildInfo))
+        if (a.GetType() != typeof(message.ReqGetGuildInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetGuildInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4050,7 +4050,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetGuildInfo(), b);
             switch (num)
             {
@@ -4059,14 +4059,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetGuildInfo(), b);
         return a;
     }
 
     private static void Write(message.ReqGetGuildJoinRequest a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetGuildJoinRequest))
+        if (a.GetType() != typeof(message.ReqGetGuildJoinRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetGuildJoinRequest), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4076,7 +4076,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetGuildJoinRequest(), b);
             switch (num)
             {
@@ -4085,14 +4085,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetGuildJoinRequest(), b);
         return a;
     }
 
     private static void Write(message.ReqGetGuildList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetGuildList))
+        if (a.GetType() != typeof(message.ReqGetGuildList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetGuildList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4102,7 +4102,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetGuildList(), b);
             switch (num)
             {
@@ -4111,14 +4111,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetGuildList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetGuildTweet a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetGuildTweet))
+        if (a.GetType() != typeof(message.ReqGetGuildTweet))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetGuildTweet), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4128,7 +4128,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetGuildTweet(), b);
             switch (num)
             {
@@ -4137,14 +4137,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetGuildTweet(), b);
         return a;
     }
 
     private static void Write(message.ReqGetHeroGachaList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetHeroGachaList))
+        if (a.GetType() != typeof(message.ReqGetHeroGachaList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetHeroGachaList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4154,7 +4154,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetHeroGachaList(), b);
             switch (num)
             {
@@ -4163,14 +4163,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetHeroGachaList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetHeroList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetHeroList))
+        if (a.GetType() != typeof(message.ReqGetHeroList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetHeroList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4180,7 +4180,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetHeroList(), b);
             switch (num)
             {
@@ -4189,14 +4189,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetHeroList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetHeroMedal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetHeroMedal))
+        if (a.GetType() != typeof(message.ReqGetHeroMedal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetHeroMedal), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4206,7 +4206,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetHeroMedal(), b);
             switch (num)
             {
@@ -4215,14 +4215,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetHeroMedal(), b);
         return a;
     }
 
     private static void Write(message.ReqGetHighlight a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetHighlight))
+        if (a.GetType() != typeof(message.ReqGetHighlight))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetHighlight), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4232,7 +4232,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetHighlight(), b);
             switch (num)
             {
@@ -4241,14 +4241,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetHighlight(), b);
         return a;
     }
 
     private static void Write(message.ReqGetIcon a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetIcon))
+        if (a.GetType() != typeof(message.ReqGetIcon))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetIcon), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4258,7 +4258,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetIcon(), b);
             switch (num)
             {
@@ -4267,14 +4267,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetIcon(), b);
         return a;
     }
 
     private static void Write(message.ReqGetJoinCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetJoinCompetition))
+        if (a.GetType() != typeof(message.ReqGetJoinCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetJoinCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4284,7 +4284,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetJoinCompetition(), b);
             switch (num)
             {
@@ -4293,14 +4293,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetJoinCompetition(), b);
         return a;
     }
 
     private static void Write(message.ReqGetMissionList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetMissionList))
+        if (a.GetType() != typeof(message.ReqGetMissionList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetMissionList), a.GetType());
         bool num1 = a.completed;
         if (num1)
@@ -4322,7 +4322,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetMissionList(), b);
             switch (num)
             {
@@ -4337,14 +4337,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetMissionList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetPhrase a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetPhrase))
+        if (a.GetType() != typeof(message.ReqGetPhrase))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetPhrase), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4354,7 +4354,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetPhrase(), b);
             switch (num)
             {
@@ -4363,14 +4363,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetPhrase(), b);
         return a;
     }
 
     private static void Write(message.ReqGetPhraseList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetPhraseList))
+        if (a.GetType() != typeof(message.ReqGetPhraseList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetPhraseList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4380,7 +4380,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetPhraseList(), b);
             switch (num)
             {
@@ -4389,14 +4389,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetPhraseList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetPushOptionInfoList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetPushOptionInfoList))
+        if (a.GetType() != typeof(message.ReqGetPushOptionInfoList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetPushOptionInfoList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4406,7 +4406,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetPushOptionInfoList(), b);
             switch (num)
             {
@@ -4415,14 +4415,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetPushOptionInfoList(), b);
         return a;
     }
 
     private static void Write(message.ReqGetRecommendGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetRecommendGuild))
+        if (a.GetType() != typeof(message.ReqGetRecommendGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetRecommendGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4432,7 +4432,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetRecommendGuild(), b);
             switch (num)
             {
@@ -4441,14 +4441,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetRecommendGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqGetRecommendUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetRecommendUser))
+        if (a.GetType() != typeof(message.ReqGetRecommendUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetRecommendUser), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4458,7 +4458,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetRecommendUser(), b);
             switch (num)
             {
@@ -4467,14 +4467,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetRecommendUser(), b);
         return a;
     }
 
     private static void Write(message.ReqGetReplay a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetReplay))
+        if (a.GetType() != typeof(message.ReqGetReplay))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetReplay), a.GetType());
         int num1 = a.featuredCount;
         if (num1 != 0)
@@ -4496,7 +4496,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetReplay(), b);
             switch (num)
             {
@@ -4511,14 +4511,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetReplay(), b);
         return a;
     }
 
     private static void Write(message.ReqGetReplayData a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetReplayData))
+        if (a.GetType() != typeof(message.ReqGetReplayData))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetReplayData), a.GetType());
         string num1 = a.battleRoomId;
         if (num1 != null && num1 != "")
@@ -4564,7 +4564,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetReplayData(), b);
             switch (num)
             {
@@ -4591,14 +4591,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetReplayData(), b);
         return a;
     }
 
     private static void Write(message.ReqGetRewardBox a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetRewardBox))
+        if (a.GetType() != typeof(message.ReqGetRewardBox))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetRewardBox), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4608,7 +4608,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetRewardBox(), b);
             switch (num)
             {
@@ -4617,14 +4617,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetRewardBox(), b);
         return a;
     }
 
     private static void Write(message.ReqGetSeasonHistory a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetSeasonHistory))
+        if (a.GetType() != typeof(message.ReqGetSeasonHistory))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetSeasonHistory), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4634,7 +4634,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetSeasonHistory(), b);
             switch (num)
             {
@@ -4643,14 +4643,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetSeasonHistory(), b);
         return a;
     }
 
     private static void Write(message.ReqGetServerStatus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqGetServerStatus))
+        if (a.GetType() != typeof(message.ReqGetServerStatus))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqGetServerStatus), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4660,7 +4660,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqGetServerStatus(), b);
             switch (num)
             {
@@ -4669,7 +4669,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqGetServerStatus(), b);
         return a;
     }
@@ -4679,7 +4679,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqInviteArenaRoom(), b);
             switch (num)
             {
@@ -4700,14 +4700,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqInviteArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqInviteArenaRoomGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqInviteArenaRoomGuild))
+        if (a.GetType() != typeof(message.ReqInviteArenaRoomGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqInviteArenaRoomGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4717,7 +4717,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqInviteArenaRoomGuild(), b);
             switch (num)
             {
@@ -4726,14 +4726,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqInviteArenaRoomGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqInviteCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqInviteCustomRoom))
+        if (a.GetType() != typeof(message.ReqInviteCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqInviteCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4743,7 +4743,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqInviteCustomRoom(), b);
             switch (num)
             {
@@ -4752,14 +4752,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqInviteCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqInviteCustomRoomGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqInviteCustomRoomGuild))
+        if (a.GetType() != typeof(message.ReqInviteCustomRoomGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqInviteCustomRoomGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4769,7 +4769,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqInviteCustomRoomGuild(), b);
             switch (num)
             {
@@ -4778,14 +4778,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqInviteCustomRoomGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqJoinArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqJoinArenaRoom))
+        if (a.GetType() != typeof(message.ReqJoinArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqJoinArenaRoom), a.GetType());
         int num1 = a.roomId;
         if (num1 != 0)
@@ -4843,7 +4843,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqJoinArenaRoom(), b);
             switch (num)
             {
@@ -4876,14 +4876,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqJoinArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqJoinCancelCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqJoinCancelCompetition))
+        if (a.GetType() != typeof(message.ReqJoinCancelCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqJoinCancelCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4893,7 +4893,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqJoinCancelCompetition(), b);
             switch (num)
             {
@@ -4902,14 +4902,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqJoinCancelCompetition(), b);
         return a;
     }
 
     private static void Write(message.ReqJoinCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqJoinCompetition))
+        if (a.GetType() != typeof(message.ReqJoinCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqJoinCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4919,7 +4919,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqJoinCompetition(), b);
             switch (num)
             {
@@ -4928,14 +4928,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqJoinCompetition(), b);
         return a;
     }
 
     private static void Write(message.ReqJoinCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqJoinCustomRoom))
+        if (a.GetType() != typeof(message.ReqJoinCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqJoinCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4945,7 +4945,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqJoinCustomRoom(), b);
             switch (num)
             {
@@ -4954,14 +4954,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqJoinCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqJoinCustomRoomAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqJoinCustomRoomAsAudience))
+        if (a.GetType() != typeof(message.ReqJoinCustomRoomAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqJoinCustomRoomAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4971,7 +4971,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqJoinCustomRoomAsAudience(), b);
             switch (num)
             {
@@ -4980,14 +4980,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqJoinCustomRoomAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ReqJoinGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqJoinGuild))
+        if (a.GetType() != typeof(message.ReqJoinGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqJoinGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4997,7 +4997,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqJoinGuild(), b);
             switch (num)
             {
@@ -5006,14 +5006,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqJoinGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqJoinRankMatching a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqJoinRankMatching))
+        if (a.GetType() != typeof(message.ReqJoinRankMatching))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqJoinRankMatching), a.GetType());
         int num1 = a.heroId;
         if (num1 != 0)
@@ -5077,7 +5077,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqJoinRankMatching(), b);
             switch (num)
             {
@@ -5113,14 +5113,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqJoinRankMatching(), b);
         return a;
     }
 
     private static void Write(message.ReqLeavCompetitionRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeavCompetitionRoom))
+        if (a.GetType() != typeof(message.ReqLeavCompetitionRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeavCompetitionRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5130,7 +5130,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeavCompetitionRoom(), b);
             switch (num)
             {
@@ -5139,14 +5139,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeavCompetitionRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqLeaveArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeaveArenaRoom))
+        if (a.GetType() != typeof(message.ReqLeaveArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeaveArenaRoom), a.GetType());
         int num1 = a.roomId;
         if (num1 != 0)
@@ -5174,7 +5174,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeaveArenaRoom(), b);
             switch (num)
             {
@@ -5192,14 +5192,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeaveArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqLeaveCompeBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeaveCompeBattle))
+        if (a.GetType() != typeof(message.ReqLeaveCompeBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeaveCompeBattle), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5209,7 +5209,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeaveCompeBattle(), b);
             switch (num)
             {
@@ -5218,14 +5218,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeaveCompeBattle(), b);
         return a;
     }
 
     private static void Write(message.ReqLeaveCompetitionRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeaveCompetitionRoom))
+        if (a.GetType() != typeof(message.ReqLeaveCompetitionRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeaveCompetitionRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5235,7 +5235,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeaveCompetitionRoom(), b);
             switch (num)
             {
@@ -5244,14 +5244,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeaveCompetitionRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqLeaveCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeaveCustomRoom))
+        if (a.GetType() != typeof(message.ReqLeaveCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeaveCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5261,7 +5261,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeaveCustomRoom(), b);
             switch (num)
             {
@@ -5270,14 +5270,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeaveCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ReqLeaveCustomRoomAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeaveCustomRoomAsAudience))
+        if (a.GetType() != typeof(message.ReqLeaveCustomRoomAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeaveCustomRoomAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5287,7 +5287,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeaveCustomRoomAsAudience(), b);
             switch (num)
             {
@@ -5296,14 +5296,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeaveCustomRoomAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ReqLeaveEntryCompeBattleAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeaveEntryCompeBattleAsAudience))
+        if (a.GetType() != typeof(message.ReqLeaveEntryCompeBattleAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeaveEntryCompeBattleAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5313,7 +5313,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeaveEntryCompeBattleAsAudience(), b);
             switch (num)
             {
@@ -5322,14 +5322,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeaveEntryCompeBattleAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ReqLeaveGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeaveGuild))
+        if (a.GetType() != typeof(message.ReqLeaveGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeaveGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5339,7 +5339,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeaveGuild(), b);
             switch (num)
             {
@@ -5348,14 +5348,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeaveGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqLeaveRankMatching a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeaveRankMatching))
+        if (a.GetType() != typeof(message.ReqLeaveRankMatching))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeaveRankMatching), a.GetType());
         structure.ArenaType num1 = a.arenaType;
         if (num1 != structure.ArenaType.ARENA_TYPE_RANK)
@@ -5371,7 +5371,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeaveRankMatching(), b);
             switch (num)
             {
@@ -5383,14 +5383,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeaveRankMatching(), b);
         return a;
     }
 
     private static void Write(message.ReqLeavGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLeavGuild))
+        if (a.GetType() != typeof(message.ReqLeavGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLeavGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5400,7 +5400,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqLeavGuild(), b);
             switch (num)
             {
@@ -5409,14 +5409,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqLeavGuild(), b);
         return a;
     }
 
     private static void Write(message.ReqLogin a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqLogin))
+        if (a.GetType() != typeof(message.ReqLogin))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqLogin), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -5447,7 +5447,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqStartBattle(), b);
             switch (num)
             {
@@ -5470,14 +5470,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqStartBattle(), b);
         return a;
     }
 
     private static void Write(message.ReqStartLiveBroadcasting a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqStartLiveBroadcasting))
+        if (a.GetType() != typeof(message.ReqStartLiveBroadcasting))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqStartLiveBroadcasting), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5487,7 +5487,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqStartLiveBroadcasting(), b);
             switch (num)
             {
@@ -5496,14 +5496,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqStartLiveBroadcasting(), b);
         return a;
     }
 
     private static void Write(message.ReqStartSingleBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqStartSingleBattle))
+        if (a.GetType() != typeof(message.ReqStartSingleBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqStartSingleBattle), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5513,7 +5513,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqStartSingleBattle(), b);
             switch (num)
             {
@@ -5522,14 +5522,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqStartSingleBattle(), b);
         return a;
     }
 
     private static void Write(message.ReqStartTimeReward a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqStartTimeReward))
+        if (a.GetType() != typeof(message.ReqStartTimeReward))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqStartTimeReward), a.GetType());
         int num1 = a.index;
         if (num1 != 0)
@@ -5545,7 +5545,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqStartTimeReward(), b);
             switch (num)
             {
@@ -5557,14 +5557,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqStartTimeReward(), b);
         return a;
     }
 
     private static void Write(message.ReqSubScriptionRestore a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqSubScriptionRestore))
+        if (a.GetType() != typeof(message.ReqSubScriptionRestore))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqSubScriptionRestore), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5574,7 +5574,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqSubScriptionRestore(), b);
             switch (num)
             {
@@ -5583,14 +5583,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqSubScriptionRestore(), b);
         return a;
     }
 
     private static void Write(message.ReqTakeMissionReward a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqTakeMissionReward))
+        if (a.GetType() != typeof(message.ReqTakeMissionReward))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqTakeMissionReward), a.GetType());
         structure.Mission num1 = a.mission;
         if (num1 != null)
@@ -5609,7 +5609,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqTakeMissionReward(), b);
             switch (num)
             {
@@ -5623,14 +5623,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqTakeMissionReward(), b);
         return a;
     }
 
     private static void Write(message.ReqTerminateRankMatching a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqTerminateRankMatching))
+        if (a.GetType() != typeof(message.ReqTerminateRankMatching))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqTerminateRankMatching), a.GetType());
         structure.ArenaType num1 = a.arenaType;
         if (num1 != structure.ArenaType.ARENA_TYPE_RANK)
@@ -5646,7 +5646,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqTerminateRankMatching(), b);
             switch (num)
             {
@@ -5658,14 +5658,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqTerminateRankMatching(), b);
         return a;
     }
 
     private static void Write(message.ReqTransferAccount a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqTransferAccount))
+        if (a.GetType() != typeof(message.ReqTransferAccount))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqTransferAccount), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5675,7 +5675,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqTransferAccount(), b);
             switch (num)
             {
@@ -5684,14 +5684,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqTransferAccount(), b);
         return a;
     }
 
     private static void Write(message.ReqTransferAccountFirst a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqTransferAccountFirst))
+        if (a.GetType() != typeof(message.ReqTransferAccountFirst))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqTransferAccountFirst), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5701,7 +5701,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqTransferAccountFirst(), b);
             switch (num)
             {
@@ -5710,14 +5710,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqTransferAccountFirst(), b);
         return a;
     }
 
     private static void Write(message.ReqTransferCodeIssue a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqTransferCodeIssue))
+        if (a.GetType() != typeof(message.ReqTransferCodeIssue))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqTransferCodeIssue), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5727,7 +5727,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqTransferCodeIssue(), b);
             switch (num)
             {
@@ -5736,14 +5736,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqTransferCodeIssue(), b);
         return a;
     }
 
     private static void Write(message.ReqTweet a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqTweet))
+        if (a.GetType() != typeof(message.ReqTweet))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqTweet), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5753,7 +5753,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqTweet(), b);
             switch (num)
             {
@@ -5762,14 +5762,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqTweet(), b);
         return a;
     }
 
     private static void Write(message.ReqUpdateProfile a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqUpdateProfile))
+        if (a.GetType() != typeof(message.ReqUpdateProfile))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqUpdateProfile), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5779,7 +5779,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqUpdateProfile(), b);
             switch (num)
             {
@@ -5788,14 +5788,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqUpdateProfile(), b);
         return a;
     }
 
     private static void Write(message.ReqUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ReqUser))
+        if (a.GetType() != typeof(message.ReqUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ReqUser), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -5811,7 +5811,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ReqUser(), b);
             switch (num)
             {
@@ -5823,14 +5823,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ReqUser(), b);
         return a;
     }
 
     private static void Write(message.ResAuth a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResAuth))
+        if (a.GetType() != typeof(message.ResAuth))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResAuth), a.GetType());
         bool num1 = a.isRegisterd;
         if (num1)
@@ -5894,7 +5894,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResAuth(), b);
             switch (num)
             {
@@ -5930,14 +5930,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResAuth(), b);
         return a;
     }
 
     private static void Write(message.ResBadReputationTweetUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResBadReputationTweetUser))
+        if (a.GetType() != typeof(message.ResBadReputationTweetUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResBadReputationTweetUser), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5947,7 +5947,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResBadReputationTweetUser(), b);
             switch (num)
             {
@@ -5956,14 +5956,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResBadReputationTweetUser(), b);
         return a;
     }
 
     private static void Write(message.ResBlock a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResBlock))
+        if (a.GetType() != typeof(message.ResBlock))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResBlock), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5973,7 +5973,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResBlock(), b);
             switch (num)
             {
@@ -5982,14 +5982,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResBlock(), b);
         return a;
     }
 
     private static void Write(message.ResBuyPrimeByBitMoney a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResBuyPrimeByBitMoney))
+        if (a.GetType() != typeof(message.ResBuyPrimeByBitMoney))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResBuyPrimeByBitMoney), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5999,7 +5999,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResBuyPrimeByBitMoney(), b);
             switch (num)
             {
@@ -6008,14 +6008,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResBuyPrimeByBitMoney(), b);
         return a;
     }
 
     private static void Write(message.ResCancelJoinGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCancelJoinGuild))
+        if (a.GetType() != typeof(message.ResCancelJoinGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCancelJoinGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6025,7 +6025,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCancelJoinGuild(), b);
             switch (num)
             {
@@ -6034,14 +6034,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCancelJoinGuild(), b);
         return a;
     }
 
     private static void Write(message.ResChangeCustomUserState a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResChangeCustomUserState))
+        if (a.GetType() != typeof(message.ResChangeCustomUserState))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResChangeCustomUserState), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6051,7 +6051,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResChangeCustomUserState(), b);
             switch (num)
             {
@@ -6060,14 +6060,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResChangeCustomUserState(), b);
         return a;
     }
 
     private static void Write(message.ResChangeFavoriteFollow a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResChangeFavoriteFollow))
+        if (a.GetType() != typeof(message.ResChangeFavoriteFollow))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResChangeFavoriteFollow), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6077,7 +6077,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResChangeFavoriteFollow(), b);
             switch (num)
             {
@@ -6086,14 +6086,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResChangeFavoriteFollow(), b);
         return a;
     }
 
     private static void Write(message.ResChangeFriendCode a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResChangeFriendCode))
+        if (a.GetType() != typeof(message.ResChangeFriendCode))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResChangeFriendCode), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6103,7 +6103,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResChangeFriendCode(), b);
             switch (num)
             {
@@ -6112,14 +6112,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResChangeFriendCode(), b);
         return a;
     }
 
     private static void Write(message.ResChangeRandomMission a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResChangeRandomMission))
+        if (a.GetType() != typeof(message.ResChangeRandomMission))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResChangeRandomMission), a.GetType());
         long num1 = a.oldMissionSeq;
         if (num1 != 0L)
@@ -6144,7 +6144,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResChangeRandomMission(), b);
             switch (num)
             {
@@ -6161,14 +6161,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResChangeRandomMission(), b);
         return a;
     }
 
     private static void Write(message.ResChangeSaveDataConnectStatus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResChangeSaveDataConnectStatus))
+        if (a.GetType() != typeof(message.ResChangeSaveDataConnectStatus))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResChangeSaveDataConnectStatus), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6178,7 +6178,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResChangeSaveDataConnectStatus(), b);
             switch (num)
             {
@@ -6187,14 +6187,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResChangeSaveDataConnectStatus(), b);
         return a;
     }
 
     private static void Write(message.ResChargeItem a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResChargeItem))
+        if (a.GetType() != typeof(message.ResChargeItem))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResChargeItem), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6204,7 +6204,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResChargeItem(), b);
             switch (num)
             {
@@ -6213,14 +6213,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResChargeItem(), b);
         return a;
     }
 
     private static void Write(message.ResCheckCompetitionPassword a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCheckCompetitionPassword))
+        if (a.GetType() != typeof(message.ResCheckCompetitionPassword))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCheckCompetitionPassword), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6230,7 +6230,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCheckCompetitionPassword(), b);
             switch (num)
             {
@@ -6239,14 +6239,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCheckCompetitionPassword(), b);
         return a;
     }
 
     private static void Write(message.ResCheckLimitedPurchase a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCheckLimitedPurchase))
+        if (a.GetType() != typeof(message.ResCheckLimitedPurchase))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCheckLimitedPurchase), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6256,7 +6256,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCheckLimitedPurchase(), b);
             switch (num)
             {
@@ -6265,14 +6265,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCheckLimitedPurchase(), b);
         return a;
     }
 
     private static void Write(message.ResCheckPrime a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCheckPrime))
+        if (a.GetType() != typeof(message.ResCheckPrime))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCheckPrime), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6282,7 +6282,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCheckPrime(), b);
             switch (num)
             {
@@ -6291,14 +6291,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCheckPrime(), b);
         return a;
     }
 
     private static void Write(message.ResCloseGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCloseGuild))
+        if (a.GetType() != typeof(message.ResCloseGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCloseGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6308,7 +6308,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCloseGuild(), b);
             switch (num)
             {
@@ -6317,14 +6317,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCloseGuild(), b);
         return a;
     }
 
     private static void Write(message.ResCreateArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCreateArenaRoom))
+        if (a.GetType() != typeof(message.ResCreateArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCreateArenaRoom), a.GetType());
         if (a.ngList != null)
             foreach (common.BattleRegulation.RegulationType item in a.ngList)
@@ -6341,7 +6341,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCreateArenaRoom(), b);
             switch (num)
             {
@@ -6361,14 +6361,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCreateArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ResCreateCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCreateCompetition))
+        if (a.GetType() != typeof(message.ResCreateCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCreateCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6378,7 +6378,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCreateCompetition(), b);
             switch (num)
             {
@@ -6387,14 +6387,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCreateCompetition(), b);
         return a;
     }
 
     private static void Write(message.ResCreateCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCreateCustomRoom))
+        if (a.GetType() != typeof(message.ResCreateCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCreateCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6404,7 +6404,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCreateCustomRoom(), b);
             switch (num)
             {
@@ -6413,14 +6413,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCreateCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ResCreateCustomRoomAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCreateCustomRoomAsAudience))
+        if (a.GetType() != typeof(message.ResCreateCustomRoomAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCreateCustomRoomAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6430,7 +6430,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCreateCustomRoomAsAudience(), b);
             switch (num)
             {
@@ -6439,14 +6439,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCreateCustomRoomAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ResCreateGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCreateGuild))
+        if (a.GetType() != typeof(message.ResCreateGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCreateGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6456,7 +6456,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCreateGuild(), b);
             switch (num)
             {
@@ -6465,14 +6465,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCreateGuild(), b);
         return a;
     }
 
     private static void Write(message.ResCreateUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResCreateUser))
+        if (a.GetType() != typeof(message.ResCreateUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResCreateUser), a.GetType());
         string num1 = a.ticket;
         if (num1 != null && num1 != "")
@@ -6494,7 +6494,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResCreateUser(), b);
             switch (num)
             {
@@ -6509,14 +6509,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResCreateUser(), b);
         return a;
     }
 
     private static void Write(message.ResDeleteArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResDeleteArenaRoom))
+        if (a.GetType() != typeof(message.ResDeleteArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResDeleteArenaRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6526,7 +6526,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResDeleteArenaRoom(), b);
             switch (num)
             {
@@ -6535,14 +6535,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResDeleteArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ResDeleteCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResDeleteCustomRoom))
+        if (a.GetType() != typeof(message.ResDeleteCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResDeleteCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6552,7 +6552,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResDeleteCustomRoom(), b);
             switch (num)
             {
@@ -6561,14 +6561,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResDeleteCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ResDissolveCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResDissolveCompetition))
+        if (a.GetType() != typeof(message.ResDissolveCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResDissolveCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6578,7 +6578,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResDissolveCompetition(), b);
             switch (num)
             {
@@ -6587,14 +6587,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResDissolveCompetition(), b);
         return a;
     }
 
     private static void Write(message.ResEditCompetitionComment a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResEditCompetitionComment))
+        if (a.GetType() != typeof(message.ResEditCompetitionComment))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResEditCompetitionComment), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6604,7 +6604,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResEditCompetitionComment(), b);
             switch (num)
             {
@@ -6613,14 +6613,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResEditCompetitionComment(), b);
         return a;
     }
 
     private static void Write(message.ResEditGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResEditGuild))
+        if (a.GetType() != typeof(message.ResEditGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResEditGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6630,7 +6630,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResEditGuild(), b);
             switch (num)
             {
@@ -6639,14 +6639,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResEditGuild(), b);
         return a;
     }
 
     private static void Write(message.ResEntryCompeBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResEntryCompeBattle))
+        if (a.GetType() != typeof(message.ResEntryCompeBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResEntryCompeBattle), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6656,7 +6656,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResEntryCompeBattle(), b);
             switch (num)
             {
@@ -6665,14 +6665,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResEntryCompeBattle(), b);
         return a;
     }
 
     private static void Write(message.ResEntryCompeBattleAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResEntryCompeBattleAsAudience))
+        if (a.GetType() != typeof(message.ResEntryCompeBattleAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResEntryCompeBattleAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6682,7 +6682,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResEntryCompeBattleAsAudience(), b);
             switch (num)
             {
@@ -6691,14 +6691,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResEntryCompeBattleAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ResFinishArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResFinishArenaRoom))
+        if (a.GetType() != typeof(message.ResFinishArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResFinishArenaRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6708,7 +6708,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResFinishArenaRoom(), b);
             switch (num)
             {
@@ -6717,14 +6717,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResFinishArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ResFinishBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResFinishBattle))
+        if (a.GetType() != typeof(message.ResFinishBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResFinishBattle), a.GetType());
         structure.User num1 = a.user;
         if (num1 != null)
@@ -6801,7 +6801,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetBattleRanking(), b);
             switch (num)
             {
@@ -6815,14 +6815,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetBattleRanking(), b);
         return a;
     }
 
     private static void Write(message.ResGetBattleRankingList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetBattleRankingList))
+        if (a.GetType() != typeof(message.ResGetBattleRankingList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBattleRankingList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6832,7 +6832,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetBattleRankingList(), b);
             switch (num)
             {
@@ -6841,14 +6841,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetBattleRankingList(), b);
         return a;
     }
 
     private static void Write(message.ResGetBattleScore a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetBattleScore))
+        if (a.GetType() != typeof(message.ResGetBattleScore))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBattleScore), a.GetType());
         if (a.battleScores != null)
             foreach (common.BattleScore item in a.battleScores)
@@ -6875,7 +6875,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetBattleScore(), b);
             switch (num)
             {
@@ -6894,14 +6894,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetBattleScore(), b);
         return a;
     }
 
     private static void Write(message.ResGetBattleScoreTotal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetBattleScoreTotal))
+        if (a.GetType() != typeof(message.ResGetBattleScoreTotal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBattleScoreTotal), a.GetType());
         if (a.battleScoreTotals != null)
             foreach (structure.BattleScoreTotal item in a.battleScoreTotals)
@@ -6928,7 +6928,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetBattleScoreTotal(), b);
             switch (num)
             {
@@ -6947,14 +6947,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetBattleScoreTotal(), b);
         return a;
     }
 
     private static void Write(message.ResGetBlockedIdList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetBlockedIdList))
+        if (a.GetType() != typeof(message.ResGetBlockedIdList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBlockedIdList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6964,7 +6964,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetBlockedIdList(), b);
             switch (num)
             {
@@ -6973,14 +6973,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetBlockedIdList(), b);
         return a;
     }
 
     private static void Write(message.ResGetBlockIdList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetBlockIdList))
+        if (a.GetType() != typeof(message.ResGetBlockIdList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBlockIdList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -6990,7 +6990,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetBlockIdList(), b);
             switch (num)
             {
@@ -6999,14 +6999,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetBlockIdList(), b);
         return a;
     }
 
     private static void Write(message.ResGetBlockList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetBlockList))
+        if (a.GetType() != typeof(message.ResGetBlockList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetBlockList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7016,7 +7016,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetBlockList(), b);
             switch (num)
             {
@@ -7025,14 +7025,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetBlockList(), b);
         return a;
     }
 
     private static void Write(message.ResGetCardGachaList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetCardGachaList))
+        if (a.GetType() != typeof(message.ResGetCardGachaList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCardGachaList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7042,7 +7042,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetCardGachaList(), b);
             switch (num)
             {
@@ -7051,14 +7051,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetCardGachaList(), b);
         return a;
     }
 
     private static void Write(message.ResGetCardList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetCardList))
+        if (a.GetType() != typeof(message.ResGetCardList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCardList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7068,7 +7068,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetCardList(), b);
             switch (num)
             {
@@ -7077,14 +7077,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetCardList(), b);
         return a;
     }
 
     private static void Write(message.ResGetCompeBattleAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetCompeBattleAudience))
+        if (a.GetType() != typeof(message.ResGetCompeBattleAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompeBattleAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7094,7 +7094,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetCompeBattleAudience(), b);
             switch (num)
             {
@@ -7103,14 +7103,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetCompeBattleAudience(), b);
         return a;
     }
 
     private static void Write(message.ResGetCompetitionInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetCompetitionInfo))
+        if (a.GetType() != typeof(message.ResGetCompetitionInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompetitionInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7120,7 +7120,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetCompetitionInfo(), b);
             switch (num)
             {
@@ -7129,14 +7129,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetCompetitionInfo(), b);
         return a;
     }
 
     private static void Write(message.ResGetCompetitionList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetCompetitionList))
+        if (a.GetType() != typeof(message.ResGetCompetitionList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompetitionList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7146,7 +7146,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetCompetitionList(), b);
             switch (num)
             {
@@ -7155,14 +7155,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetCompetitionList(), b);
         return a;
     }
 
     private static void Write(message.ResGetCompetitionResult a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetCompetitionResult))
+        if (a.GetType() != typeof(message.ResGetCompetitionResult))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetCompetitionResult), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7172,7 +7172,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetCompetitionResult(), b);
             switch (num)
             {
@@ -7181,14 +7181,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetCompetitionResult(), b);
         return a;
     }
 
     private static void Write(message.ResGetDeckList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetDeckList))
+        if (a.GetType() != typeof(message.ResGetDeckList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetDeckList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7198,7 +7198,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetDeckList(), b);
             switch (num)
             {
@@ -7207,14 +7207,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetDeckList(), b);
         return a;
     }
 
     private static void Write(message.ResGetFollowerIdList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetFollowerIdList))
+        if (a.GetType() != typeof(message.ResGetFollowerIdList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetFollowerIdList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7224,7 +7224,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetFollowerIdList(), b);
             switch (num)
             {
@@ -7233,14 +7233,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetFollowerIdList(), b);
         return a;
     }
 
     private static void Write(message.ResGetFollowerList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetFollowerList))
+        if (a.GetType() != typeof(message.ResGetFollowerList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetFollowerList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7250,7 +7250,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetFollowerList(), b);
             switch (num)
             {
@@ -7259,14 +7259,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetFollowerList(), b);
         return a;
     }
 
     private static void Write(message.ResGetFollowList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetFollowList))
+        if (a.GetType() != typeof(message.ResGetFollowList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetFollowList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7276,7 +7276,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetFollowList(), b);
             switch (num)
             {
@@ -7285,14 +7285,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetFollowList(), b);
         return a;
     }
 
     private static void Write(message.ResGetFriendBattleRankingList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetFriendBattleRankingList))
+        if (a.GetType() != typeof(message.ResGetFriendBattleRankingList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetFriendBattleRankingList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7302,7 +7302,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetFriendBattleRankingList(), b);
             switch (num)
             {
@@ -7311,14 +7311,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetFriendBattleRankingList(), b);
         return a;
     }
 
     private static void Write(message.ResGetFriendDeck a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetFriendDeck))
+        if (a.GetType() != typeof(message.ResGetFriendDeck))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetFriendDeck), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7328,7 +7328,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetFriendDeck(), b);
             switch (num)
             {
@@ -7337,14 +7337,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetFriendDeck(), b);
         return a;
     }
 
     private static void Write(message.ResGetGuildInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetGuildInfo))
+        if (a.GetType() != typeof(message.ResGetGuildInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetGuildInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7354,7 +7354,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetGuildInfo(), b);
             switch (num)
             {
@@ -7363,14 +7363,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetGuildInfo(), b);
         return a;
     }
 
     private static void Write(message.ResGetGuildJoinRequest a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetGuildJoinRequest))
+        if (a.GetType() != typeof(message.ResGetGuildJoinRequest))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetGuildJoinRequest), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7380,7 +7380,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetGuildJoinRequest(), b);
             switch (num)
             {
@@ -7389,14 +7389,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetGuildJoinRequest(), b);
         return a;
     }
 
     private static void Write(message.ResGetGuildList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetGuildList))
+        if (a.GetType() != typeof(message.ResGetGuildList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetGuildList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7406,7 +7406,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetGuildList(), b);
             switch (num)
             {
@@ -7415,14 +7415,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetGuildList(), b);
         return a;
     }
 
     private static void Write(message.ResGetGuildTweet a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetGuildTweet))
+        if (a.GetType() != typeof(message.ResGetGuildTweet))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetGuildTweet), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7432,7 +7432,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetGuildTweet(), b);
             switch (num)
             {
@@ -7441,14 +7441,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetGuildTweet(), b);
         return a;
     }
 
     private static void Write(message.ResGetHeroGachaList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetHeroGachaList))
+        if (a.GetType() != typeof(message.ResGetHeroGachaList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetHeroGachaList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7458,7 +7458,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetHeroGachaList(), b);
             switch (num)
             {
@@ -7467,14 +7467,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetHeroGachaList(), b);
         return a;
     }
 
     private static void Write(message.ResGetHeroList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetHeroList))
+        if (a.GetType() != typeof(message.ResGetHeroList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetHeroList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7484,7 +7484,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetHeroList(), b);
             switch (num)
             {
@@ -7493,14 +7493,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetHeroList(), b);
         return a;
     }
 
     private static void Write(message.ResGetHeroMedal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetHeroMedal))
+        if (a.GetType() != typeof(message.ResGetHeroMedal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetHeroMedal), a.GetType());
         if (a.heroMedalList != null)
             foreach (structure.HeroMedalInfo item in a.heroMedalList)
@@ -7519,7 +7519,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetHeroMedal(), b);
             switch (num)
             {
@@ -7533,14 +7533,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetHeroMedal(), b);
         return a;
     }
 
     private static void Write(message.ResGetHighlight a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetHighlight))
+        if (a.GetType() != typeof(message.ResGetHighlight))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetHighlight), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7550,7 +7550,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetHighlight(), b);
             switch (num)
             {
@@ -7559,14 +7559,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetHighlight(), b);
         return a;
     }
 
     private static void Write(message.ResGetHighlight.InfomationJson a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetHighlight.InfomationJson))
+        if (a.GetType() != typeof(message.ResGetHighlight.InfomationJson))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetHighlight.InfomationJson), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7576,7 +7576,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetHighlight.InfomationJson(), b);
             switch (num)
             {
@@ -7585,14 +7585,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetHighlight.InfomationJson(), b);
         return a;
     }
 
     private static void Write(message.ResGetHighlight.LoginPopupInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetHighlight.LoginPopupInfo))
+        if (a.GetType() != typeof(message.ResGetHighlight.LoginPopupInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetHighlight.LoginPopupInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7602,7 +7602,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetHighlight.LoginPopupInfo(), b);
             switch (num)
             {
@@ -7611,14 +7611,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetHighlight.LoginPopupInfo(), b);
         return a;
     }
 
     private static void Write(message.ResGetHighlight.PenaltyState a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetHighlight.PenaltyState))
+        if (a.GetType() != typeof(message.ResGetHighlight.PenaltyState))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetHighlight.PenaltyState), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7628,7 +7628,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetHighlight.PenaltyState(), b);
             switch (num)
             {
@@ -7637,14 +7637,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetHighlight.PenaltyState(), b);
         return a;
     }
 
     private static void Write(message.ResGetHighlight.RewardLoginSerial a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetHighlight.RewardLoginSerial))
+        if (a.GetType() != typeof(message.ResGetHighlight.RewardLoginSerial))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetHighlight.RewardLoginSerial), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7654,7 +7654,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetHighlight.RewardLoginSerial(), b);
             switch (num)
             {
@@ -7663,14 +7663,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetHighlight.RewardLoginSerial(), b);
         return a;
     }
 
     private static void Write(message.ResGetIcon a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetIcon))
+        if (a.GetType() != typeof(message.ResGetIcon))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetIcon), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7680,7 +7680,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetIcon(), b);
             switch (num)
             {
@@ -7689,14 +7689,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetIcon(), b);
         return a;
     }
 
     private static void Write(message.ResGetJoinCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetJoinCompetition))
+        if (a.GetType() != typeof(message.ResGetJoinCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetJoinCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7706,7 +7706,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetJoinCompetition(), b);
             switch (num)
             {
@@ -7715,14 +7715,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetJoinCompetition(), b);
         return a;
     }
 
     private static void Write(message.ResGetMissionList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetMissionList))
+        if (a.GetType() != typeof(message.ResGetMissionList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetMissionList), a.GetType());
         if (a.mission != null)
             foreach (structure.Mission item in a.mission)
@@ -7753,7 +7753,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetMissionList(), b);
             switch (num)
             {
@@ -7773,14 +7773,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetMissionList(), b);
         return a;
     }
 
     private static void Write(message.ResGetPhrase a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetPhrase))
+        if (a.GetType() != typeof(message.ResGetPhrase))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetPhrase), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7790,7 +7790,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetPhrase(), b);
             switch (num)
             {
@@ -7799,14 +7799,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetPhrase(), b);
         return a;
     }
 
     private static void Write(message.ResGetPhraseList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetPhraseList))
+        if (a.GetType() != typeof(message.ResGetPhraseList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetPhraseList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7816,7 +7816,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetPhraseList(), b);
             switch (num)
             {
@@ -7825,14 +7825,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetPhraseList(), b);
         return a;
     }
 
     private static void Write(message.ResGetPushOptionInfoList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetPushOptionInfoList))
+        if (a.GetType() != typeof(message.ResGetPushOptionInfoList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetPushOptionInfoList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7842,7 +7842,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetPushOptionInfoList(), b);
             switch (num)
             {
@@ -7851,14 +7851,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetPushOptionInfoList(), b);
         return a;
     }
 
     private static void Write(message.ResGetRecommendGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetRecommendGuild))
+        if (a.GetType() != typeof(message.ResGetRecommendGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetRecommendGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7868,7 +7868,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetRecommendGuild(), b);
             switch (num)
             {
@@ -7877,14 +7877,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetRecommendGuild(), b);
         return a;
     }
 
     private static void Write(message.ResGetRecommendUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetRecommendUser))
+        if (a.GetType() != typeof(message.ResGetRecommendUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetRecommendUser), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7894,7 +7894,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetRecommendUser(), b);
             switch (num)
             {
@@ -7903,14 +7903,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetRecommendUser(), b);
         return a;
     }
 
     private static void Write(message.ResGetRecommendUser.RecommendUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetRecommendUser.RecommendUser))
+        if (a.GetType() != typeof(message.ResGetRecommendUser.RecommendUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetRecommendUser.RecommendUser), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -7920,7 +7920,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetRecommendUser.RecommendUser(), b);
             switch (num)
             {
@@ -7929,14 +7929,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetRecommendUser.RecommendUser(), b);
         return a;
     }
 
     private static void Write(message.ResGetReplay a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetReplay))
+        if (a.GetType() != typeof(message.ResGetReplay))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetReplay), a.GetType());
         if (a.featuredRankReplays != null)
             foreach (structure.BattleReplayInfo item in a.featuredRankReplays)
@@ -7967,7 +7967,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ResGetTimeReward a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetTimeReward))
+        if (a.GetType() != typeof(message.ResGetTimeReward))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetTimeReward), a.GetType());
         if (a.timeReward != null)
             foreach (structure.TimeReward item in a.timeReward)
@@ -7986,7 +7986,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetTimeReward(), b);
             switch (num)
             {
@@ -8000,14 +8000,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetTimeReward(), b);
         return a;
     }
 
     private static void Write(message.ResGetTutorial a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetTutorial))
+        if (a.GetType() != typeof(message.ResGetTutorial))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetTutorial), a.GetType());
         if (a.tutorialId != null)
             foreach (int item in a.tutorialId)
@@ -8024,7 +8024,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetTutorial(), b);
             switch (num)
             {
@@ -8044,14 +8044,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetTutorial(), b);
         return a;
     }
 
     private static void Write(message.ResGetTweet a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetTweet))
+        if (a.GetType() != typeof(message.ResGetTweet))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetTweet), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8061,7 +8061,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetTweet(), b);
             switch (num)
             {
@@ -8070,14 +8070,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetTweet(), b);
         return a;
     }
 
     private static void Write(message.ResGetUserMedal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGetUserMedal))
+        if (a.GetType() != typeof(message.ResGetUserMedal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetUserMedal), a.GetType());
         if (a.userMedalList != null)
             foreach (structure.UserMedalInfo item in a.userMedalList)
@@ -8096,7 +8096,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGetUserMedal(), b);
             switch (num)
             {
@@ -8110,14 +8110,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGetUserMedal(), b);
         return a;
     }
 
     private static void Write(message.ResGuildJoinRequestApprove a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGuildJoinRequestApprove))
+        if (a.GetType() != typeof(message.ResGuildJoinRequestApprove))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildJoinRequestApprove), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8127,7 +8127,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGuildJoinRequestApprove(), b);
             switch (num)
             {
@@ -8136,14 +8136,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGuildJoinRequestApprove(), b);
         return a;
     }
 
     private static void Write(message.ResGuildJoinRequestCancel a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGuildJoinRequestCancel))
+        if (a.GetType() != typeof(message.ResGuildJoinRequestCancel))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildJoinRequestCancel), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8153,7 +8153,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGuildJoinRequestCancel(), b);
             switch (num)
             {
@@ -8162,14 +8162,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGuildJoinRequestCancel(), b);
         return a;
     }
 
     private static void Write(message.ResGuildMasterMigration a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGuildMasterMigration))
+        if (a.GetType() != typeof(message.ResGuildMasterMigration))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildMasterMigration), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8179,7 +8179,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGuildMasterMigration(), b);
             switch (num)
             {
@@ -8188,14 +8188,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGuildMasterMigration(), b);
         return a;
     }
 
     private static void Write(message.ResGuildTweet a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResGuildTweet))
+        if (a.GetType() != typeof(message.ResGuildTweet))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGuildTweet), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8205,7 +8205,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResGuildTweet(), b);
             switch (num)
             {
@@ -8214,14 +8214,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResGuildTweet(), b);
         return a;
     }
 
     private static void Write(message.ResHeartbeat a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResHeartbeat))
+        if (a.GetType() != typeof(message.ResHeartbeat))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResHeartbeat), a.GetType());
         int num1 = a.seqNo;
         if (num1 != 0)
@@ -8237,7 +8237,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResHeartbeat(), b);
             switch (num)
             {
@@ -8249,14 +8249,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResHeartbeat(), b);
         return a;
     }
 
     private static void Write(message.ResInsertCompeComment a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResInsertCompeComment))
+        if (a.GetType() != typeof(message.ResInsertCompeComment))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInsertCompeComment), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8266,7 +8266,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResInsertCompeComment(), b);
             switch (num)
             {
@@ -8275,14 +8275,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResInsertCompeComment(), b);
         return a;
     }
 
     private static void Write(message.ResInviteArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResInviteArenaRoom))
+        if (a.GetType() != typeof(message.ResInviteArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteArenaRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8292,7 +8292,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResInviteArenaRoom(), b);
             switch (num)
             {
@@ -8301,14 +8301,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResInviteArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ResInviteArenaRoomGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResInviteArenaRoomGuild))
+        if (a.GetType() != typeof(message.ResInviteArenaRoomGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteArenaRoomGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8318,7 +8318,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResInviteArenaRoomGuild(), b);
             switch (num)
             {
@@ -8327,14 +8327,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResInviteArenaRoomGuild(), b);
         return a;
     }
 
     private static void Write(message.ResInviteCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResInviteCustomRoom))
+        if (a.GetType() != typeof(message.ResInviteCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8344,7 +8344,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResInviteCustomRoom(), b);
             switch (num)
             {
@@ -8353,14 +8353,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResInviteCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ResInviteCustomRoomGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResInviteCustomRoomGuild))
+        if (a.GetType() != typeof(message.ResInviteCustomRoomGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResInviteCustomRoomGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8370,7 +8370,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResInviteCustomRoomGuild(), b);
             switch (num)
             {
@@ -8379,14 +8379,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResInviteCustomRoomGuild(), b);
         return a;
     }
 
     private static void Write(message.ResJoinArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResJoinArenaRoom))
+        if (a.GetType() != typeof(message.ResJoinArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinArenaRoom), a.GetType());
         int num1 = a.arenaId;
         if (num1 != 0)
@@ -8409,7 +8409,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResJoinArenaRoom(), b);
             switch (num)
             {
@@ -8432,14 +8432,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResJoinArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ResJoinCancelCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResJoinCancelCompetition))
+        if (a.GetType() != typeof(message.ResJoinCancelCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinCancelCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8449,7 +8449,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResJoinCancelCompetition(), b);
             switch (num)
             {
@@ -8458,14 +8458,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResJoinCancelCompetition(), b);
         return a;
     }
 
     private static void Write(message.ResJoinCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResJoinCompetition))
+        if (a.GetType() != typeof(message.ResJoinCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8475,7 +8475,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResJoinCompetition(), b);
             switch (num)
             {
@@ -8484,14 +8484,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResJoinCompetition(), b);
         return a;
     }
 
     private static void Write(message.ResJoinCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResJoinCustomRoom))
+        if (a.GetType() != typeof(message.ResJoinCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8501,7 +8501,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResJoinCustomRoom(), b);
             switch (num)
             {
@@ -8510,14 +8510,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResJoinCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ResJoinCustomRoomAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResJoinCustomRoomAsAudience))
+        if (a.GetType() != typeof(message.ResJoinCustomRoomAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinCustomRoomAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8527,7 +8527,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResJoinCustomRoomAsAudience(), b);
             switch (num)
             {
@@ -8536,14 +8536,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResJoinCustomRoomAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ResJoinGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResJoinGuild))
+        if (a.GetType() != typeof(message.ResJoinGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8553,7 +8553,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResJoinGuild(), b);
             switch (num)
             {
@@ -8562,14 +8562,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResJoinGuild(), b);
         return a;
     }
 
     private static void Write(message.ResJoinRankMatching a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResJoinRankMatching))
+        if (a.GetType() != typeof(message.ResJoinRankMatching))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResJoinRankMatching), a.GetType());
         if (a.ngList != null)
             foreach (common.BattleRegulation.RegulationType item in a.ngList)
@@ -8586,7 +8586,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResJoinRankMatching(), b);
             switch (num)
             {
@@ -8606,14 +8606,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResJoinRankMatching(), b);
         return a;
     }
 
     private static void Write(message.ResLeavCompetitionRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResLeavCompetitionRoom))
+        if (a.GetType() != typeof(message.ResLeavCompetitionRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeavCompetitionRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8623,7 +8623,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResLeavCompetitionRoom(), b);
             switch (num)
             {
@@ -8632,14 +8632,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResLeavCompetitionRoom(), b);
         return a;
     }
 
     private static void Write(message.ResLeaveArenaRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResLeaveArenaRoom))
+        if (a.GetType() != typeof(message.ResLeaveArenaRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveArenaRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8649,7 +8649,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResLeaveArenaRoom(), b);
             switch (num)
             {
@@ -8658,14 +8658,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResLeaveArenaRoom(), b);
         return a;
     }
 
     private static void Write(message.ResLeaveCompeBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResLeaveCompeBattle))
+        if (a.GetType() != typeof(message.ResLeaveCompeBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveCompeBattle), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8675,7 +8675,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResLeaveCompeBattle(), b);
             switch (num)
             {
@@ -8684,14 +8684,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResLeaveCompeBattle(), b);
         return a;
     }
 
     private static void Write(message.ResLeaveCompetitionRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResLeaveCompetitionRoom))
+        if (a.GetType() != typeof(message.ResLeaveCompetitionRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveCompetitionRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8701,7 +8701,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResLeaveCompetitionRoom(), b);
             switch (num)
             {
@@ -8710,14 +8710,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResLeaveCompetitionRoom(), b);
         return a;
     }
 
     private static void Write(message.ResLeaveCustomRoom a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResLeaveCustomRoom))
+        if (a.GetType() != typeof(message.ResLeaveCustomRoom))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveCustomRoom), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8727,7 +8727,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResLeaveCustomRoom(), b);
             switch (num)
             {
@@ -8736,14 +8736,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResLeaveCustomRoom(), b);
         return a;
     }
 
     private static void Write(message.ResLeaveCustomRoomAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResLeaveCustomRoomAsAudience))
+        if (a.GetType() != typeof(message.ResLeaveCustomRoomAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveCustomRoomAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8753,7 +8753,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResLeaveCustomRoomAsAudience(), b);
             switch (num)
             {
@@ -8762,14 +8762,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResLeaveCustomRoomAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ResLeaveEntryCompeBattleAsAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResLeaveEntryCompeBattleAsAudience))
+        if (a.GetType() != typeof(message.ResLeaveEntryCompeBattleAsAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveEntryCompeBattleAsAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8779,7 +8779,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResLeaveEntryCompeBattleAsAudience(), b);
             switch (num)
             {
@@ -8788,14 +8788,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResLeaveEntryCompeBattleAsAudience(), b);
         return a;
     }
 
     private static void Write(message.ResLeaveGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResLeaveGuild))
+        if (a.GetType() != typeof(message.ResLeaveGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResLeaveGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -8805,7 +8805,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResLeaveGuild(), b);
             switch (num)
             {
@@ -8814,7 +8814,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResLeaveGuild(), b);
         return a;
     }
@@ -8825,7 +8825,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResPlayCardGacha(), b);
             switch (num)
             {
@@ -8917,7 +8917,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResPlayCardGacha(), b);
         return a;
     }
@@ -8944,7 +8944,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(message.ResPlayHeroGacha a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResPlayHeroGacha))
+        if (a.GetType() != typeof(message.ResPlayHeroGacha))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResPlayHeroGacha), a.GetType());
         if (a.forEffect != null)
             foreach (structure.HeroInfo item in a.forEffect)
@@ -9031,7 +9031,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResPlayHeroGacha(), b);
             switch (num)
             {
@@ -9099,14 +9099,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResPlayHeroGacha(), b);
         return a;
     }
 
     private static void Write(message.ResPrepareBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResPrepareBattle))
+        if (a.GetType() != typeof(message.ResPrepareBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResPrepareBattle), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9116,7 +9116,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResPrepareBattle(), b);
             switch (num)
             {
@@ -9125,14 +9125,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResPrepareBattle(), b);
         return a;
     }
 
     private static void Write(message.ResRecordResourceStatus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResRecordResourceStatus))
+        if (a.GetType() != typeof(message.ResRecordResourceStatus))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRecordResourceStatus), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9142,7 +9142,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResRecordResourceStatus(), b);
             switch (num)
             {
@@ -9151,14 +9151,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResRecordResourceStatus(), b);
         return a;
     }
 
     private static void Write(message.ResRegistHonor a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResRegistHonor))
+        if (a.GetType() != typeof(message.ResRegistHonor))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRegistHonor), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9168,7 +9168,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResRegistHonor(), b);
             switch (num)
             {
@@ -9177,14 +9177,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResRegistHonor(), b);
         return a;
     }
 
     private static void Write(message.ResReinforceCard a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResReinforceCard))
+        if (a.GetType() != typeof(message.ResReinforceCard))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResReinforceCard), a.GetType());
         structure.CardInfo num1 = a.cardInfo;
         if (num1 != null)
@@ -9209,7 +9209,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResReinforceCard(), b);
             switch (num)
             {
@@ -9226,14 +9226,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResReinforceCard(), b);
         return a;
     }
 
     private static void Write(message.ResRemoveBlock a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResRemoveBlock))
+        if (a.GetType() != typeof(message.ResRemoveBlock))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRemoveBlock), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9243,7 +9243,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResRemoveBlock(), b);
             switch (num)
             {
@@ -9252,14 +9252,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResRemoveBlock(), b);
         return a;
     }
 
     private static void Write(message.ResRemoveFollow a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResRemoveFollow))
+        if (a.GetType() != typeof(message.ResRemoveFollow))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRemoveFollow), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9269,7 +9269,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResRemoveFollow(), b);
             switch (num)
             {
@@ -9278,14 +9278,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResRemoveFollow(), b);
         return a;
     }
 
     private static void Write(message.ResReserveLoginReward a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResReserveLoginReward))
+        if (a.GetType() != typeof(message.ResReserveLoginReward))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResReserveLoginReward), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9295,7 +9295,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResReserveLoginReward(), b);
             switch (num)
             {
@@ -9304,14 +9304,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResReserveLoginReward(), b);
         return a;
     }
 
     private static void Write(message.ResRestoreSubscription a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResRestoreSubscription))
+        if (a.GetType() != typeof(message.ResRestoreSubscription))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResRestoreSubscription), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9321,7 +9321,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResRestoreSubscription(), b);
             switch (num)
             {
@@ -9330,14 +9330,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResRestoreSubscription(), b);
         return a;
     }
 
     private static void Write(message.ResSearchCompetition a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSearchCompetition))
+        if (a.GetType() != typeof(message.ResSearchCompetition))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSearchCompetition), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9347,7 +9347,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSearchCompetition(), b);
             switch (num)
             {
@@ -9356,14 +9356,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSearchCompetition(), b);
         return a;
     }
 
     private static void Write(message.ResSearchGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSearchGuild))
+        if (a.GetType() != typeof(message.ResSearchGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSearchGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9373,7 +9373,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSearchGuild(), b);
             switch (num)
             {
@@ -9382,14 +9382,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSearchGuild(), b);
         return a;
     }
 
     private static void Write(message.ResSearchUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSearchUser))
+        if (a.GetType() != typeof(message.ResSearchUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSearchUser), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9399,7 +9399,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSearchUser(), b);
             switch (num)
             {
@@ -9408,14 +9408,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSearchUser(), b);
         return a;
     }
 
     private static void Write(message.ResSendChat a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSendChat))
+        if (a.GetType() != typeof(message.ResSendChat))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSendChat), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9425,7 +9425,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSendChat(), b);
             switch (num)
             {
@@ -9434,14 +9434,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSendChat(), b);
         return a;
     }
 
     private static void Write(message.ResSendErrorReport a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSendErrorReport))
+        if (a.GetType() != typeof(message.ResSendErrorReport))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSendErrorReport), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9451,7 +9451,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSendErrorReport(), b);
             switch (num)
             {
@@ -9460,14 +9460,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSendErrorReport(), b);
         return a;
     }
 
     private static void Write(message.ResSendPacketArrivalTimeReport a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSendPacketArrivalTimeReport))
+        if (a.GetType() != typeof(message.ResSendPacketArrivalTimeReport))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSendPacketArrivalTimeReport), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9477,7 +9477,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSendPacketArrivalTimeReport(), b);
             switch (num)
             {
@@ -9486,14 +9486,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSendPacketArrivalTimeReport(), b);
         return a;
     }
 
     private static void Write(message.ResSetDeckList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSetDeckList))
+        if (a.GetType() != typeof(message.ResSetDeckList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSetDeckList), a.GetType());
         if (a.deck != null)
             foreach (structure.DeckInfo item in a.deck)
@@ -9512,7 +9512,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSetDeckList(), b);
             switch (num)
             {
@@ -9526,14 +9526,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSetDeckList(), b);
         return a;
     }
 
     private static void Write(message.ResSetGuildUserMessage a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSetGuildUserMessage))
+        if (a.GetType() != typeof(message.ResSetGuildUserMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSetGuildUserMessage), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9543,7 +9543,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSetGuildUserMessage(), b);
             switch (num)
             {
@@ -9552,14 +9552,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSetGuildUserMessage(), b);
         return a;
     }
 
     private static void Write(message.ResSetHeroList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSetHeroList))
+        if (a.GetType() != typeof(message.ResSetHeroList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSetHeroList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9569,7 +9569,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSetHeroList(), b);
             switch (num)
             {
@@ -9578,14 +9578,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSetHeroList(), b);
         return a;
     }
 
     private static void Write(message.ResSetHeroMedal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSetHeroMedal))
+        if (a.GetType() != typeof(message.ResSetHeroMedal))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSetHeroMedal), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9595,7 +9595,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSetHeroMedal(), b);
             switch (num)
             {
@@ -9604,14 +9604,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSetHeroMedal(), b);
         return a;
     }
 
     private static void Write(message.ResSetMainGuild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSetMainGuild))
+        if (a.GetType() != typeof(message.ResSetMainGuild))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSetMainGuild), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9621,7 +9621,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSetMainGuild(), b);
             switch (num)
             {
@@ -9630,14 +9630,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSetMainGuild(), b);
         return a;
     }
 
     private static void Write(message.ResSetPushOptionInfoList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSetPushOptionInfoList))
+        if (a.GetType() != typeof(message.ResSetPushOptionInfoList))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSetPushOptionInfoList), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9647,7 +9647,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSetPushOptionInfoList(), b);
             switch (num)
             {
@@ -9656,14 +9656,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSetPushOptionInfoList(), b);
         return a;
     }
 
     private static void Write(message.ResSetReviewFlg a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSetReviewFlg))
+        if (a.GetType() != typeof(message.ResSetReviewFlg))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSetReviewFlg), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9673,7 +9673,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSetReviewFlg(), b);
             switch (num)
             {
@@ -9682,14 +9682,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSetReviewFlg(), b);
         return a;
     }
 
     private static void Write(message.ResSetTutorial a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSetTutorial))
+        if (a.GetType() != typeof(message.ResSetTutorial))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSetTutorial), a.GetType());
         if (a.tutorialId != null)
             foreach (int item in a.tutorialId)
@@ -9706,7 +9706,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSetTutorial(), b);
             switch (num)
             {
@@ -9726,14 +9726,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSetTutorial(), b);
         return a;
     }
 
     private static void Write(message.ResStartBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResStartBattle))
+        if (a.GetType() != typeof(message.ResStartBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResStartBattle), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9743,7 +9743,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResStartBattle(), b);
             switch (num)
             {
@@ -9752,14 +9752,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResStartBattle(), b);
         return a;
     }
 
     private static void Write(message.ResStartLiveBroadcasting a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResStartLiveBroadcasting))
+        if (a.GetType() != typeof(message.ResStartLiveBroadcasting))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResStartLiveBroadcasting), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9769,7 +9769,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResStartLiveBroadcasting(), b);
             switch (num)
             {
@@ -9778,14 +9778,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResStartLiveBroadcasting(), b);
         return a;
     }
 
     private static void Write(message.ResStartSingleBattle a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResStartSingleBattle))
+        if (a.GetType() != typeof(message.ResStartSingleBattle))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResStartSingleBattle), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9795,7 +9795,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResStartSingleBattle(), b);
             switch (num)
             {
@@ -9804,14 +9804,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResStartSingleBattle(), b);
         return a;
     }
 
     private static void Write(message.ResStartTimeReward a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResStartTimeReward))
+        if (a.GetType() != typeof(message.ResStartTimeReward))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResStartTimeReward), a.GetType());
         structure.TimeReward num1 = a.timeReward;
         if (num1 != null)
@@ -9830,7 +9830,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResStartTimeReward(), b);
             switch (num)
             {
@@ -9844,14 +9844,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResStartTimeReward(), b);
         return a;
     }
 
     private static void Write(message.ResSubScriptionRestore a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResSubScriptionRestore))
+        if (a.GetType() != typeof(message.ResSubScriptionRestore))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResSubScriptionRestore), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9861,7 +9861,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResSubScriptionRestore(), b);
             switch (num)
             {
@@ -9870,14 +9870,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResSubScriptionRestore(), b);
         return a;
     }
 
     private static void Write(message.ResTakeMissionReward a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResTakeMissionReward))
+        if (a.GetType() != typeof(message.ResTakeMissionReward))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResTakeMissionReward), a.GetType());
         if (a.mission != null)
             foreach (structure.Mission item in a.mission)
@@ -9912,7 +9912,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResTakeMissionReward(), b);
             switch (num)
             {
@@ -9936,14 +9936,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResTakeMissionReward(), b);
         return a;
     }
 
     private static void Write(message.ResTerminateRankMatching a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResTerminateRankMatching))
+        if (a.GetType() != typeof(message.ResTerminateRankMatching))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResTerminateRankMatching), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9953,7 +9953,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResTerminateRankMatching(), b);
             switch (num)
             {
@@ -9962,14 +9962,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResTerminateRankMatching(), b);
         return a;
     }
 
     private static void Write(message.ResTransferAccount a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResTransferAccount))
+        if (a.GetType() != typeof(message.ResTransferAccount))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResTransferAccount), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -9979,7 +9979,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResTransferAccount(), b);
             switch (num)
             {
@@ -9988,14 +9988,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResTransferAccount(), b);
         return a;
     }
 
     private static void Write(message.ResTransferAccountFirst a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResTransferAccountFirst))
+        if (a.GetType() != typeof(message.ResTransferAccountFirst))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResTransferAccountFirst), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -10005,7 +10005,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResTransferAccountFirst(), b);
             switch (num)
             {
@@ -10014,14 +10014,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResTransferAccountFirst(), b);
         return a;
     }
 
     private static void Write(message.ResTransferCodeIssue a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResTransferCodeIssue))
+        if (a.GetType() != typeof(message.ResTransferCodeIssue))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResTransferCodeIssue), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -10031,7 +10031,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResTransferCodeIssue(), b);
             switch (num)
             {
@@ -10040,14 +10040,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResTransferCodeIssue(), b);
         return a;
     }
 
     private static void Write(message.ResTweet a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResTweet))
+        if (a.GetType() != typeof(message.ResTweet))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResTweet), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -10057,7 +10057,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResTweet(), b);
             switch (num)
             {
@@ -10066,14 +10066,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResTweet(), b);
         return a;
     }
 
     private static void Write(message.ResUpdateProfile a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResUpdateProfile))
+        if (a.GetType() != typeof(message.ResUpdateProfile))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResUpdateProfile), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -10083,7 +10083,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResUpdateProfile(), b);
             switch (num)
             {
@@ -10092,14 +10092,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResUpdateProfile(), b);
         return a;
     }
 
     private static void Write(message.ResUser a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(message.ResUser))
+        if (a.GetType() != typeof(message.ResUser))
             TypeModel.ThrowUnexpectedSubtype(typeof(message.ResUser), a.GetType());
         structure.User num1 = a.user;
         if (num1 != null)
@@ -10118,7 +10118,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new message.ResUser(), b);
             switch (num)
             {
@@ -10132,7 +10132,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new message.ResUser(), b);
         return a;
     }

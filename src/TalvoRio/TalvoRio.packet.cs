@@ -5,7 +5,7 @@ public sealed partial class TalvoRio : TypeModel
 {
     private static void Write(packet.GamePacket a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(packet.GamePacket))
+        if (a.GetType() != typeof(packet.GamePacket))
             TypeModel.ThrowUnexpectedSubtype(typeof(packet.GamePacket), a.GetType());
         packet.Session num1 = a.session;
         if (num1 != null)
@@ -32,7 +32,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new packet.GamePacket(), b);
             switch (num)
             {
@@ -51,14 +51,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new packet.GamePacket(), b);
         return a;
     }
 
     private static void Write(packet.Result a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(packet.Result))
+        if (a.GetType() != typeof(packet.Result))
             TypeModel.ThrowUnexpectedSubtype(typeof(packet.Result), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -68,7 +68,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new packet.Result(), b);
             switch (num)
             {
@@ -77,14 +77,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new packet.Result(), b);
         return a;
     }
 
     private static void Write(packet.Rpc a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(packet.Rpc))
+        if (a.GetType() != typeof(packet.Rpc))
             TypeModel.ThrowUnexpectedSubtype(typeof(packet.Rpc), a.GetType());
         message.ReqLogin num1 = a.reqLogin;
         if (num1 != null)
@@ -2919,7 +2919,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new packet.Rpc(), b);
             switch (num)
             {
@@ -4693,14 +4693,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new packet.Rpc(), b);
         return a;
     }
 
     private static void Write(packet.Session a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(packet.Session))
+        if (a.GetType() != typeof(packet.Session))
             TypeModel.ThrowUnexpectedSubtype(typeof(packet.Session), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4710,7 +4710,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new packet.Session(), b);
             switch (num)
             {
@@ -4719,7 +4719,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new packet.Session(), b);
         return a;
     }

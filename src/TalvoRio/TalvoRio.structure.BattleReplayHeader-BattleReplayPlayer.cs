@@ -167,7 +167,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		
 		private static void Write(structure.BattleReplayInfo instance, ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)instance.GetType() != (object)typeof(structure.BattleReplayInfo))
+			if (instance.GetType() != typeof(structure.BattleReplayInfo))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayInfo), instance.GetType());
 			System.String val1 = instance.battleId;
 			if (val1 != null && val1 != "")
@@ -409,7 +409,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 
 		private static void Write(structure.BattleReplayPlayer instance, ProtoBuf.ProtoWriter dest)
 		{
-			if ((object)instance.GetType() != (object)typeof(structure.BattleReplayPlayer))
+			if (instance.GetType() != typeof(structure.BattleReplayPlayer))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayPlayer), instance.GetType());
 			System.Int32 val1 = instance.userId;
 			if (val1 != (int) 0)

@@ -7,7 +7,7 @@ public sealed partial class TalvoRio : TypeModel
 {
     private static void Write(CardInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(CardInfo))
+        if (a.GetType() != typeof(CardInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CardInfo), a.GetType());
         }
@@ -52,45 +52,45 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new CardInfo(), b);
                     a.cardId = b.ReadInt32();
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new CardInfo(), b);
                     a.exp = b.ReadInt32();
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new CardInfo(), b);
                     a.count = b.ReadInt32();
                     break;
                 case 4:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new CardInfo(), b);
                     a.limitBreak = b.ReadInt32();
                     break;
                 case 5:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new CardInfo(), b);
                     a.acquisitionDate = b.ReadInt32();
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new CardInfo(), b);
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new CardInfo(), b);
         return a;
     }
 
     private static void Write(DeckInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(DeckInfo))
+        if (a.GetType() != typeof(DeckInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DeckInfo), a.GetType());
         }
@@ -147,55 +147,55 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new DeckInfo(), b);
                     a.index = b.ReadInt32();
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new DeckInfo(), b);
                     a.isLock = b.ReadBoolean();
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new DeckInfo(), b);
                     a.iconNo = b.ReadInt32();
                     break;
                 case 11:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new DeckInfo(), b);
                     a.card1 = b.ReadInt32();
                     break;
                 case 12:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new DeckInfo(), b);
                     a.card2 = b.ReadInt32();
                     break;
                 case 13:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new DeckInfo(), b);
                     a.card3 = b.ReadInt32();
                     break;
                 case 14:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new DeckInfo(), b);
                     a.card4 = b.ReadInt32();
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new DeckInfo(), b);
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new DeckInfo(), b);
         return a;
     }
 
     private static void Write(EagleStatus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(EagleStatus))
+        if (a.GetType() != typeof(EagleStatus))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EagleStatus), a.GetType());
         }
@@ -263,12 +263,12 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EagleStatus(), b);
                     a.id = b.ReadInt32();
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EagleStatus(), b);
                     Position position1 = a.position;
                     token = ProtoReader.StartSubItem(b);
@@ -282,12 +282,12 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EagleStatus(), b);
                     a.rotationY = b.ReadSingle();
                     break;
                 case 4:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EagleStatus(), b);
                     Target target1 = a.target;
                     token = ProtoReader.StartSubItem(b);
@@ -301,7 +301,7 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 5:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EagleStatus(), b);
                     Position skillPosition1 = a.specialSkillPosition;
                     token = ProtoReader.StartSubItem(b);
@@ -315,7 +315,7 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 6:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EagleStatus(), b);
                     Target skillTarget1 = a.specialSkillTarget;
                     token = ProtoReader.StartSubItem(b);
@@ -329,7 +329,7 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 7:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EagleStatus(), b);
                     Target targetAsOfSpecialSkill1 = a.targetAsOfSpecialSkill;
                     token = ProtoReader.StartSubItem(b);
@@ -343,20 +343,20 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EagleStatus(), b);
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new EagleStatus(), b);
         return a;
     }
 
     private static void Write(ErrorReport a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(ErrorReport))
+        if (a.GetType() != typeof(ErrorReport))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ErrorReport), a.GetType());
         }
@@ -420,7 +420,7 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new ErrorReport(), b);
                     text = b.ReadString();
                     if (text != null)
@@ -430,7 +430,7 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new ErrorReport(), b);
                     text = b.ReadString();
                     if (text != null)
@@ -440,32 +440,32 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new ErrorReport(), b);
                     a.monoHeapSize = b.ReadInt64();
                     break;
                 case 4:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new ErrorReport(), b);
                     a.monoUsedSize = b.ReadInt64();
                     break;
                 case 5:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new ErrorReport(), b);
                     a.totalAllocatedMemory = b.ReadInt64();
                     break;
                 case 6:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new ErrorReport(), b);
                     a.totalReservedMemory = b.ReadInt64();
                     break;
                 case 7:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new ErrorReport(), b);
                     a.date = b.ReadInt64();
                     break;
                 case 8:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new ErrorReport(), b);
                     text = b.ReadString();
                     if (text != null)
@@ -475,20 +475,20 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new ErrorReport(), b);
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new ErrorReport(), b);
         return a;
     }
 
     private static void Write(EventLog a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(EventLog))
+        if (a.GetType() != typeof(EventLog))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EventLog), a.GetType());
         }
@@ -549,12 +549,12 @@ public sealed partial class TalvoRio : TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EventLog(), b);
                     a.id = b.ReadInt64();
                     break;
                 case 2:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EventLog(), b);
                     int num1 = b.ReadInt32();
                     EventLog.Type type2;
@@ -578,17 +578,17 @@ public sealed partial class TalvoRio : TypeModel
                     a.type = type3;
                     break;
                 case 3:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EventLog(), b);
                     a.userId = b.ReadInt32();
                     break;
                 case 4:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EventLog(), b);
                     a.timeMilliseconds = b.ReadInt64();
                     break;
                 case 10:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EventLog(), b);
                     BattleEvent battleEvent1 = a.battleEvent;
                     SubItemToken token = ProtoReader.StartSubItem(b);
@@ -602,13 +602,13 @@ public sealed partial class TalvoRio : TypeModel
                     }
                     break;
                 default:
-                    if ((object)a == null)
+                    if (a == null)
                         ProtoReader.NoteObject(a = new EventLog(), b);
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new EventLog(), b);
         return a;
     }
@@ -658,7 +658,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(FriendDeckInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(FriendDeckInfo))
+        if (a.GetType() != typeof(FriendDeckInfo))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FriendDeckInfo), a.GetType());
         }

@@ -24,7 +24,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.AssetBundleCRCCache a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.AssetBundleCRCCache))
+        if (a.GetType() != typeof(structure.AssetBundleCRCCache))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCache), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -34,7 +34,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.AssetBundleCRCCache(), b);
             switch (num)
             {
@@ -43,14 +43,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.AssetBundleCRCCache(), b);
         return a;
     }
 
     private static void Write(structure.AssetBundleCRCCacheStorage a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.AssetBundleCRCCacheStorage))
+        if (a.GetType() != typeof(structure.AssetBundleCRCCacheStorage))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCacheStorage), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -60,7 +60,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.AssetBundleCRCCacheStorage(), b);
             switch (num)
             {
@@ -69,14 +69,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.AssetBundleCRCCacheStorage(), b);
         return a;
     }
 
     private static void Write(structure.AssetBundleMetadata a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.AssetBundleMetadata))
+        if (a.GetType() != typeof(structure.AssetBundleMetadata))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadata), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -86,7 +86,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.AssetBundleMetadata(), b);
             switch (num)
             {
@@ -95,14 +95,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.AssetBundleMetadata(), b);
         return a;
     }
 
     private static void Write(structure.AssetBundleMetadataStorage a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.AssetBundleMetadataStorage))
+        if (a.GetType() != typeof(structure.AssetBundleMetadataStorage))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadataStorage), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -112,7 +112,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.AssetBundleMetadataStorage(), b);
             switch (num)
             {
@@ -121,7 +121,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.AssetBundleMetadataStorage(), b);
         return a;
     }
@@ -145,7 +145,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.BattleAttackParam a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleAttackParam))
+        if (a.GetType() != typeof(structure.BattleAttackParam))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleAttackParam), a.GetType());
         structure.Target num1 = a.owner;
         if (num1 != null)
@@ -208,7 +208,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleAttackParam(), b);
             switch (num)
             {
@@ -253,14 +253,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleAttackParam(), b);
         return a;
     }
 
     private static void Write(structure.BattleBuffParam a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleBuffParam))
+        if (a.GetType() != typeof(structure.BattleBuffParam))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleBuffParam), a.GetType());
         int num1 = a.id;
         if (num1 != 0)
@@ -365,7 +365,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleBuffParam(), b);
             switch (num)
             {
@@ -423,7 +423,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleBuffParam(), b);
         return a;
     }
@@ -451,7 +451,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.BattleDeckInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleDeckInfo))
+        if (a.GetType() != typeof(structure.BattleDeckInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleDeckInfo), a.GetType());
         structure.CardInfo num1 = a.card1;
         if (num1 != null)
@@ -494,7 +494,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleDeckInfo(), b);
             switch (num)
             {
@@ -523,14 +523,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleDeckInfo(), b);
         return a;
     }
 
     private static void Write(structure.BattleEvent a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleEvent))
+        if (a.GetType() != typeof(structure.BattleEvent))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -540,7 +540,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleEvent(), b);
             switch (num)
             {
@@ -549,14 +549,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleEvent(), b);
         return a;
     }
 
     private static void Write(structure.BattleEvent.Header a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleEvent.Header))
+        if (a.GetType() != typeof(structure.BattleEvent.Header))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent.Header), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -566,7 +566,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleEvent.Header(), b);
             switch (num)
             {
@@ -575,14 +575,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleEvent.Header(), b);
         return a;
     }
 
     private static void Write(structure.BattleEvent.Type a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleEvent.Type))
+        if (a.GetType() != typeof(structure.BattleEvent.Type))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent.Type), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -592,7 +592,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleEvent.Type(), b);
             switch (num)
             {
@@ -601,14 +601,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleEvent.Type(), b);
         return a;
     }
 
     private static void Write(structure.BattleHeroInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleHeroInfo))
+        if (a.GetType() != typeof(structure.BattleHeroInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleHeroInfo), a.GetType());
         int num1 = a.heroId;
         if (num1 != 0)
@@ -637,7 +637,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleHeroInfo(), b);
             switch (num)
             {
@@ -663,14 +663,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleHeroInfo(), b);
         return a;
     }
 
     private static void Write(structure.BattlePlayerStatus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattlePlayerStatus))
+        if (a.GetType() != typeof(structure.BattlePlayerStatus))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattlePlayerStatus), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -680,7 +680,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattlePlayerStatus(), b);
             switch (num)
             {
@@ -689,7 +689,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattlePlayerStatus(), b);
         return a;
     }
@@ -727,7 +727,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.BattleReplayData a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleReplayData))
+        if (a.GetType() != typeof(structure.BattleReplayData))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayData), a.GetType());
         structure.BattleReplayHeader num1 = a.header;
         if (num1 != null)
@@ -752,7 +752,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleReplayData(), b);
             switch (num)
             {
@@ -769,14 +769,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleReplayData(), b);
         return a;
     }
 
     private static void Write(structure.BattleReplayDataList a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleReplayDataList))
+        if (a.GetType() != typeof(structure.BattleReplayDataList))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayDataList), a.GetType());
         if (a.list != null)
             foreach (structure.BattleReplayData item in a.list)
@@ -795,7 +795,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleReplayDataList(), b);
             switch (num)
             {
@@ -809,14 +809,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleReplayDataList(), b);
         return a;
     }
 
     private static void Write(structure.BattleReplayHeader a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleReplayHeader))
+        if (a.GetType() != typeof(structure.BattleReplayHeader))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayHeader), a.GetType());
         int num1 = a.timeDiff;
         if (num1 != 0)
@@ -875,7 +875,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleReplayPlayer(), b);
             switch (num)
             {
@@ -941,14 +941,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleReplayPlayer(), b);
         return a;
     }
 
     private static void Write(structure.BattleRoomAudience a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleRoomAudience))
+        if (a.GetType() != typeof(structure.BattleRoomAudience))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomAudience), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -958,7 +958,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleRoomAudience(), b);
             switch (num)
             {
@@ -967,14 +967,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleRoomAudience(), b);
         return a;
     }
 
     private static void Write(structure.BattleRoomPlayer a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleRoomPlayer))
+        if (a.GetType() != typeof(structure.BattleRoomPlayer))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomPlayer), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -984,7 +984,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleRoomPlayer(), b);
             switch (num)
             {
@@ -993,14 +993,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleRoomPlayer(), b);
         return a;
     }
 
     private static void Write(structure.BattleRoomStatus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleRoomStatus))
+        if (a.GetType() != typeof(structure.BattleRoomStatus))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomStatus), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -1010,7 +1010,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleRoomStatus(), b);
             switch (num)
             {
@@ -1019,14 +1019,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleRoomStatus(), b);
         return a;
     }
 
     private static void Write(structure.BattleRoomStatus.RoomStatus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleRoomStatus.RoomStatus))
+        if (a.GetType() != typeof(structure.BattleRoomStatus.RoomStatus))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomStatus.RoomStatus), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -1036,7 +1036,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleRoomStatus.RoomStatus(), b);
             switch (num)
             {
@@ -1045,14 +1045,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleRoomStatus.RoomStatus(), b);
         return a;
     }
 
     private static void Write(structure.BattleScoreInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleScoreInfo))
+        if (a.GetType() != typeof(structure.BattleScoreInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreInfo), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -1077,7 +1077,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleScoreInfo(), b);
             switch (num)
             {
@@ -1094,14 +1094,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleScoreInfo(), b);
         return a;
     }
 
     private static void Write(structure.BattleScoreSystem a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleScoreSystem))
+        if (a.GetType() != typeof(structure.BattleScoreSystem))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreSystem), a.GetType());
         int num1 = a.heroId;
         if (num1 != 0)
@@ -1243,7 +1243,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleScoreSystem(), b);
             switch (num)
             {
@@ -1318,14 +1318,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleScoreSystem(), b);
         return a;
     }
 
     private static void Write(structure.BattleScoreTotal a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleScoreTotal))
+        if (a.GetType() != typeof(structure.BattleScoreTotal))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreTotal), a.GetType());
         int num1 = a.heroId;
         if (num1 != 0)
@@ -1473,7 +1473,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleScoreTotal(), b);
             switch (num)
             {
@@ -1551,14 +1551,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleScoreTotal(), b);
         return a;
     }
 
     private static void Write(structure.BattleSkillParam a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleSkillParam))
+        if (a.GetType() != typeof(structure.BattleSkillParam))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParam), a.GetType());
         structure.BattleSkillParam.Type num1 = a.type;
         if (num1 != structure.BattleSkillParam.Type.None)
@@ -1586,7 +1586,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleSkillParam(), b);
             switch (num)
             {
@@ -1604,7 +1604,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleSkillParam(), b);
         return a;
     }
@@ -1633,7 +1633,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.BattleSkillParamParameter a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.BattleSkillParamParameter))
+        if (a.GetType() != typeof(structure.BattleSkillParamParameter))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParamParameter), a.GetType());
         int num1 = a.skillType;
         if (num1 != 0)
@@ -1673,7 +1673,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.BattleSkillParamParameter(), b);
             switch (num)
             {
@@ -1697,14 +1697,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.BattleSkillParamParameter(), b);
         return a;
     }
 
     private static void Write(structure.CardGacha a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.CardGacha))
+        if (a.GetType() != typeof(structure.CardGacha))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.CardGacha), a.GetType());
         int num1 = a.gachaId;
         if (num1 != 0)
@@ -1751,7 +1751,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.CardGacha(), b);
             switch (num)
             {
@@ -1786,14 +1786,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.CardGacha(), b);
         return a;
     }
 
     private static void Write(structure.Guild a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Guild))
+        if (a.GetType() != typeof(structure.Guild))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Guild), a.GetType());
         int num1 = a.guildId;
         if (num1 != 0)
@@ -1930,7 +1930,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Guild(), b);
             switch (num)
             {
@@ -2013,7 +2013,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Guild(), b);
         return a;
     }
@@ -2062,7 +2062,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.GuildTweetInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.GuildTweetInfo))
+        if (a.GetType() != typeof(structure.GuildTweetInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo), a.GetType());
         int num1 = a.guildId;
         if (num1 != 0)
@@ -2145,7 +2145,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.GuildTweetInfo(), b);
             switch (num)
             {
@@ -2193,14 +2193,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.GuildTweetInfo(), b);
         return a;
     }
 
     private static void Write(structure.GuildTweetInfo.GuildTweetReply a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.GuildTweetInfo.GuildTweetReply))
+        if (a.GetType() != typeof(structure.GuildTweetInfo.GuildTweetReply))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo.GuildTweetReply), a.GetType());
         int num1 = a.guildId;
         if (num1 != 0)
@@ -2264,7 +2264,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.GuildTweetInfo.GuildTweetReply(), b);
             switch (num)
             {
@@ -2300,14 +2300,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.GuildTweetInfo.GuildTweetReply(), b);
         return a;
     }
 
     private static void Write(structure.GuildUserJoinInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.GuildUserJoinInfo))
+        if (a.GetType() != typeof(structure.GuildUserJoinInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildUserJoinInfo), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -2335,7 +2335,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.GuildUserJoinInfo(), b);
             switch (num)
             {
@@ -2353,14 +2353,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.GuildUserJoinInfo(), b);
         return a;
     }
 
     private static void Write(structure.GuildUserMessage a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.GuildUserMessage))
+        if (a.GetType() != typeof(structure.GuildUserMessage))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildUserMessage), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -2382,7 +2382,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.GuildUserMessage(), b);
             switch (num)
             {
@@ -2397,7 +2397,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.GuildUserMessage(), b);
         return a;
     }
@@ -2421,7 +2421,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.HeroGacha a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.HeroGacha))
+        if (a.GetType() != typeof(structure.HeroGacha))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.HeroGacha), a.GetType());
         int num1 = a.gachaId;
         if (num1 != 0)
@@ -2462,7 +2462,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.HeroGacha(), b);
             switch (num)
             {
@@ -2494,14 +2494,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.HeroGacha(), b);
         return a;
     }
 
     private static void Write(structure.HeroInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.HeroInfo))
+        if (a.GetType() != typeof(structure.HeroInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.HeroInfo), a.GetType());
         int num1 = a.heroId;
         if (num1 != 0)
@@ -2544,7 +2544,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.HeroInfo(), b);
             switch (num)
             {
@@ -2586,14 +2586,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.HeroInfo(), b);
         return a;
     }
 
     private static void Write(structure.HeroMedalInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.HeroMedalInfo))
+        if (a.GetType() != typeof(structure.HeroMedalInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.HeroMedalInfo), a.GetType());
         int num1 = a.heroId;
         if (num1 != 0)
@@ -2633,7 +2633,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.HeroMedalInfo(), b);
             switch (num)
             {
@@ -2657,7 +2657,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.HeroMedalInfo(), b);
         return a;
     }
@@ -2685,7 +2685,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.LandInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.LandInfo))
+        if (a.GetType() != typeof(structure.LandInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.LandInfo), a.GetType());
         int num1 = a.landId;
         if (num1 != 0)
@@ -2749,7 +2749,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.LandInfo(), b);
             switch (num)
             {
@@ -2785,14 +2785,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.LandInfo(), b);
         return a;
     }
 
     private static void Write(structure.LimitedPurchase a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.LimitedPurchase))
+        if (a.GetType() != typeof(structure.LimitedPurchase))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.LimitedPurchase), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -2826,7 +2826,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.LimitedPurchase(), b);
             switch (num)
             {
@@ -2847,14 +2847,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.LimitedPurchase(), b);
         return a;
     }
 
     private static void Write(structure.LobbyRoomEventType a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.LobbyRoomEventType))
+        if (a.GetType() != typeof(structure.LobbyRoomEventType))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.LobbyRoomEventType), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2864,7 +2864,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.LobbyRoomEventType(), b);
             switch (num)
             {
@@ -2873,14 +2873,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.LobbyRoomEventType(), b);
         return a;
     }
 
     private static void Write(structure.MaintenanceData a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.MaintenanceData))
+        if (a.GetType() != typeof(structure.MaintenanceData))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.MaintenanceData), a.GetType());
         int num1 = a.maintenanceStartTime;
         if (num1 != 0)
@@ -2908,7 +2908,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.MaintenanceData(), b);
             switch (num)
             {
@@ -2926,14 +2926,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.MaintenanceData(), b);
         return a;
     }
 
     private static void Write(structure.MedalColorBonus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.MedalColorBonus))
+        if (a.GetType() != typeof(structure.MedalColorBonus))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.MedalColorBonus), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -2943,7 +2943,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.MedalColorBonus(), b);
             switch (num)
             {
@@ -2952,14 +2952,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.MedalColorBonus(), b);
         return a;
     }
 
     private static void Write(structure.Mission a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Mission))
+        if (a.GetType() != typeof(structure.Mission))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Mission), a.GetType());
         int num1 = a.targetId;
         if (num1 != 0)
@@ -3047,7 +3047,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Mission(), b);
             switch (num)
             {
@@ -3095,7 +3095,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Mission(), b);
         return a;
     }
@@ -3163,7 +3163,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.P2P a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.P2P))
+        if (a.GetType() != typeof(structure.P2P))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.P2P), a.GetType());
         long num1 = a.ip;
         if (num1 != 0L)
@@ -3185,7 +3185,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.P2P(), b);
             switch (num)
             {
@@ -3200,14 +3200,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.P2P(), b);
         return a;
     }
 
     private static void Write(structure.PacketArrivalTimeReport a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.PacketArrivalTimeReport))
+        if (a.GetType() != typeof(structure.PacketArrivalTimeReport))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.PacketArrivalTimeReport), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -3301,7 +3301,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.PacketArrivalTimeReport(), b);
             switch (num)
             {
@@ -3352,14 +3352,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.PacketArrivalTimeReport(), b);
         return a;
     }
 
     private static void Write(structure.Player a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Player))
+        if (a.GetType() != typeof(structure.Player))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Player), a.GetType());
         structure.User num1 = a.user;
         if (num1 != null)
@@ -3444,7 +3444,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Player(), b);
             switch (num)
             {
@@ -3494,14 +3494,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Player(), b);
         return a;
     }
 
     private static void Write(structure.PlayMode a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.PlayMode))
+        if (a.GetType() != typeof(structure.PlayMode))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.PlayMode), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3511,7 +3511,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.PlayMode(), b);
             switch (num)
             {
@@ -3520,14 +3520,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.PlayMode(), b);
         return a;
     }
 
     private static void Write(structure.Position a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Position))
+        if (a.GetType() != typeof(structure.Position))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Position), a.GetType());
         float num1 = a.x;
         if (num1 != 0f)
@@ -3555,7 +3555,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Position(), b);
             switch (num)
             {
@@ -3573,14 +3573,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Position(), b);
         return a;
     }
 
     private static void Write(structure.Profile a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Profile))
+        if (a.GetType() != typeof(structure.Profile))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Profile), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -3674,7 +3674,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Profile(), b);
             switch (num)
             {
@@ -3725,14 +3725,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Profile(), b);
         return a;
     }
 
     private static void Write(structure.RachelStatus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.RachelStatus))
+        if (a.GetType() != typeof(structure.RachelStatus))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.RachelStatus), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -3742,7 +3742,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.RachelStatus(), b);
             switch (num)
             {
@@ -3751,14 +3751,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.RachelStatus(), b);
         return a;
     }
 
     private static void Write(structure.RankingInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.RankingInfo))
+        if (a.GetType() != typeof(structure.RankingInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.RankingInfo), a.GetType());
         int num1 = a.ranking;
         if (num1 != 0)
@@ -3795,7 +3795,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.RankingInfo(), b);
             switch (num)
             {
@@ -3818,14 +3818,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.RankingInfo(), b);
         return a;
     }
 
     private static void Write(structure.RewardBox a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.RewardBox))
+        if (a.GetType() != typeof(structure.RewardBox))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardBox), a.GetType());
         long num1 = a.id;
         if (num1 != 0L)
@@ -3877,7 +3877,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.RewardBox(), b);
             switch (num)
             {
@@ -3907,14 +3907,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.RewardBox(), b);
         return a;
     }
 
     private static void Write(structure.RewardLogin a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.RewardLogin))
+        if (a.GetType() != typeof(structure.RewardLogin))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardLogin), a.GetType());
         int num1 = a.rewardLoginId;
         if (num1 != 0)
@@ -3942,7 +3942,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.RewardLogin(), b);
             switch (num)
             {
@@ -3960,14 +3960,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.RewardLogin(), b);
         return a;
     }
 
     private static void Write(structure.RewardLoginStraight a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.RewardLoginStraight))
+        if (a.GetType() != typeof(structure.RewardLoginStraight))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardLoginStraight), a.GetType());
         int num1 = a.rewardLoginStraightId;
         if (num1 != 0)
@@ -4013,7 +4013,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.RewardLoginStraight(), b);
             switch (num)
             {
@@ -4040,14 +4040,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.RewardLoginStraight(), b);
         return a;
     }
 
     private static void Write(structure.RewardOverwrite a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.RewardOverwrite))
+        if (a.GetType() != typeof(structure.RewardOverwrite))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardOverwrite), a.GetType());
         structure.User num1 = a.user;
         if (num1 != null)
@@ -4118,7 +4118,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.RewardOverwrite(), b);
             switch (num)
             {
@@ -4179,14 +4179,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.RewardOverwrite(), b);
         return a;
     }
 
     private static void Write(structure.Room a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Room))
+        if (a.GetType() != typeof(structure.Room))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Room), a.GetType());
         string num1 = a.roomId;
         if (num1 != null && num1 != "")
@@ -4208,7 +4208,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Room(), b);
             switch (num)
             {
@@ -4223,14 +4223,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Room(), b);
         return a;
     }
 
     private static void Write(structure.RoomChangeType a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.RoomChangeType))
+        if (a.GetType() != typeof(structure.RoomChangeType))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.RoomChangeType), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4240,7 +4240,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.RoomChangeType(), b);
             switch (num)
             {
@@ -4249,14 +4249,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.RoomChangeType(), b);
         return a;
     }
 
     private static void Write(structure.RoomInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.RoomInfo))
+        if (a.GetType() != typeof(structure.RoomInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.RoomInfo), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -4332,7 +4332,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.RoomInfo(), b);
             switch (num)
             {
@@ -4374,14 +4374,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.RoomInfo(), b);
         return a;
     }
 
     private static void Write(structure.Rotation a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Rotation))
+        if (a.GetType() != typeof(structure.Rotation))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Rotation), a.GetType());
         float num1 = a.x;
         if (num1 != 0f)
@@ -4415,7 +4415,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Rotation(), b);
             switch (num)
             {
@@ -4436,14 +4436,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Rotation(), b);
         return a;
     }
 
     private static void Write(structure.Server a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Server))
+        if (a.GetType() != typeof(structure.Server))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Server), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4453,7 +4453,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Server(), b);
             switch (num)
             {
@@ -4462,14 +4462,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Server(), b);
         return a;
     }
 
     private static void Write(structure.Server.Environment a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Server.Environment))
+        if (a.GetType() != typeof(structure.Server.Environment))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Server.Environment), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4479,7 +4479,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Server.Environment(), b);
             switch (num)
             {
@@ -4488,14 +4488,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Server.Environment(), b);
         return a;
     }
 
     private static void Write(structure.SingleBoard a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.SingleBoard))
+        if (a.GetType() != typeof(structure.SingleBoard))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.SingleBoard), a.GetType());
         int num1 = a.heroId;
         if (num1 != 0)
@@ -4520,7 +4520,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.SingleBoard(), b);
             switch (num)
             {
@@ -4537,14 +4537,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.SingleBoard(), b);
         return a;
     }
 
     private static void Write(structure.SingleChallenge a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.SingleChallenge))
+        if (a.GetType() != typeof(structure.SingleChallenge))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.SingleChallenge), a.GetType());
         int num1 = a.challengeNo;
         if (num1 != 0)
@@ -4572,7 +4572,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.SingleChallenge(), b);
             switch (num)
             {
@@ -4590,7 +4590,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.SingleChallenge(), b);
         return a;
     }
@@ -4616,7 +4616,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.Stick a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Stick))
+        if (a.GetType() != typeof(structure.Stick))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Stick), a.GetType());
         int num1 = a.id;
         if (num1 != 0)
@@ -4662,7 +4662,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Stick(), b);
             switch (num)
             {
@@ -4689,14 +4689,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Stick(), b);
         return a;
     }
 
     private static void Write(structure.SyncGame a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.SyncGame))
+        if (a.GetType() != typeof(structure.SyncGame))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncGame), a.GetType());
         bool num1 = a.isStarted;
         if (num1)
@@ -4736,7 +4736,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.SyncGame(), b);
             switch (num)
             {
@@ -4760,7 +4760,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.SyncGame(), b);
         return a;
     }
@@ -4787,7 +4787,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.SyncHeroBuffInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.SyncHeroBuffInfo))
+        if (a.GetType() != typeof(structure.SyncHeroBuffInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncHeroBuffInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4797,7 +4797,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.SyncHeroBuffInfo(), b);
             switch (num)
             {
@@ -4806,14 +4806,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.SyncHeroBuffInfo(), b);
         return a;
     }
 
     private static void Write(structure.SyncHeroInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.SyncHeroInfo))
+        if (a.GetType() != typeof(structure.SyncHeroInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncHeroInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4823,7 +4823,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.SyncHeroInfo(), b);
             switch (num)
             {
@@ -4832,14 +4832,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.SyncHeroInfo(), b);
         return a;
     }
 
     private static void Write(structure.SyncSkillObjInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.SyncSkillObjInfo))
+        if (a.GetType() != typeof(structure.SyncSkillObjInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncSkillObjInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4849,7 +4849,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.SyncSkillObjInfo(), b);
             switch (num)
             {
@@ -4858,14 +4858,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.SyncSkillObjInfo(), b);
         return a;
     }
 
     private static void Write(structure.Target a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.Target))
+        if (a.GetType() != typeof(structure.Target))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.Target), a.GetType());
         int num1 = a.type;
         if (num1 != 0)
@@ -4887,7 +4887,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.Target(), b);
             switch (num)
             {
@@ -4902,14 +4902,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.Target(), b);
         return a;
     }
 
     private static void Write(structure.TeslaCoilFieldInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.TeslaCoilFieldInfo))
+        if (a.GetType() != typeof(structure.TeslaCoilFieldInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.TeslaCoilFieldInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4919,7 +4919,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.TeslaCoilFieldInfo(), b);
             switch (num)
             {
@@ -4928,14 +4928,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.TeslaCoilFieldInfo(), b);
         return a;
     }
 
     private static void Write(structure.TeslaCoilInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.TeslaCoilInfo))
+        if (a.GetType() != typeof(structure.TeslaCoilInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.TeslaCoilInfo), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4945,7 +4945,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.TeslaCoilInfo(), b);
             switch (num)
             {
@@ -4954,14 +4954,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.TeslaCoilInfo(), b);
         return a;
     }
 
     private static void Write(structure.TeslaCoilSkillStatus a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.TeslaCoilSkillStatus))
+        if (a.GetType() != typeof(structure.TeslaCoilSkillStatus))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.TeslaCoilSkillStatus), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -4971,7 +4971,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.TeslaCoilSkillStatus(), b);
             switch (num)
             {
@@ -4980,14 +4980,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.TeslaCoilSkillStatus(), b);
         return a;
     }
 
     private static void Write(structure.TicketInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.TicketInfo))
+        if (a.GetType() != typeof(structure.TicketInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.TicketInfo), a.GetType());
         int num1 = a.id;
         if (num1 != 0)
@@ -5009,7 +5009,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.TicketInfo(), b);
             switch (num)
             {
@@ -5024,14 +5024,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.TicketInfo(), b);
         return a;
     }
 
     private static void Write(structure.TimeReward a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.TimeReward))
+        if (a.GetType() != typeof(structure.TimeReward))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.TimeReward), a.GetType());
         int num1 = a.index;
         if (num1 != 0)
@@ -5107,7 +5107,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.TimeReward(), b);
             switch (num)
             {
@@ -5149,7 +5149,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.TimeReward(), b);
         return a;
     }
@@ -5217,7 +5217,7 @@ public sealed partial class TalvoRio : TypeModel
 
     private static void Write(structure.TutorialId a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.TutorialId))
+        if (a.GetType() != typeof(structure.TutorialId))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.TutorialId), a.GetType());
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -5227,7 +5227,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.TutorialId(), b);
             switch (num)
             {
@@ -5236,14 +5236,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.TutorialId(), b);
         return a;
     }
 
     private static void Write(structure.TweetInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.TweetInfo))
+        if (a.GetType() != typeof(structure.TweetInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.TweetInfo), a.GetType());
         long num1 = a.id;
         if (num1 != 0L)
@@ -5310,7 +5310,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.TweetInfo(), b);
             switch (num)
             {
@@ -5356,14 +5356,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.TweetInfo(), b);
         return a;
     }
 
     private static void Write(structure.TweetInfo.Reply a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.TweetInfo.Reply))
+        if (a.GetType() != typeof(structure.TweetInfo.Reply))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.TweetInfo.Reply), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -5422,7 +5422,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.TweetInfo.Reply(), b);
             switch (num)
             {
@@ -5463,14 +5463,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.TweetInfo.Reply(), b);
         return a;
     }
 
     private static void Write(structure.User a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.User))
+        if (a.GetType() != typeof(structure.User))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.User), a.GetType());
         int num1 = a.userId;
         if (num1 != 0)
@@ -5755,7 +5755,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.User(), b);
             switch (num)
             {
@@ -5911,14 +5911,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.User(), b);
         return a;
     }
 
     private static void Write(structure.UserFollow a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.UserFollow))
+        if (a.GetType() != typeof(structure.UserFollow))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollow), a.GetType());
         structure.User num1 = a.user;
         if (num1 != null)
@@ -5949,7 +5949,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.UserFollow(), b);
             switch (num)
             {
@@ -5969,14 +5969,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.UserFollow(), b);
         return a;
     }
 
     private static void Write(structure.UserFollowProfile a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.UserFollowProfile))
+        if (a.GetType() != typeof(structure.UserFollowProfile))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollowProfile), a.GetType());
         structure.Profile num1 = a.profile;
         if (num1 != null)
@@ -6001,7 +6001,7 @@ public sealed partial class TalvoRio : TypeModel
         SubItemToken token;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.UserFollowProfile(), b);
             switch (num)
             {
@@ -6018,14 +6018,14 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.UserFollowProfile(), b);
         return a;
     }
 
     private static void Write(structure.UserMedalInfo a, ProtoWriter b)
     {
-        if ((object)a.GetType() != (object)typeof(structure.UserMedalInfo))
+        if (a.GetType() != typeof(structure.UserMedalInfo))
             TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserMedalInfo), a.GetType());
         int num1 = a.medalType;
         if (num1 != 0)
@@ -6047,7 +6047,7 @@ public sealed partial class TalvoRio : TypeModel
         int num;
         while ((num = b.ReadFieldHeader()) > 0)
         {
-            if ((object)a == null)
+            if (a == null)
                 ProtoReader.NoteObject(a = new structure.UserMedalInfo(), b);
             switch (num)
             {
@@ -6062,7 +6062,7 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        if ((object)a == null)
+        if (a == null)
             ProtoReader.NoteObject(a = new structure.UserMedalInfo(), b);
         return a;
     }
