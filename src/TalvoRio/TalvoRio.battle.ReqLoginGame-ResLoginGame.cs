@@ -54,17 +54,17 @@ public sealed partial class TalvoRio : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ReqPing), obj.GetType());
         }
-        int num = ((int)obj.index);
-        if (num != 0)
+        int index = obj.index;
+        if (index != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(index, writer);
         }
-        float num2 = ((float)obj.timer);
-        if (num2 != 0)
+        float timer = obj.timer;
+        if (timer != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
-            ProtoWriter.WriteSingle(num2, writer);
+            ProtoWriter.WriteSingle(timer, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -96,11 +96,11 @@ public sealed partial class TalvoRio : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ReqPlayerReturn), obj.GetType());
         }
-        int num = ((int)obj.userId);
-        if (num != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -150,11 +150,11 @@ public sealed partial class TalvoRio : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResAltPlayer), obj.GetType());
         }
-        int num = ((int)obj.userId);
-        if (num != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -204,11 +204,11 @@ public sealed partial class TalvoRio : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResCheckRoomAlive), obj.GetType());
         }
-        bool flag = obj.isAlive;
-        if (flag)
+        bool isAlive = obj.isAlive;
+        if (isAlive)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(isAlive, writer);
         }
         global::battle.ResCheckRoomAlive.RoomAliveStatus status = (global::battle.ResCheckRoomAlive.RoomAliveStatus)obj.status;
         if (status != (global::battle.ResCheckRoomAlive.RoomAliveStatus.ROOM_UNKNOWN))
@@ -447,11 +447,11 @@ public sealed partial class TalvoRio : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResJoinGameAudience), obj.GetType());
         }
-        int num = ((int)obj.result);
-        if (num != 0)
+        int result = obj.result;
+        if (result != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(result, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -479,11 +479,11 @@ public sealed partial class TalvoRio : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResLoginGame), obj.GetType());
         }
-        bool flag = obj.isSuccess;
-        if (flag)
+        bool isSuccess = obj.isSuccess;
+        if (isSuccess)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(flag, writer);
+            ProtoWriter.WriteBoolean(isSuccess, writer);
         }
         global::structure.GameRule rule = obj.rule;
         global::ProtoBuf.SubItemToken token;

@@ -3,761 +3,761 @@ using ProtoBuf.Meta;
 
 public sealed partial class TalvoRio : TypeModel
 {
-    private static void Write(battle.MltAction a, ProtoWriter b)
+    private static void Write(battle.MltAction obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltAction))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltAction), a.GetType());
-        structure.Target num1 = a.id;
-        if (num1 != null)
+        if (obj.GetType() != typeof(battle.MltAction))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltAction), obj.GetType());
+        structure.Target id = obj.id;
+        if (id != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(id, writer);
+            Write(id, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int num2 = a.actionId;
-        if (num2 != 0)
+        int actionId = obj.actionId;
+        if (actionId != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(actionId, writer);
         }
-        int num3 = a.subId;
-        if (num3 != 0)
+        int subId = obj.subId;
+        if (subId != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(subId, writer);
         }
-        structure.Position num4 = a.from;
-        if (num4 != null)
+        structure.Position from = obj.from;
+        if (from != null)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num4, b);
-            Write(num4, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(from, writer);
+            Write(from, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        structure.Position num5 = a.to;
-        if (num5 != null)
+        structure.Position to = obj.to;
+        if (to != null)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num5, b);
-            Write(num5, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(to, writer);
+            Write(to, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        float num6 = a.actionParam1;
-        if (num6 != 0f)
+        float actionParam1 = obj.actionParam1;
+        if (actionParam1 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(30, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num6, b);
+            ProtoWriter.WriteFieldHeader(30, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(actionParam1, writer);
         }
-        float num7 = a.actionParam2;
-        if (num7 != 0f)
+        float actionParam2 = obj.actionParam2;
+        if (actionParam2 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num7, b);
+            ProtoWriter.WriteFieldHeader(31, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(actionParam2, writer);
         }
-        float num8 = a.actionParam3;
-        if (num8 != 0f)
+        float actionParam3 = obj.actionParam3;
+        if (actionParam3 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(32, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num8, b);
+            ProtoWriter.WriteFieldHeader(32, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(actionParam3, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltAction Read(battle.MltAction a, ProtoReader b)
+    private static battle.MltAction Read(battle.MltAction obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltAction(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltAction(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.id = Read(a.id, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.id = Read(obj.id, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10:
-                    a.actionId = b.ReadInt32();
+                    obj.actionId = reader.ReadInt32();
                     break;
                 case 11:
-                    a.subId = b.ReadInt32();
+                    obj.subId = reader.ReadInt32();
                     break;
                 case 20:
-                    token = ProtoReader.StartSubItem(b);
-                    a.from = Read(a.from, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.from = Read(obj.from, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 21:
-                    token = ProtoReader.StartSubItem(b);
-                    a.to = Read(a.to, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.to = Read(obj.to, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 30:
-                    a.actionParam1 = b.ReadSingle();
+                    obj.actionParam1 = reader.ReadSingle();
                     break;
                 case 31:
-                    a.actionParam2 = b.ReadSingle();
+                    obj.actionParam2 = reader.ReadSingle();
                     break;
                 case 32:
-                    a.actionParam3 = b.ReadSingle();
+                    obj.actionParam3 = reader.ReadSingle();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltAction(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltAction(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltCaptureLand a, ProtoWriter b)
+    private static void Write(battle.MltCaptureLand obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltCaptureLand))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltCaptureLand), a.GetType());
-        int num1 = a.landId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(battle.MltCaptureLand))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltCaptureLand), obj.GetType());
+        int landId = obj.landId;
+        if (landId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(landId, writer);
         }
-        structure.Target num2 = a.from_id;
-        if (num2 != null)
+        structure.Target from_id = obj.from_id;
+        if (from_id != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(from_id, writer);
+            Write(from_id, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        if (a.entry != null)
-            foreach (structure.Target item in a.entry)
+        if (obj.entry != null)
+            foreach (structure.Target item in obj.entry)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltCaptureLand Read(battle.MltCaptureLand a, ProtoReader b)
+    private static battle.MltCaptureLand Read(battle.MltCaptureLand obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltCaptureLand(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltCaptureLand(), reader);
             switch (num)
             {
                 case 1:
-                    a.landId = b.ReadInt32();
+                    obj.landId = reader.ReadInt32();
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.from_id = Read(a.from_id, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.from_id = Read(obj.from_id, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 3:
-                    token = ProtoReader.StartSubItem(b);
-                    a.entry.Add(Read((structure.Target)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.entry.Add(Read((structure.Target)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltCaptureLand(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltCaptureLand(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltChat a, ProtoWriter b)
+    private static void Write(battle.MltChat obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltChat))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltChat), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(battle.MltChat))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltChat), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltChat Read(battle.MltChat a, ProtoReader b)
+    private static battle.MltChat Read(battle.MltChat obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltChat(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltChat(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltChat(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltChat(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltCheckArrivalTime a, ProtoWriter b)
+    private static void Write(battle.MltCheckArrivalTime obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltCheckArrivalTime))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltCheckArrivalTime), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(battle.MltCheckArrivalTime))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltCheckArrivalTime), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltCheckArrivalTime Read(battle.MltCheckArrivalTime a, ProtoReader b)
+    private static battle.MltCheckArrivalTime Read(battle.MltCheckArrivalTime obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltCheckArrivalTime(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltCheckArrivalTime(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltCheckArrivalTime(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltCheckArrivalTime(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltCreateSkillObject a, ProtoWriter b)
+    private static void Write(battle.MltCreateSkillObject obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltCreateSkillObject))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltCreateSkillObject), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(battle.MltCreateSkillObject))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltCreateSkillObject), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltCreateSkillObject Read(battle.MltCreateSkillObject a, ProtoReader b)
+    private static battle.MltCreateSkillObject Read(battle.MltCreateSkillObject obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltCreateSkillObject(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltCreateSkillObject(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltCreateSkillObject(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltCreateSkillObject(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltDamage a, ProtoWriter b)
+    private static void Write(battle.MltDamage obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltDamage))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltDamage), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(battle.MltDamage))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltDamage), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltDamage Read(battle.MltDamage a, ProtoReader b)
+    private static battle.MltDamage Read(battle.MltDamage obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltDamage(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltDamage(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltDamage(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltDamage(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltDead a, ProtoWriter b)
+    private static void Write(battle.MltDead obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltDead))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltDead), a.GetType());
-        int num1 = a.attackerId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(battle.MltDead))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltDead), obj.GetType());
+        int attackerId = obj.attackerId;
+        if (attackerId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(attackerId, writer);
         }
-        int num2 = a.reason;
-        if (num2 != 0)
+        int reason = obj.reason;
+        if (reason != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(reason, writer);
         }
-        battle.MltDamage num3 = a.damage;
-        if (num3 != null)
+        battle.MltDamage damage = obj.damage;
+        if (damage != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num3, b);
-            Write(num3, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(damage, writer);
+            Write(damage, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        structure.BattleEvent.Header num4 = a.battleEventHeader;
-        if (num4 != null)
+        structure.BattleEvent.Header battleEventHeader = obj.battleEventHeader;
+        if (battleEventHeader != null)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num4, b);
-            Write(num4, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(battleEventHeader, writer);
+            Write(battleEventHeader, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int num5 = a.attackerHeroId;
-        if (num5 != 0)
+        int attackerHeroId = obj.attackerHeroId;
+        if (attackerHeroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(attackerHeroId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltDead Read(battle.MltDead a, ProtoReader b)
+    private static battle.MltDead Read(battle.MltDead obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltDead(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltDead(), reader);
             switch (num)
             {
                 case 1:
-                    a.attackerId = b.ReadInt32();
+                    obj.attackerId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.reason = b.ReadInt32();
+                    obj.reason = reader.ReadInt32();
                     break;
                 case 3:
-                    token = ProtoReader.StartSubItem(b);
-                    a.damage = Read(a.damage, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.damage = Read(obj.damage, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10:
-                    token = ProtoReader.StartSubItem(b);
-                    a.battleEventHeader = Read(a.battleEventHeader, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.battleEventHeader = Read(obj.battleEventHeader, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 11:
-                    a.attackerHeroId = b.ReadInt32();
+                    obj.attackerHeroId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltDead(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltDead(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltHeartbeat a, ProtoWriter b)
+    private static void Write(battle.MltHeartbeat obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltHeartbeat))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltHeartbeat), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(battle.MltHeartbeat))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltHeartbeat), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltHeartbeat Read(battle.MltHeartbeat a, ProtoReader b)
+    private static battle.MltHeartbeat Read(battle.MltHeartbeat obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltHeartbeat(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltHeartbeat(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltHeartbeat(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltHeartbeat(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltPos a, ProtoWriter b)
+    private static void Write(battle.MltPos obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltPos))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltPos), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(battle.MltPos))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltPos), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltPos Read(battle.MltPos a, ProtoReader b)
+    private static battle.MltPos Read(battle.MltPos obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltPos(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltPos(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltPos(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltPos(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltPosSkillRangeObject a, ProtoWriter b)
+    private static void Write(battle.MltPosSkillRangeObject obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltPosSkillRangeObject))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltPosSkillRangeObject), a.GetType());
-        int num1 = a.objId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(battle.MltPosSkillRangeObject))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltPosSkillRangeObject), obj.GetType());
+        int objId = obj.objId;
+        if (objId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(objId, writer);
         }
-        structure.Position num2 = a.pos;
-        if (num2 != null)
+        structure.Position pos = obj.pos;
+        if (pos != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pos, writer);
+            Write(pos, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        float num3 = a.rotY;
-        if (num3 != 0f)
+        float rotY = obj.rotY;
+        if (rotY != 0f)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(rotY, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltPosSkillRangeObject Read(battle.MltPosSkillRangeObject a, ProtoReader b)
+    private static battle.MltPosSkillRangeObject Read(battle.MltPosSkillRangeObject obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltPosSkillRangeObject(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltPosSkillRangeObject(), reader);
             switch (num)
             {
                 case 1:
-                    a.objId = b.ReadInt32();
+                    obj.objId = reader.ReadInt32();
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pos = Read(a.pos, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pos = Read(obj.pos, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 3:
-                    a.rotY = b.ReadSingle();
+                    obj.rotY = reader.ReadSingle();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltPosSkillRangeObject(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltPosSkillRangeObject(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltSyncBattleScore a, ProtoWriter b)
+    private static void Write(battle.MltSyncBattleScore obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltSyncBattleScore))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltSyncBattleScore), a.GetType());
-        common.BattleScore num1 = a.score;
-        if (num1 != null)
+        if (obj.GetType() != typeof(battle.MltSyncBattleScore))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltSyncBattleScore), obj.GetType());
+        common.BattleScore score = obj.score;
+        if (score != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(score, writer);
+            Write(score, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        if (a.scoreList != null)
-            foreach (structure.BattleScoreInfo item in a.scoreList)
+        if (obj.scoreList != null)
+            foreach (structure.BattleScoreInfo item in obj.scoreList)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltSyncBattleScore Read(battle.MltSyncBattleScore a, ProtoReader b)
+    private static battle.MltSyncBattleScore Read(battle.MltSyncBattleScore obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltSyncBattleScore(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltSyncBattleScore(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.score = Read(a.score, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.score = Read(obj.score, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.scoreList.Add(Read((structure.BattleScoreInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.scoreList.Add(Read((structure.BattleScoreInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltSyncBattleScore(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltSyncBattleScore(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltSyncHero a, ProtoWriter b)
+    private static void Write(battle.MltSyncHero obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltSyncHero))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltSyncHero), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(battle.MltSyncHero))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltSyncHero), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.MltSyncHero Read(battle.MltSyncHero a, ProtoReader b)
+    private static battle.MltSyncHero Read(battle.MltSyncHero obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.MltSyncHero(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.MltSyncHero(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.MltSyncHero(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.MltSyncHero(), reader);
+        return obj;
     }
 
-    private static void Write(battle.MltSyncHeroBuff a, ProtoWriter b)
+    private static void Write(battle.MltSyncHeroBuff obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.MltSyncHeroBuff))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltSyncHeroBuff), a.GetType());
-        if (a.heroBuffs != null)
-            foreach (structure.SyncHeroBuffInfo item in a.heroBuffs)
+        if (obj.GetType() != typeof(battle.MltSyncHeroBuff))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.MltSyncHeroBuff), obj.GetType());
+        if (obj.heroBuffs != null)
+            foreach (structure.SyncHeroBuffInfo item in obj.heroBuffs)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.ResLoginGame Read(battle.ResLoginGame a, ProtoReader b)
+    private static battle.ResLoginGame Read(battle.ResLoginGame obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.ResLoginGame(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.ResLoginGame(), reader);
             switch (num)
             {
                 case 1:
-                    a.isSuccess = b.ReadBoolean();
+                    obj.isSuccess = reader.ReadBoolean();
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.rule = Read(a.rule, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.rule = Read(obj.rule, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 3:
-                    token = ProtoReader.StartSubItem(b);
-                    a.syncGame = Read(a.syncGame, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.syncGame = Read(obj.syncGame, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10:
-                    token = ProtoReader.StartSubItem(b);
-                    a.you = Read(a.you, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.you = Read(obj.you, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 20:
-                    token = ProtoReader.StartSubItem(b);
-                    a.attacker.Add(Read((structure.Player)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.attacker.Add(Read((structure.Player)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 21:
-                    token = ProtoReader.StartSubItem(b);
-                    a.defender.Add(Read((structure.Player)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.defender.Add(Read((structure.Player)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.ResLoginGame(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.ResLoginGame(), reader);
+        return obj;
     }
 
-    private static void Write(battle.ResLogoutGame a, ProtoWriter b)
+    private static void Write(battle.ResLogoutGame obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.ResLogoutGame))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResLogoutGame), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(battle.ResLogoutGame))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResLogoutGame), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.ResLogoutGame Read(battle.ResLogoutGame a, ProtoReader b)
+    private static battle.ResLogoutGame Read(battle.ResLogoutGame obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.ResLogoutGame(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.ResLogoutGame(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.ResLogoutGame(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.ResLogoutGame(), reader);
+        return obj;
     }
 
-    private static void Write(battle.ResPing a, ProtoWriter b)
+    private static void Write(battle.ResPing obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.ResPing))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResPing), a.GetType());
-        int num1 = a.index;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(battle.ResPing))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResPing), obj.GetType());
+        int index = obj.index;
+        if (index != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(index, writer);
         }
-        float num2 = a.timer;
-        if (num2 != 0f)
+        float timer = obj.timer;
+        if (timer != 0f)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(timer, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.ResPing Read(battle.ResPing a, ProtoReader b)
-    {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
-        {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.ResPing(), b);
-            switch (num)
-            {
-                case 1:
-                    a.index = b.ReadInt32();
-                    break;
-                case 2:
-                    a.timer = b.ReadSingle();
-                    break;
-                default:
-                    b.AppendExtensionData(a);
-                    break;
-            }
-        }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.ResPing(), b);
-        return a;
-    }
-
-    private static void Write(battle.ResPlayerReturn a, ProtoWriter b)
-    {
-        if (a.GetType() != typeof(battle.ResPlayerReturn))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResPlayerReturn), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
-        }
-        int num2 = a.packetIndex;
-        if (num2 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
-        }
-        int num3 = a.guaranteePacketIndex;
-        if (num3 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
-        }
-        ProtoWriter.AppendExtensionData(a, b);
-    }
-
-    private static battle.ResPlayerReturn Read(battle.ResPlayerReturn a, ProtoReader b)
+    private static battle.ResPing Read(battle.ResPing obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.ResPlayerReturn(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.ResPing(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.index = reader.ReadInt32();
                     break;
                 case 2:
-                    a.packetIndex = b.ReadInt32();
+                    obj.timer = reader.ReadSingle();
+                    break;
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.ResPing(), reader);
+        return obj;
+    }
+
+    private static void Write(battle.ResPlayerReturn obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(battle.ResPlayerReturn))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResPlayerReturn), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
+        }
+        int packetIndex = obj.packetIndex;
+        if (packetIndex != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(packetIndex, writer);
+        }
+        int guaranteePacketIndex = obj.guaranteePacketIndex;
+        if (guaranteePacketIndex != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(guaranteePacketIndex, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static battle.ResPlayerReturn Read(battle.ResPlayerReturn obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.ResPlayerReturn(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.userId = reader.ReadInt32();
+                    break;
+                case 2:
+                    obj.packetIndex = reader.ReadInt32();
                     break;
                 case 3:
-                    a.guaranteePacketIndex = b.ReadInt32();
+                    obj.guaranteePacketIndex = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.ResPlayerReturn(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.ResPlayerReturn(), reader);
+        return obj;
     }
 
-    private static void Write(battle.ResReceivedGameEnd a, ProtoWriter b)
+    private static void Write(battle.ResReceivedGameEnd obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(battle.ResReceivedGameEnd))
-            TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResReceivedGameEnd), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(battle.ResReceivedGameEnd))
+            TypeModel.ThrowUnexpectedSubtype(typeof(battle.ResReceivedGameEnd), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static battle.ResReceivedGameEnd Read(battle.ResReceivedGameEnd a, ProtoReader b)
+    private static battle.ResReceivedGameEnd Read(battle.ResReceivedGameEnd obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new battle.ResReceivedGameEnd(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new battle.ResReceivedGameEnd(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new battle.ResReceivedGameEnd(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new battle.ResReceivedGameEnd(), reader);
+        return obj;
     }
 }

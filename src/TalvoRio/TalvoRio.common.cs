@@ -3,2273 +3,2273 @@ using ProtoBuf.Meta;
 
 public sealed partial class TalvoRio : TypeModel
 {
-    private static void Write(common.BattleMatchingType a, ProtoWriter b)
+    private static void Write(common.BattleMatchingType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.BattleMatchingType Read(common.BattleMatchingType a, ProtoReader b)
+    private static common.BattleMatchingType Read(common.BattleMatchingType value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.BattleMatchingType.BATTLE_TYPE_NONE; break;
-            case 1: a = common.BattleMatchingType.BATTLE_TYPE_2ON2; break;
-            case 2: a = common.BattleMatchingType.BATTLE_TYPE_3ON3; break;
-            default: b.ThrowEnumException(typeof(common.BattleMatchingType), num1); break;
+            case 0: value = common.BattleMatchingType.BATTLE_TYPE_NONE; break;
+            case 1: value = common.BattleMatchingType.BATTLE_TYPE_2ON2; break;
+            case 2: value = common.BattleMatchingType.BATTLE_TYPE_3ON3; break;
+            default: reader.ThrowEnumException(typeof(common.BattleMatchingType), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(common.BattleRank a, ProtoWriter b)
+    private static void Write(common.BattleRank value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.BattleRank Read(common.BattleRank a, ProtoReader b)
+    private static common.BattleRank Read(common.BattleRank value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.BattleRank.BATTLE_RANK_F; break;
-            case 1: a = common.BattleRank.BATTLE_RANK_E; break;
-            case 2: a = common.BattleRank.BATTLE_RANK_D; break;
-            case 3: a = common.BattleRank.BATTLE_RANK_C; break;
-            case 4: a = common.BattleRank.BATTLE_RANK_B; break;
-            case 5: a = common.BattleRank.BATTLE_RANK_A; break;
-            case 6: a = common.BattleRank.BATTLE_RANK_S1; break;
-            case 7: a = common.BattleRank.BATTLE_RANK_S2; break;
-            case 8: a = common.BattleRank.BATTLE_RANK_S3; break;
-            case 9: a = common.BattleRank.BATTLE_RANK_S4; break;
-            case 10: a = common.BattleRank.BATTLE_RANK_S5; break;
-            case 11: a = common.BattleRank.BATTLE_RANK_S6; break;
-            case 12: a = common.BattleRank.BATTLE_RANK_S7; break;
-            case 13: a = common.BattleRank.BATTLE_RANK_S8; break;
-            case 14: a = common.BattleRank.BATTLE_RANK_S9; break;
-            default: b.ThrowEnumException(typeof(common.BattleRank), num1); break;
+            case 0: value = common.BattleRank.BATTLE_RANK_F; break;
+            case 1: value = common.BattleRank.BATTLE_RANK_E; break;
+            case 2: value = common.BattleRank.BATTLE_RANK_D; break;
+            case 3: value = common.BattleRank.BATTLE_RANK_C; break;
+            case 4: value = common.BattleRank.BATTLE_RANK_B; break;
+            case 5: value = common.BattleRank.BATTLE_RANK_A; break;
+            case 6: value = common.BattleRank.BATTLE_RANK_S1; break;
+            case 7: value = common.BattleRank.BATTLE_RANK_S2; break;
+            case 8: value = common.BattleRank.BATTLE_RANK_S3; break;
+            case 9: value = common.BattleRank.BATTLE_RANK_S4; break;
+            case 10: value = common.BattleRank.BATTLE_RANK_S5; break;
+            case 11: value = common.BattleRank.BATTLE_RANK_S6; break;
+            case 12: value = common.BattleRank.BATTLE_RANK_S7; break;
+            case 13: value = common.BattleRank.BATTLE_RANK_S8; break;
+            case 14: value = common.BattleRank.BATTLE_RANK_S9; break;
+            default: reader.ThrowEnumException(typeof(common.BattleRank), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(common.BattleRegulation a, ProtoWriter b)
+    private static void Write(common.BattleRegulation obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.BattleRegulation))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleRegulation), a.GetType());
-        common.BattleRegulation.RegulationType num1 = a.type;
-        if (num1 != common.BattleRegulation.RegulationType.CARD_LEVEL_MIN)
+        if (obj.GetType() != typeof(common.BattleRegulation))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleRegulation), obj.GetType());
+        common.BattleRegulation.RegulationType type = obj.type;
+        if (type != common.BattleRegulation.RegulationType.CARD_LEVEL_MIN)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            WriteValue(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            WriteValue(type, writer);
         }
-        bool num2 = a.enabled;
-        if (num2)
+        bool enabled = obj.enabled;
+        if (enabled)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(enabled, writer);
         }
-        int num3 = a.valueInt;
-        if (num3 != 0)
+        int valueInt = obj.valueInt;
+        if (valueInt != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(valueInt, writer);
         }
-        float num4 = a.valueFloat;
-        if (num4 != 0f)
+        float valueFloat = obj.valueFloat;
+        if (valueFloat != 0f)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num4, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(valueFloat, writer);
         }
-        bool num5 = a.valueBool;
-        if (num5)
+        bool valueBool = obj.valueBool;
+        if (valueBool)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num5, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(valueBool, writer);
         }
-        if (a.options != null)
-            foreach (int item in a.options)
+        if (obj.options != null)
+            foreach (int item in obj.options)
             {
-                ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.BattleRegulation Read(common.BattleRegulation a, ProtoReader b)
+    private static common.BattleRegulation Read(common.BattleRegulation obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.BattleRegulation(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.BattleRegulation(), reader);
             switch (num)
             {
                 case 1:
-                    a.type = Read(a.type, b);
+                    obj.type = Read(obj.type, reader);
                     break;
                 case 2:
-                    a.enabled = b.ReadBoolean();
+                    obj.enabled = reader.ReadBoolean();
                     break;
                 case 11:
-                    a.valueInt = b.ReadInt32();
+                    obj.valueInt = reader.ReadInt32();
                     break;
                 case 12:
-                    a.valueFloat = b.ReadSingle();
+                    obj.valueFloat = reader.ReadSingle();
                     break;
                 case 13:
-                    a.valueBool = b.ReadBoolean();
+                    obj.valueBool = reader.ReadBoolean();
                     break;
                 case 21:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.options.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.options.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.options.Add(b.ReadInt32());
+                        obj.options.Add(reader.ReadInt32());
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.BattleRegulation(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.BattleRegulation(), reader);
+        return obj;
     }
 
-    private static void Write(common.BattleRegulation.RegulationType a, ProtoWriter b)
+    private static void Write(common.BattleRegulation.RegulationType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.BattleRegulation.RegulationType Read(common.BattleRegulation.RegulationType a, ProtoReader b)
+    private static common.BattleRegulation.RegulationType Read(common.BattleRegulation.RegulationType value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.BattleRegulation.RegulationType.CARD_LEVEL_MIN; break;
-            case 1: a = common.BattleRegulation.RegulationType.CARD_LEVEL_MAX; break;
-            case 2: a = common.BattleRegulation.RegulationType.BATTLE_TIME; break;
-            case 3: a = common.BattleRegulation.RegulationType.GAME_SPEED; break;
-            case 4: a = common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE; break;
-            case 5: a = common.BattleRegulation.RegulationType.HERO_SKILL_POWER; break;
-            case 6: a = common.BattleRegulation.RegulationType.HERO_ATTACK; break;
-            case 7: a = common.BattleRegulation.RegulationType.HERO_DEFENSE; break;
-            case 8: a = common.BattleRegulation.RegulationType.HERO_LIFE; break;
-            case 9: a = common.BattleRegulation.RegulationType.TEAM_MEMBERS; break;
-            case 10: a = common.BattleRegulation.RegulationType.HERO_MEDAL; break;
-            case 11: a = common.BattleRegulation.RegulationType.RAND_CAPTURE; break;
-            case 12: a = common.BattleRegulation.RegulationType.RESIST_STAN; break;
-            case 13: a = common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER; break;
-            case 14: a = common.BattleRegulation.RegulationType.ATTACKER_ATTACK; break;
-            case 15: a = common.BattleRegulation.RegulationType.ATTACKER_DEFENSE; break;
-            case 16: a = common.BattleRegulation.RegulationType.ATTACKER_LIFE; break;
-            case 17: a = common.BattleRegulation.RegulationType.TANK_SKILL_POWER; break;
-            case 18: a = common.BattleRegulation.RegulationType.TANK_ATTACK; break;
-            case 19: a = common.BattleRegulation.RegulationType.TANK_DEFENSE; break;
-            case 20: a = common.BattleRegulation.RegulationType.TANK_LIFE; break;
-            case 21: a = common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER; break;
-            case 22: a = common.BattleRegulation.RegulationType.SPRINTER_ATTACK; break;
-            case 23: a = common.BattleRegulation.RegulationType.SPRINTER_DEFENSE; break;
-            case 24: a = common.BattleRegulation.RegulationType.SPRINTER_LIFE; break;
-            case 25: a = common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER; break;
-            case 26: a = common.BattleRegulation.RegulationType.GUNNER_ATTACK; break;
-            case 27: a = common.BattleRegulation.RegulationType.GUNNER_DEFENSE; break;
-            case 28: a = common.BattleRegulation.RegulationType.GUNNER_LIFE; break;
-            case 29: a = common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED; break;
-            case 30: a = common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH; break;
-            case 101: a = common.BattleRegulation.RegulationType.CARD_UR_NUM; break;
-            case 102: a = common.BattleRegulation.RegulationType.CARD_SR_NUM; break;
-            case 103: a = common.BattleRegulation.RegulationType.CARD_R_NUM; break;
-            case 104: a = common.BattleRegulation.RegulationType.CARD_TYPE; break;
-            case 201: a = common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED; break;
-            case 202: a = common.BattleRegulation.RegulationType.HERO_TANK_LIMITED; break;
-            case 203: a = common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED; break;
-            case 204: a = common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED; break;
-            case 205: a = common.BattleRegulation.RegulationType.HERO_GENGER; break;
-            case 206: a = common.BattleRegulation.RegulationType.HERO_LIMITED; break;
-            case 301: a = common.BattleRegulation.RegulationType.SYSTEM_BOT; break;
-            case 302: a = common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE; break;
-            case 303: a = common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO; break;
-            default: b.ThrowEnumException(typeof(common.BattleRegulation.RegulationType), num1); break;
+            case 0: value = common.BattleRegulation.RegulationType.CARD_LEVEL_MIN; break;
+            case 1: value = common.BattleRegulation.RegulationType.CARD_LEVEL_MAX; break;
+            case 2: value = common.BattleRegulation.RegulationType.BATTLE_TIME; break;
+            case 3: value = common.BattleRegulation.RegulationType.GAME_SPEED; break;
+            case 4: value = common.BattleRegulation.RegulationType.ATTRIBUTE_DAMEGE; break;
+            case 5: value = common.BattleRegulation.RegulationType.HERO_SKILL_POWER; break;
+            case 6: value = common.BattleRegulation.RegulationType.HERO_ATTACK; break;
+            case 7: value = common.BattleRegulation.RegulationType.HERO_DEFENSE; break;
+            case 8: value = common.BattleRegulation.RegulationType.HERO_LIFE; break;
+            case 9: value = common.BattleRegulation.RegulationType.TEAM_MEMBERS; break;
+            case 10: value = common.BattleRegulation.RegulationType.HERO_MEDAL; break;
+            case 11: value = common.BattleRegulation.RegulationType.RAND_CAPTURE; break;
+            case 12: value = common.BattleRegulation.RegulationType.RESIST_STAN; break;
+            case 13: value = common.BattleRegulation.RegulationType.ATTACKER_SKILL_POWER; break;
+            case 14: value = common.BattleRegulation.RegulationType.ATTACKER_ATTACK; break;
+            case 15: value = common.BattleRegulation.RegulationType.ATTACKER_DEFENSE; break;
+            case 16: value = common.BattleRegulation.RegulationType.ATTACKER_LIFE; break;
+            case 17: value = common.BattleRegulation.RegulationType.TANK_SKILL_POWER; break;
+            case 18: value = common.BattleRegulation.RegulationType.TANK_ATTACK; break;
+            case 19: value = common.BattleRegulation.RegulationType.TANK_DEFENSE; break;
+            case 20: value = common.BattleRegulation.RegulationType.TANK_LIFE; break;
+            case 21: value = common.BattleRegulation.RegulationType.SPRINTER_SKILL_POWER; break;
+            case 22: value = common.BattleRegulation.RegulationType.SPRINTER_ATTACK; break;
+            case 23: value = common.BattleRegulation.RegulationType.SPRINTER_DEFENSE; break;
+            case 24: value = common.BattleRegulation.RegulationType.SPRINTER_LIFE; break;
+            case 25: value = common.BattleRegulation.RegulationType.GUNNER_SKILL_POWER; break;
+            case 26: value = common.BattleRegulation.RegulationType.GUNNER_ATTACK; break;
+            case 27: value = common.BattleRegulation.RegulationType.GUNNER_DEFENSE; break;
+            case 28: value = common.BattleRegulation.RegulationType.GUNNER_LIFE; break;
+            case 29: value = common.BattleRegulation.RegulationType.TIME_AFTER_CONQUERED; break;
+            case 30: value = common.BattleRegulation.RegulationType.AC_GAME_RULE_LENGTH; break;
+            case 101: value = common.BattleRegulation.RegulationType.CARD_UR_NUM; break;
+            case 102: value = common.BattleRegulation.RegulationType.CARD_SR_NUM; break;
+            case 103: value = common.BattleRegulation.RegulationType.CARD_R_NUM; break;
+            case 104: value = common.BattleRegulation.RegulationType.CARD_TYPE; break;
+            case 201: value = common.BattleRegulation.RegulationType.HERO_ATTCKER_LIMITED; break;
+            case 202: value = common.BattleRegulation.RegulationType.HERO_TANK_LIMITED; break;
+            case 203: value = common.BattleRegulation.RegulationType.HERO_SPRINTER_LIMITED; break;
+            case 204: value = common.BattleRegulation.RegulationType.HERO_GUNNER_LIMITED; break;
+            case 205: value = common.BattleRegulation.RegulationType.HERO_GENGER; break;
+            case 206: value = common.BattleRegulation.RegulationType.HERO_LIMITED; break;
+            case 301: value = common.BattleRegulation.RegulationType.SYSTEM_BOT; break;
+            case 302: value = common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE; break;
+            case 303: value = common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO; break;
+            default: reader.ThrowEnumException(typeof(common.BattleRegulation.RegulationType), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(common.BattleRegulationList a, ProtoWriter b)
+    private static void Write(common.BattleRegulationList obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.BattleRegulationList))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleRegulationList), a.GetType());
-        if (a.regulations != null)
-            foreach (common.BattleRegulation item in a.regulations)
+        if (obj.GetType() != typeof(common.BattleRegulationList))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleRegulationList), obj.GetType());
+        if (obj.regulations != null)
+            foreach (common.BattleRegulation item in obj.regulations)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.BattleRegulationList Read(common.BattleRegulationList a, ProtoReader b)
+    private static common.BattleRegulationList Read(common.BattleRegulationList obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.BattleRegulationList(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.BattleRegulationList(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.regulations.Add(Read((common.BattleRegulation)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.regulations.Add(Read((common.BattleRegulation)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.BattleRegulationList(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.BattleRegulationList(), reader);
+        return obj;
     }
 
-    private static void Write(common.BattleResult a, ProtoWriter b)
+    private static void Write(common.BattleResult value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.BattleResult Read(common.BattleResult a, ProtoReader b)
+    private static common.BattleResult Read(common.BattleResult value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.BattleResult.BATTLE_RESULT_NONE; break;
-            default: b.ThrowEnumException(typeof(common.BattleResult), num1); break;
+            case 0: value = common.BattleResult.BATTLE_RESULT_NONE; break;
+            default: reader.ThrowEnumException(typeof(common.BattleResult), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(common.BattleScore a, ProtoWriter b)
+    private static void Write(common.BattleScore obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.BattleScore))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleScore), a.GetType());
-        int num1 = a.timeSeconds;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.BattleScore))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.BattleScore), obj.GetType());
+        int timeSeconds = obj.timeSeconds;
+        if (timeSeconds != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(timeSeconds, writer);
         }
-        int num2 = a.battleRank;
-        if (num2 != 0)
+        int battleRank = obj.battleRank;
+        if (battleRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battleRank, writer);
         }
-        int num3 = a.heroId;
-        if (num3 != 0)
+        int heroId = obj.heroId;
+        if (heroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        int num4 = a.killCount;
-        if (num4 != 0)
+        int killCount = obj.killCount;
+        if (killCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(killCount, writer);
         }
-        int num5 = a.deathCount;
-        if (num5 != 0)
+        int deathCount = obj.deathCount;
+        if (deathCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(deathCount, writer);
         }
-        int num6 = a.assistCount;
-        if (num6 != 0)
+        int assistCount = obj.assistCount;
+        if (assistCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(assistCount, writer);
         }
-        int num7 = a.battleScore;
-        if (num7 != 0)
+        int battleScore = obj.battleScore;
+        if (battleScore != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battleScore, writer);
         }
-        int num8 = a.captureCount;
-        if (num8 != 0)
+        int captureCount = obj.captureCount;
+        if (captureCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(captureCount, writer);
         }
-        int num9 = a.sentDamage;
-        if (num9 != 0)
+        int sentDamage = obj.sentDamage;
+        if (sentDamage != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num9, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(sentDamage, writer);
         }
-        int num10 = a.receivedDamage;
-        if (num10 != 0)
+        int receivedDamage = obj.receivedDamage;
+        if (receivedDamage != 0)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num10, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(receivedDamage, writer);
         }
-        int num11 = a.heal;
-        if (num11 != 0)
+        int heal = obj.heal;
+        if (heal != 0)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num11, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heal, writer);
         }
-        float num12 = a.movingDistance;
-        if (num12 != 0f)
+        float movingDistance = obj.movingDistance;
+        if (movingDistance != 0f)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num12, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(movingDistance, writer);
         }
-        int num13 = a.cardSkillCount;
-        if (num13 != 0)
+        int cardSkillCount = obj.cardSkillCount;
+        if (cardSkillCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num13, b);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(cardSkillCount, writer);
         }
-        int num14 = a.specialSkillCount;
-        if (num14 != 0)
+        int specialSkillCount = obj.specialSkillCount;
+        if (specialSkillCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num14, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(specialSkillCount, writer);
         }
-        float num15 = a.expandingAreaTimeSeconds;
-        if (num15 != 0f)
+        float expandingAreaTimeSeconds = obj.expandingAreaTimeSeconds;
+        if (expandingAreaTimeSeconds != 0f)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num15, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(expandingAreaTimeSeconds, writer);
         }
-        int num16 = a.killAssistCount;
-        if (num16 != 0)
+        int killAssistCount = obj.killAssistCount;
+        if (killAssistCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num16, b);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(killAssistCount, writer);
         }
-        int num17 = a.changeAttrCount;
-        if (num17 != 0)
+        int changeAttrCount = obj.changeAttrCount;
+        if (changeAttrCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num17, b);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(changeAttrCount, writer);
         }
-        int num18 = a.heroActionCount;
-        if (num18 != 0)
+        int heroActionCount = obj.heroActionCount;
+        if (heroActionCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num18, b);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroActionCount, writer);
         }
-        int num19 = a.continuousKillMax;
-        if (num19 != 0)
+        int continuousKillMax = obj.continuousKillMax;
+        if (continuousKillMax != 0)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num19, b);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(continuousKillMax, writer);
         }
-        int num20 = a.cardHealCount;
-        if (num20 != 0)
+        int cardHealCount = obj.cardHealCount;
+        if (cardHealCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num20, b);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(cardHealCount, writer);
         }
-        int num21 = a.actionHealCount;
-        if (num21 != 0)
+        int actionHealCount = obj.actionHealCount;
+        if (actionHealCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(27, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num21, b);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(actionHealCount, writer);
         }
-        int num22 = a.heroSkillHealCount;
-        if (num22 != 0)
+        int heroSkillHealCount = obj.heroSkillHealCount;
+        if (heroSkillHealCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(28, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num22, b);
+            ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroSkillHealCount, writer);
         }
-        int num23 = a.sentDamageRaw;
-        if (num23 != 0)
+        int sentDamageRaw = obj.sentDamageRaw;
+        if (sentDamageRaw != 0)
         {
-            ProtoWriter.WriteFieldHeader(29, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num23, b);
+            ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(sentDamageRaw, writer);
         }
-        int num24 = a.receivedDamageRaw;
-        if (num24 != 0)
+        int receivedDamageRaw = obj.receivedDamageRaw;
+        if (receivedDamageRaw != 0)
         {
-            ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num24, b);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(receivedDamageRaw, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.BattleScore Read(common.BattleScore a, ProtoReader b)
+    private static common.BattleScore Read(common.BattleScore obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.BattleScore(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.BattleScore(), reader);
             switch (num)
             {
                 case 1:
-                    a.timeSeconds = b.ReadInt32();
+                    obj.timeSeconds = reader.ReadInt32();
                     break;
                 case 2:
-                    a.battleRank = b.ReadInt32();
+                    obj.battleRank = reader.ReadInt32();
                     break;
                 case 3:
-                    a.heroId = b.ReadInt32();
+                    obj.heroId = reader.ReadInt32();
                     break;
                 case 10:
-                    a.killCount = b.ReadInt32();
+                    obj.killCount = reader.ReadInt32();
                     break;
                 case 11:
-                    a.deathCount = b.ReadInt32();
+                    obj.deathCount = reader.ReadInt32();
                     break;
                 case 12:
-                    a.assistCount = b.ReadInt32();
+                    obj.assistCount = reader.ReadInt32();
                     break;
                 case 13:
-                    a.battleScore = b.ReadInt32();
+                    obj.battleScore = reader.ReadInt32();
                     break;
                 case 14:
-                    a.captureCount = b.ReadInt32();
+                    obj.captureCount = reader.ReadInt32();
                     break;
                 case 15:
-                    a.sentDamage = b.ReadInt32();
+                    obj.sentDamage = reader.ReadInt32();
                     break;
                 case 16:
-                    a.receivedDamage = b.ReadInt32();
+                    obj.receivedDamage = reader.ReadInt32();
                     break;
                 case 17:
-                    a.heal = b.ReadInt32();
+                    obj.heal = reader.ReadInt32();
                     break;
                 case 18:
-                    a.movingDistance = b.ReadSingle();
+                    obj.movingDistance = reader.ReadSingle();
                     break;
                 case 19:
-                    a.cardSkillCount = b.ReadInt32();
+                    obj.cardSkillCount = reader.ReadInt32();
                     break;
                 case 20:
-                    a.specialSkillCount = b.ReadInt32();
+                    obj.specialSkillCount = reader.ReadInt32();
                     break;
                 case 21:
-                    a.expandingAreaTimeSeconds = b.ReadSingle();
+                    obj.expandingAreaTimeSeconds = reader.ReadSingle();
                     break;
                 case 22:
-                    a.killAssistCount = b.ReadInt32();
+                    obj.killAssistCount = reader.ReadInt32();
                     break;
                 case 23:
-                    a.changeAttrCount = b.ReadInt32();
+                    obj.changeAttrCount = reader.ReadInt32();
                     break;
                 case 24:
-                    a.heroActionCount = b.ReadInt32();
+                    obj.heroActionCount = reader.ReadInt32();
                     break;
                 case 25:
-                    a.continuousKillMax = b.ReadInt32();
+                    obj.continuousKillMax = reader.ReadInt32();
                     break;
                 case 26:
-                    a.cardHealCount = b.ReadInt32();
+                    obj.cardHealCount = reader.ReadInt32();
                     break;
                 case 27:
-                    a.actionHealCount = b.ReadInt32();
+                    obj.actionHealCount = reader.ReadInt32();
                     break;
                 case 28:
-                    a.heroSkillHealCount = b.ReadInt32();
+                    obj.heroSkillHealCount = reader.ReadInt32();
                     break;
                 case 29:
-                    a.sentDamageRaw = b.ReadInt32();
+                    obj.sentDamageRaw = reader.ReadInt32();
                     break;
                 case 30:
-                    a.receivedDamageRaw = b.ReadInt32();
+                    obj.receivedDamageRaw = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.BattleScore(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.BattleScore(), reader);
+        return obj;
     }
 
-    private static void Write(common.BattleType a, ProtoWriter b)
+    private static void Write(common.BattleType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.BattleType Read(common.BattleType a, ProtoReader b)
+    private static common.BattleType Read(common.BattleType value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.BattleType.BATTLE_TYPE_RANKING; break;
-            case 1: a = common.BattleType.BATTLE_ARENA_ATTACKER; break;
-            case 2: a = common.BattleType.BATTLE_ARENA_DEFENDER; break;
-            case 3: a = common.BattleType.BATTLE_AREA; break;
-            default: b.ThrowEnumException(typeof(common.BattleType), num1); break;
+            case 0: value = common.BattleType.BATTLE_TYPE_RANKING; break;
+            case 1: value = common.BattleType.BATTLE_ARENA_ATTACKER; break;
+            case 2: value = common.BattleType.BATTLE_ARENA_DEFENDER; break;
+            case 3: value = common.BattleType.BATTLE_AREA; break;
+            default: reader.ThrowEnumException(typeof(common.BattleType), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(common.ChatMessage a, ProtoWriter b)
+    private static void Write(common.ChatMessage obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.ChatMessage))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.ChatMessage), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.ChatMessage))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.ChatMessage), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        string num2 = a.playerName;
-        if (num2 != null && num2 != "")
+        string playerName = obj.playerName;
+        if (playerName != null && playerName != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(playerName, writer);
         }
-        int num3 = a.iconNo;
-        if (num3 != 0)
+        int iconNo = obj.iconNo;
+        if (iconNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(iconNo, writer);
         }
-        int num4 = a.date;
-        if (num4 != 0)
+        int date = obj.date;
+        if (date != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(date, writer);
         }
-        string num5 = a.chatMessage;
-        if (num5 != null && num5 != "")
+        string chatMessage = obj.chatMessage;
+        if (chatMessage != null && chatMessage != "")
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            ProtoWriter.WriteString(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoWriter.WriteString(chatMessage, writer);
         }
-        common.CompetitionTeam num6 = a.team;
-        if (num6 != common.CompetitionTeam.TEAM_NONE)
+        common.CompetitionTeam team = obj.team;
+        if (team != common.CompetitionTeam.TEAM_NONE)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            WriteValue(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            WriteValue(team, writer);
         }
-        common.ChatSendType num7 = a.sendType;
-        if (num7 != common.ChatSendType.TYPE_NONE)
+        common.ChatSendType sendType = obj.sendType;
+        if (sendType != common.ChatSendType.TYPE_NONE)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            WriteValue(num7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            WriteValue(sendType, writer);
         }
-        int num8 = a.seq;
-        if (num8 != 0)
+        int seq = obj.seq;
+        if (seq != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(seq, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.ChatMessage Read(common.ChatMessage a, ProtoReader b)
+    private static common.ChatMessage Read(common.ChatMessage obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.ChatMessage(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.ChatMessage(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.playerName = b.ReadString();
+                    obj.playerName = reader.ReadString();
                     break;
                 case 3:
-                    a.iconNo = b.ReadInt32();
+                    obj.iconNo = reader.ReadInt32();
                     break;
                 case 4:
-                    a.date = b.ReadInt32();
+                    obj.date = reader.ReadInt32();
                     break;
                 case 5:
-                    a.chatMessage = b.ReadString();
+                    obj.chatMessage = reader.ReadString();
                     break;
                 case 6:
-                    a.team = Read(a.team, b);
+                    obj.team = Read(obj.team, reader);
                     break;
                 case 7:
-                    a.sendType = Read(a.sendType, b);
+                    obj.sendType = Read(obj.sendType, reader);
                     break;
                 case 8:
-                    a.seq = b.ReadInt32();
+                    obj.seq = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.ChatMessage(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.ChatMessage(), reader);
+        return obj;
     }
 
-    private static void Write(common.ChatSendType a, ProtoWriter b)
+    private static void Write(common.ChatSendType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.ChatSendType Read(common.ChatSendType a, ProtoReader b)
+    private static common.ChatSendType Read(common.ChatSendType value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.ChatSendType.TYPE_NONE; break;
-            case 1: a = common.ChatSendType.GUILD; break;
-            case 2: a = common.ChatSendType.ROOM; break;
-            default: b.ThrowEnumException(typeof(common.ChatSendType), num1); break;
+            case 0: value = common.ChatSendType.TYPE_NONE; break;
+            case 1: value = common.ChatSendType.GUILD; break;
+            case 2: value = common.ChatSendType.ROOM; break;
+            default: reader.ThrowEnumException(typeof(common.ChatSendType), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(common.CompeAudienceInfo a, ProtoWriter b)
+    private static void Write(common.CompeAudienceInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeAudienceInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeAudienceInfo), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompeAudienceInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeAudienceInfo), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        int num2 = a.audienceCnt;
-        if (num2 != 0)
+        int audienceCnt = obj.audienceCnt;
+        if (audienceCnt != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(audienceCnt, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeAudienceInfo Read(common.CompeAudienceInfo a, ProtoReader b)
+    private static common.CompeAudienceInfo Read(common.CompeAudienceInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeAudienceInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeAudienceInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.audienceCnt = b.ReadInt32();
+                    obj.audienceCnt = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeAudienceInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeAudienceInfo(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompeBattleEntryInfo a, ProtoWriter b)
+    private static void Write(common.CompeBattleEntryInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeBattleEntryInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeBattleEntryInfo), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompeBattleEntryInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeBattleEntryInfo), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        int num2 = a.lastEntryTime;
-        if (num2 != 0)
+        int lastEntryTime = obj.lastEntryTime;
+        if (lastEntryTime != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(lastEntryTime, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeBattleEntryInfo Read(common.CompeBattleEntryInfo a, ProtoReader b)
+    private static common.CompeBattleEntryInfo Read(common.CompeBattleEntryInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeBattleEntryInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeBattleEntryInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.lastEntryTime = b.ReadInt32();
+                    obj.lastEntryTime = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeBattleEntryInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeBattleEntryInfo(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompeBattleLog a, ProtoWriter b)
+    private static void Write(common.CompeBattleLog obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeBattleLog))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeBattleLog), a.GetType());
-        int num1 = a.blueTeamLandCount;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompeBattleLog))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeBattleLog), obj.GetType());
+        int blueTeamLandCount = obj.blueTeamLandCount;
+        if (blueTeamLandCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(blueTeamLandCount, writer);
         }
-        int num2 = a.redTeamLandCount;
-        if (num2 != 0)
+        int redTeamLandCount = obj.redTeamLandCount;
+        if (redTeamLandCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(redTeamLandCount, writer);
         }
-        if (a.winMember != null)
-            foreach (common.CompeBattleLog.WinMember item in a.winMember)
+        if (obj.winMember != null)
+            foreach (common.CompeBattleLog.WinMember item in obj.winMember)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeBattleLog Read(common.CompeBattleLog a, ProtoReader b)
+    private static common.CompeBattleLog Read(common.CompeBattleLog obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeBattleLog(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeBattleLog(), reader);
             switch (num)
             {
                 case 1:
-                    a.blueTeamLandCount = b.ReadInt32();
+                    obj.blueTeamLandCount = reader.ReadInt32();
                     break;
                 case 2:
-                    a.redTeamLandCount = b.ReadInt32();
+                    obj.redTeamLandCount = reader.ReadInt32();
                     break;
                 case 3:
-                    token = ProtoReader.StartSubItem(b);
-                    a.winMember.Add(Read((common.CompeBattleLog.WinMember)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.winMember.Add(Read((common.CompeBattleLog.WinMember)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeBattleLog(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeBattleLog(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompeBattleLog.WinMember a, ProtoWriter b)
+    private static void Write(common.CompeBattleLog.WinMember obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeBattleLog.WinMember))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeBattleLog.WinMember), a.GetType());
-        string num1 = a.name;
-        if (num1 != null && num1 != "")
+        if (obj.GetType() != typeof(common.CompeBattleLog.WinMember))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeBattleLog.WinMember), obj.GetType());
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        int num2 = a.mainHeroId;
-        if (num2 != 0)
+        int mainHeroId = obj.mainHeroId;
+        if (mainHeroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(mainHeroId, writer);
         }
-        int num3 = a.variationNo;
-        if (num3 != 0)
+        int variationNo = obj.variationNo;
+        if (variationNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(variationNo, writer);
         }
-        int num4 = a.userId;
-        if (num4 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeBattleLog.WinMember Read(common.CompeBattleLog.WinMember a, ProtoReader b)
+    private static common.CompeBattleLog.WinMember Read(common.CompeBattleLog.WinMember obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeBattleLog.WinMember(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeBattleLog.WinMember(), reader);
             switch (num)
             {
                 case 1:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 2:
-                    a.mainHeroId = b.ReadInt32();
+                    obj.mainHeroId = reader.ReadInt32();
                     break;
                 case 3:
-                    a.variationNo = b.ReadInt32();
+                    obj.variationNo = reader.ReadInt32();
                     break;
                 case 4:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeBattleLog.WinMember(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeBattleLog.WinMember(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompeGuildInfo a, ProtoWriter b)
+    private static void Write(common.CompeGuildInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeGuildInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeGuildInfo), a.GetType());
-        string num1 = a.name;
-        if (num1 != null && num1 != "")
+        if (obj.GetType() != typeof(common.CompeGuildInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeGuildInfo), obj.GetType());
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        string num2 = a.shortName;
-        if (num2 != null && num2 != "")
+        string shortName = obj.shortName;
+        if (shortName != null && shortName != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(shortName, writer);
         }
-        int num3 = a.iconId;
-        if (num3 != 0)
+        int iconId = obj.iconId;
+        if (iconId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(iconId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeGuildInfo Read(common.CompeGuildInfo a, ProtoReader b)
+    private static common.CompeGuildInfo Read(common.CompeGuildInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeGuildInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeGuildInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 2:
-                    a.shortName = b.ReadString();
+                    obj.shortName = reader.ReadString();
                     break;
                 case 3:
-                    a.iconId = b.ReadInt32();
+                    obj.iconId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeGuildInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeGuildInfo(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompeMatchingEventInfo a, ProtoWriter b)
+    private static void Write(common.CompeMatchingEventInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeMatchingEventInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMatchingEventInfo), a.GetType());
-        common.CompeMatchingEventInfo.EventType num1 = a.type;
-        if (num1 != common.CompeMatchingEventInfo.EventType.EVENT_NONE)
+        if (obj.GetType() != typeof(common.CompeMatchingEventInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMatchingEventInfo), obj.GetType());
+        common.CompeMatchingEventInfo.EventType type = obj.type;
+        if (type != common.CompeMatchingEventInfo.EventType.EVENT_NONE)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            WriteValue(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            WriteValue(type, writer);
         }
-        int num2 = a.stageId;
-        if (num2 != 0)
+        int stageId = obj.stageId;
+        if (stageId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(stageId, writer);
         }
-        int num3 = a.bgmId;
-        if (num3 != 0)
+        int bgmId = obj.bgmId;
+        if (bgmId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(bgmId, writer);
         }
-        string num4 = a.battleId;
-        if (num4 != null && num4 != "")
+        string battleId = obj.battleId;
+        if (battleId != null && battleId != "")
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(battleId, writer);
         }
-        int num5 = a.hostId;
-        if (num5 != 0)
+        int hostId = obj.hostId;
+        if (hostId != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(hostId, writer);
         }
-        if (a.team1 != null)
-            foreach (common.CompeMatchingUserInfo item in a.team1)
+        if (obj.team1 != null)
+            foreach (common.CompeMatchingUserInfo item in obj.team1)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        if (a.team2 != null)
-            foreach (common.CompeMatchingUserInfo item in a.team2)
+        if (obj.team2 != null)
+            foreach (common.CompeMatchingUserInfo item in obj.team2)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        bool num8 = a.isBot;
-        if (num8)
+        bool isBot = obj.isBot;
+        if (isBot)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num8, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isBot, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeMatchingEventInfo Read(common.CompeMatchingEventInfo a, ProtoReader b)
+    private static common.CompeMatchingEventInfo Read(common.CompeMatchingEventInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeMatchingEventInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeMatchingEventInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.type = Read(a.type, b);
+                    obj.type = Read(obj.type, reader);
                     break;
                 case 2:
-                    a.stageId = b.ReadInt32();
+                    obj.stageId = reader.ReadInt32();
                     break;
                 case 3:
-                    a.bgmId = b.ReadInt32();
+                    obj.bgmId = reader.ReadInt32();
                     break;
                 case 4:
-                    a.battleId = b.ReadString();
+                    obj.battleId = reader.ReadString();
                     break;
                 case 5:
-                    a.hostId = b.ReadInt32();
+                    obj.hostId = reader.ReadInt32();
                     break;
                 case 6:
-                    token = ProtoReader.StartSubItem(b);
-                    a.team1.Add(Read((common.CompeMatchingUserInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.team1.Add(Read((common.CompeMatchingUserInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 7:
-                    token = ProtoReader.StartSubItem(b);
-                    a.team2.Add(Read((common.CompeMatchingUserInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.team2.Add(Read((common.CompeMatchingUserInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 8:
-                    a.isBot = b.ReadBoolean();
+                    obj.isBot = reader.ReadBoolean();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeMatchingEventInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeMatchingEventInfo(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompeMatchingEventInfo.EventType a, ProtoWriter b)
+    private static void Write(common.CompeMatchingEventInfo.EventType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.CompeMatchingEventInfo.EventType Read(common.CompeMatchingEventInfo.EventType a, ProtoReader b)
+    private static common.CompeMatchingEventInfo.EventType Read(common.CompeMatchingEventInfo.EventType value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
-            case 1: a = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
-            case 2: a = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
-            case 3: a = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
-            case 4: a = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
-            default: b.ThrowEnumException(typeof(common.CompeMatchingEventInfo.EventType), num1); break;
+            case 0: value = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
+            case 1: value = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
+            case 2: value = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
+            case 3: value = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
+            case 4: value = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
+            default: reader.ThrowEnumException(typeof(common.CompeMatchingEventInfo.EventType), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(common.CompeMatchingUserInfo a, ProtoWriter b)
+    private static void Write(common.CompeMatchingUserInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeMatchingUserInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMatchingUserInfo), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompeMatchingUserInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMatchingUserInfo), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        int num2 = a.heroId;
-        if (num2 != 0)
+        int heroId = obj.heroId;
+        if (heroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        int num3 = a.deckNo;
-        if (num3 != 0)
+        int deckNo = obj.deckNo;
+        if (deckNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(deckNo, writer);
         }
-        int num4 = a.costumeId;
-        if (num4 != 0)
+        int costumeId = obj.costumeId;
+        if (costumeId != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(costumeId, writer);
         }
-        common.MatchingDeckInfo num5 = a.deckInfo;
-        if (num5 != null)
+        common.MatchingDeckInfo deckInfo = obj.deckInfo;
+        if (deckInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num5, b);
-            Write(num5, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(deckInfo, writer);
+            Write(deckInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        float num6 = a.deviceScore;
-        if (num6 != 0f)
+        float deviceScore = obj.deviceScore;
+        if (deviceScore != 0f)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(deviceScore, writer);
         }
-        int num7 = a.compeRoomId;
-        if (num7 != 0)
+        int compeRoomId = obj.compeRoomId;
+        if (compeRoomId != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(compeRoomId, writer);
         }
-        common.CompetitionTeam num8 = a.team;
-        if (num8 != common.CompetitionTeam.TEAM_NONE)
+        common.CompetitionTeam team = obj.team;
+        if (team != common.CompetitionTeam.TEAM_NONE)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            WriteValue(num8, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            WriteValue(team, writer);
         }
-        float num9 = a.score;
-        if (num9 != 0f)
+        float score = obj.score;
+        if (score != 0f)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num9, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(score, writer);
         }
-        bool num10 = a.isBot;
-        if (num10)
+        bool isBot = obj.isBot;
+        if (isBot)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num10, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isBot, writer);
         }
-        int num11 = a.matchingCount;
-        if (num11 != 0)
+        int matchingCount = obj.matchingCount;
+        if (matchingCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num11, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(matchingCount, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeMatchingUserInfo Read(common.CompeMatchingUserInfo a, ProtoReader b)
+    private static common.CompeMatchingUserInfo Read(common.CompeMatchingUserInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeMatchingUserInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeMatchingUserInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.heroId = b.ReadInt32();
+                    obj.heroId = reader.ReadInt32();
                     break;
                 case 3:
-                    a.deckNo = b.ReadInt32();
+                    obj.deckNo = reader.ReadInt32();
                     break;
                 case 4:
-                    a.costumeId = b.ReadInt32();
+                    obj.costumeId = reader.ReadInt32();
                     break;
                 case 5:
-                    token = ProtoReader.StartSubItem(b);
-                    a.deckInfo = Read(a.deckInfo, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.deckInfo = Read(obj.deckInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 6:
-                    a.deviceScore = b.ReadSingle();
+                    obj.deviceScore = reader.ReadSingle();
                     break;
                 case 7:
-                    a.compeRoomId = b.ReadInt32();
+                    obj.compeRoomId = reader.ReadInt32();
                     break;
                 case 8:
-                    a.team = Read(a.team, b);
+                    obj.team = Read(obj.team, reader);
                     break;
                 case 9:
-                    a.score = b.ReadSingle();
+                    obj.score = reader.ReadSingle();
                     break;
                 case 10:
-                    a.isBot = b.ReadBoolean();
+                    obj.isBot = reader.ReadBoolean();
                     break;
                 case 11:
-                    a.matchingCount = b.ReadInt32();
+                    obj.matchingCount = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeMatchingUserInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeMatchingUserInfo(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompeMemberProfile a, ProtoWriter b)
+    private static void Write(common.CompeMemberProfile obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeMemberProfile))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMemberProfile), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompeMemberProfile))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMemberProfile), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        string num2 = a.name;
-        if (num2 != null && num2 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        int num3 = a.iconNo;
-        if (num3 != 0)
+        int iconNo = obj.iconNo;
+        if (iconNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(iconNo, writer);
         }
-        int num4 = a.lastLogin;
-        if (num4 != 0)
+        int lastLogin = obj.lastLogin;
+        if (lastLogin != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(lastLogin, writer);
         }
-        int num5 = a.level;
-        if (num5 != 0)
+        int level = obj.level;
+        if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(level, writer);
         }
-        int num6 = a.exp;
-        if (num6 != 0)
+        int exp = obj.exp;
+        if (exp != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(exp, writer);
         }
-        bool num7 = a.isPrime;
-        if (num7)
+        bool isPrime = obj.isPrime;
+        if (isPrime)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isPrime, writer);
         }
-        int num8 = a.followNum;
-        if (num8 != 0)
+        int followNum = obj.followNum;
+        if (followNum != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(followNum, writer);
         }
-        int num9 = a.followerNum;
-        if (num9 != 0)
+        int followerNum = obj.followerNum;
+        if (followerNum != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num9, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(followerNum, writer);
         }
-        common.BattleRank num10 = a.battleRank;
-        if (num10 != common.BattleRank.BATTLE_RANK_F)
+        common.BattleRank battleRank = obj.battleRank;
+        if (battleRank != common.BattleRank.BATTLE_RANK_F)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            WriteValue(num10, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            WriteValue(battleRank, writer);
         }
-        common.BattleRank num11 = a.mostBattleRank;
-        if (num11 != common.BattleRank.BATTLE_RANK_F)
+        common.BattleRank mostBattleRank = obj.mostBattleRank;
+        if (mostBattleRank != common.BattleRank.BATTLE_RANK_F)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            WriteValue(num11, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            WriteValue(mostBattleRank, writer);
         }
-        int num12 = a.mainHeroId;
-        if (num12 != 0)
+        int mainHeroId = obj.mainHeroId;
+        if (mainHeroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num12, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(mainHeroId, writer);
         }
-        int num13 = a.bestPlayerCount;
-        if (num13 != 0)
+        int bestPlayerCount = obj.bestPlayerCount;
+        if (bestPlayerCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num13, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(bestPlayerCount, writer);
         }
-        int num14 = a.compeJoinDate;
-        if (num14 != 0)
+        int compeJoinDate = obj.compeJoinDate;
+        if (compeJoinDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num14, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(compeJoinDate, writer);
         }
-        common.CompetitionTeam num15 = a.team;
-        if (num15 != common.CompetitionTeam.TEAM_NONE)
+        common.CompetitionTeam team = obj.team;
+        if (team != common.CompetitionTeam.TEAM_NONE)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-            WriteValue(num15, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            WriteValue(team, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeMemberProfile Read(common.CompeMemberProfile a, ProtoReader b)
+    private static common.CompeMemberProfile Read(common.CompeMemberProfile obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeMemberProfile(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeMemberProfile(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 3:
-                    a.iconNo = b.ReadInt32();
+                    obj.iconNo = reader.ReadInt32();
                     break;
                 case 4:
-                    a.lastLogin = b.ReadInt32();
+                    obj.lastLogin = reader.ReadInt32();
                     break;
                 case 5:
-                    a.level = b.ReadInt32();
+                    obj.level = reader.ReadInt32();
                     break;
                 case 6:
-                    a.exp = b.ReadInt32();
+                    obj.exp = reader.ReadInt32();
                     break;
                 case 7:
-                    a.isPrime = b.ReadBoolean();
+                    obj.isPrime = reader.ReadBoolean();
                     break;
                 case 8:
-                    a.followNum = b.ReadInt32();
+                    obj.followNum = reader.ReadInt32();
                     break;
                 case 9:
-                    a.followerNum = b.ReadInt32();
+                    obj.followerNum = reader.ReadInt32();
                     break;
                 case 10:
-                    a.battleRank = Read(a.battleRank, b);
+                    obj.battleRank = Read(obj.battleRank, reader);
                     break;
                 case 11:
-                    a.mostBattleRank = Read(a.mostBattleRank, b);
+                    obj.mostBattleRank = Read(obj.mostBattleRank, reader);
                     break;
                 case 12:
-                    a.mainHeroId = b.ReadInt32();
+                    obj.mainHeroId = reader.ReadInt32();
                     break;
                 case 13:
-                    a.bestPlayerCount = b.ReadInt32();
+                    obj.bestPlayerCount = reader.ReadInt32();
                     break;
                 case 14:
-                    a.compeJoinDate = b.ReadInt32();
+                    obj.compeJoinDate = reader.ReadInt32();
                     break;
                 case 15:
-                    a.team = Read(a.team, b);
+                    obj.team = Read(obj.team, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeMemberProfile(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeMemberProfile(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompeMission a, ProtoWriter b)
+    private static void Write(common.CompeMission obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeMission))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMission), a.GetType());
-        int num1 = a.compeRewardId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompeMission))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMission), obj.GetType());
+        int compeRewardId = obj.compeRewardId;
+        if (compeRewardId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(compeRewardId, writer);
         }
-        int num2 = a.current;
-        if (num2 != 0)
+        int current = obj.current;
+        if (current != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(current, writer);
         }
-        int num3 = a.total;
-        if (num3 != 0)
+        int total = obj.total;
+        if (total != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(total, writer);
         }
-        int num4 = a.rewardIndex;
-        if (num4 != 0)
+        int rewardIndex = obj.rewardIndex;
+        if (rewardIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rewardIndex, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeMission Read(common.CompeMission a, ProtoReader b)
+    private static common.CompeMission Read(common.CompeMission obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeMission(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeMission(), reader);
             switch (num)
             {
                 case 1:
-                    a.compeRewardId = b.ReadInt32();
+                    obj.compeRewardId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.current = b.ReadInt32();
+                    obj.current = reader.ReadInt32();
                     break;
                 case 3:
-                    a.total = b.ReadInt32();
+                    obj.total = reader.ReadInt32();
                     break;
                 case 4:
-                    a.rewardIndex = b.ReadInt32();
+                    obj.rewardIndex = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeMission(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeMission(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompeMissionState a, ProtoWriter b)
+    private static void Write(common.CompeMissionState obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompeMissionState))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMissionState), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(common.CompeMissionState))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompeMissionState), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompeMissionState Read(common.CompeMissionState a, ProtoReader b)
+    private static common.CompeMissionState Read(common.CompeMissionState obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompeMissionState(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompeMissionState(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompeMissionState(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompeMissionState(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompePlayerScoreInfo a, ProtoWriter b)
+    private static void Write(common.CompePlayerScoreInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompePlayerScoreInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompePlayerScoreInfo), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompePlayerScoreInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompePlayerScoreInfo), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        int num2 = a.score;
-        if (num2 != 0)
+        int score = obj.score;
+        if (score != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(score, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompePlayerScoreInfo Read(common.CompePlayerScoreInfo a, ProtoReader b)
+    private static common.CompePlayerScoreInfo Read(common.CompePlayerScoreInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompePlayerScoreInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompePlayerScoreInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.score = b.ReadInt32();
+                    obj.score = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompePlayerScoreInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompePlayerScoreInfo(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompePrizeWinner a, ProtoWriter b)
+    private static void Write(common.CompePrizeWinner obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompePrizeWinner))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompePrizeWinner), a.GetType());
-        common.CompetitionReward num1 = a.reward;
-        if (num1 != null)
+        if (obj.GetType() != typeof(common.CompePrizeWinner))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompePrizeWinner), obj.GetType());
+        common.CompetitionReward reward = obj.reward;
+        if (reward != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reward, writer);
+            Write(reward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        common.CompeMemberProfile num2 = a.member;
-        if (num2 != null)
+        common.CompeMemberProfile member = obj.member;
+        if (member != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(member, writer);
+            Write(member, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompePrizeWinner Read(common.CompePrizeWinner a, ProtoReader b)
+    private static common.CompePrizeWinner Read(common.CompePrizeWinner obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompePrizeWinner(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompePrizeWinner(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reward = Read(a.reward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reward = Read(obj.reward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.member = Read(a.member, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.member = Read(obj.member, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompePrizeWinner(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompePrizeWinner(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompetitionBattle a, ProtoWriter b)
+    private static void Write(common.CompetitionBattle obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompetitionBattle))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionBattle), a.GetType());
-        string num1 = a.roomId;
-        if (num1 != null && num1 != "")
+        if (obj.GetType() != typeof(common.CompetitionBattle))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionBattle), obj.GetType());
+        string roomId = obj.roomId;
+        if (roomId != null && roomId != "")
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(roomId, writer);
         }
-        int num2 = a.userId;
-        if (num2 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        common.BattleResult num3 = a.result;
-        if (num3 != common.BattleResult.BATTLE_RESULT_NONE)
+        common.BattleResult result = obj.result;
+        if (result != common.BattleResult.BATTLE_RESULT_NONE)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            WriteValue(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            WriteValue(result, writer);
         }
-        common.BattleScore num4 = a.score;
-        if (num4 != null)
+        common.BattleScore score = obj.score;
+        if (score != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num4, b);
-            Write(num4, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(score, writer);
+            Write(score, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int num5 = a.teamRank;
-        if (num5 != 0)
+        int teamRank = obj.teamRank;
+        if (teamRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(teamRank, writer);
         }
-        int num6 = a.useHeroId;
-        if (num6 != 0)
+        int useHeroId = obj.useHeroId;
+        if (useHeroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(useHeroId, writer);
         }
-        int num7 = a.useCostumeId;
-        if (num7 != 0)
+        int useCostumeId = obj.useCostumeId;
+        if (useCostumeId != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(useCostumeId, writer);
         }
-        int num8 = a.blueTeamLandCount;
-        if (num8 != 0)
+        int blueTeamLandCount = obj.blueTeamLandCount;
+        if (blueTeamLandCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(blueTeamLandCount, writer);
         }
-        int num9 = a.redTeamLandCount;
-        if (num9 != 0)
+        int redTeamLandCount = obj.redTeamLandCount;
+        if (redTeamLandCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num9, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(redTeamLandCount, writer);
         }
-        if (a.winMember != null)
-            foreach (common.CompetitionBattle.Member item in a.winMember)
+        if (obj.winMember != null)
+            foreach (common.CompetitionBattle.Member item in obj.winMember)
             {
-                ProtoWriter.WriteFieldHeader(24, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(24, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        common.BattleType num11 = a.battleType;
-        if (num11 != common.BattleType.BATTLE_TYPE_RANKING)
+        common.BattleType battleType = obj.battleType;
+        if (battleType != common.BattleType.BATTLE_TYPE_RANKING)
         {
-            ProtoWriter.WriteFieldHeader(30, WireType.Variant, b);
-            WriteValue(num11, b);
+            ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
+            WriteValue(battleType, writer);
         }
-        int num12 = a.competitionRoomId;
-        if (num12 != 0)
+        int competitionRoomId = obj.competitionRoomId;
+        if (competitionRoomId != 0)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num12, b);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(competitionRoomId, writer);
         }
-        int num13 = a.firstLandCaptureGroupId;
-        if (num13 != 0)
+        int firstLandCaptureGroupId = obj.firstLandCaptureGroupId;
+        if (firstLandCaptureGroupId != 0)
         {
-            ProtoWriter.WriteFieldHeader(32, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num13, b);
+            ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(firstLandCaptureGroupId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompetitionBattle Read(common.CompetitionBattle a, ProtoReader b)
+    private static common.CompetitionBattle Read(common.CompetitionBattle obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompetitionBattle(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompetitionBattle(), reader);
             switch (num)
             {
                 case 1:
-                    a.roomId = b.ReadString();
+                    obj.roomId = reader.ReadString();
                     break;
                 case 2:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 3:
-                    a.result = Read(a.result, b);
+                    obj.result = Read(obj.result, reader);
                     break;
                 case 4:
-                    token = ProtoReader.StartSubItem(b);
-                    a.score = Read(a.score, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.score = Read(obj.score, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 5:
-                    a.teamRank = b.ReadInt32();
+                    obj.teamRank = reader.ReadInt32();
                     break;
                 case 6:
-                    a.useHeroId = b.ReadInt32();
+                    obj.useHeroId = reader.ReadInt32();
                     break;
                 case 7:
-                    a.useCostumeId = b.ReadInt32();
+                    obj.useCostumeId = reader.ReadInt32();
                     break;
                 case 20:
-                    a.blueTeamLandCount = b.ReadInt32();
+                    obj.blueTeamLandCount = reader.ReadInt32();
                     break;
                 case 21:
-                    a.redTeamLandCount = b.ReadInt32();
+                    obj.redTeamLandCount = reader.ReadInt32();
                     break;
                 case 24:
-                    token = ProtoReader.StartSubItem(b);
-                    a.winMember.Add(Read((common.CompetitionBattle.Member)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.winMember.Add(Read((common.CompetitionBattle.Member)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 30:
-                    a.battleType = Read(a.battleType, b);
+                    obj.battleType = Read(obj.battleType, reader);
                     break;
                 case 31:
-                    a.competitionRoomId = b.ReadInt32();
+                    obj.competitionRoomId = reader.ReadInt32();
                     break;
                 case 32:
-                    a.firstLandCaptureGroupId = b.ReadInt32();
+                    obj.firstLandCaptureGroupId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompetitionBattle(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompetitionBattle(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompetitionBattle.Member a, ProtoWriter b)
+    private static void Write(common.CompetitionBattle.Member obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompetitionBattle.Member))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionBattle.Member), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompetitionBattle.Member))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionBattle.Member), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        int num2 = a.mainHeroId;
-        if (num2 != 0)
+        int mainHeroId = obj.mainHeroId;
+        if (mainHeroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(mainHeroId, writer);
         }
-        int num3 = a.mainCostumeId;
-        if (num3 != 0)
+        int mainCostumeId = obj.mainCostumeId;
+        if (mainCostumeId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(mainCostumeId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompetitionBattle.Member Read(common.CompetitionBattle.Member a, ProtoReader b)
+    private static common.CompetitionBattle.Member Read(common.CompetitionBattle.Member obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompetitionBattle.Member(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompetitionBattle.Member(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.mainHeroId = b.ReadInt32();
+                    obj.mainHeroId = reader.ReadInt32();
                     break;
                 case 3:
-                    a.mainCostumeId = b.ReadInt32();
+                    obj.mainCostumeId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompetitionBattle.Member(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompetitionBattle.Member(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompetitionReward a, ProtoWriter b)
+    private static void Write(common.CompetitionReward obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompetitionReward))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionReward), a.GetType());
-        int num1 = a.id;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompetitionReward))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionReward), obj.GetType());
+        int id = obj.id;
+        if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
-        int num2 = a.rewardIndex;
-        if (num2 != 0)
+        int rewardIndex = obj.rewardIndex;
+        if (rewardIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rewardIndex, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompetitionReward Read(common.CompetitionReward a, ProtoReader b)
+    private static common.CompetitionReward Read(common.CompetitionReward obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompetitionReward(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompetitionReward(), reader);
             switch (num)
             {
                 case 1:
-                    a.id = b.ReadInt32();
+                    obj.id = reader.ReadInt32();
                     break;
                 case 2:
-                    a.rewardIndex = b.ReadInt32();
+                    obj.rewardIndex = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompetitionReward(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompetitionReward(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompetitionRoom a, ProtoWriter b)
+    private static void Write(common.CompetitionRoom obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.CompetitionRoom))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionRoom), a.GetType());
-        int num1 = a.roomId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(common.CompetitionRoom))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.CompetitionRoom), obj.GetType());
+        int roomId = obj.roomId;
+        if (roomId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(roomId, writer);
         }
-        string num2 = a.password;
-        if (num2 != null && num2 != "")
+        string password = obj.password;
+        if (password != null && password != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(password, writer);
         }
-        string num3 = a.name;
-        if (num3 != null && num3 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        string num4 = a.comment;
-        if (num4 != null && num4 != "")
+        string comment = obj.comment;
+        if (comment != null && comment != "")
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(comment, writer);
         }
-        string num5 = a.searchId;
-        if (num5 != null && num5 != "")
+        string searchId = obj.searchId;
+        if (searchId != null && searchId != "")
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            ProtoWriter.WriteString(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoWriter.WriteString(searchId, writer);
         }
-        common.TeamDistributeType num6 = a.distType;
-        if (num6 != common.TeamDistributeType.DIST_NONE)
+        common.TeamDistributeType distType = obj.distType;
+        if (distType != common.TeamDistributeType.DIST_NONE)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            WriteValue(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            WriteValue(distType, writer);
         }
-        int num7 = a.createUserId;
-        if (num7 != 0)
+        int createUserId = obj.createUserId;
+        if (createUserId != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(createUserId, writer);
         }
-        common.CompetitionState num8 = a.competitionState;
-        if (num8 != common.CompetitionState.STATE_NONE)
+        common.CompetitionState competitionState = obj.competitionState;
+        if (competitionState != common.CompetitionState.STATE_NONE)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            WriteValue(num8, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            WriteValue(competitionState, writer);
         }
-        bool num9 = a.isNeedPassword;
-        if (num9)
+        bool isNeedPassword = obj.isNeedPassword;
+        if (isNeedPassword)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num9, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isNeedPassword, writer);
         }
-        int num10 = a.capacity;
-        if (num10 != 0)
+        int capacity = obj.capacity;
+        if (capacity != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num10, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(capacity, writer);
         }
-        bool num11 = a.isJoinHost;
-        if (num11)
+        bool isJoinHost = obj.isJoinHost;
+        if (isJoinHost)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num11, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isJoinHost, writer);
         }
-        int num12 = a.competitionStartTime;
-        if (num12 != 0)
+        int competitionStartTime = obj.competitionStartTime;
+        if (competitionStartTime != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num12, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(competitionStartTime, writer);
         }
-        int num13 = a.competitionTermMinutes;
-        if (num13 != 0)
+        int competitionTermMinutes = obj.competitionTermMinutes;
+        if (competitionTermMinutes != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num13, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(competitionTermMinutes, writer);
         }
-        if (a.rewardList != null)
-            foreach (common.CompetitionReward item in a.rewardList)
+        if (obj.rewardList != null)
+            foreach (common.CompetitionReward item in obj.rewardList)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        int num15 = a.joinRank;
-        if (num15 != 0)
+        int joinRank = obj.joinRank;
+        if (joinRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num15, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(joinRank, writer);
         }
-        if (a.ruleValue != null)
-            foreach (float item in a.ruleValue)
+        if (obj.ruleValue != null)
+            foreach (float item in obj.ruleValue)
             {
-                ProtoWriter.WriteFieldHeader(16, WireType.Fixed32, b);
-                ProtoWriter.WriteSingle(item, b);
+                ProtoWriter.WriteFieldHeader(16, WireType.Fixed32, writer);
+                ProtoWriter.WriteSingle(item, writer);
             }
-        common.BattleRegulationList num17 = a.regulationList;
-        if (num17 != null)
+        common.BattleRegulationList regulationList = obj.regulationList;
+        if (regulationList != null)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num17, b);
-            Write(num17, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(regulationList, writer);
+            Write(regulationList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        bool num18 = a.isOfficial;
-        if (num18)
+        bool isOfficial = obj.isOfficial;
+        if (isOfficial)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num18, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isOfficial, writer);
         }
-        string num19 = a.sponsorUserName;
-        if (num19 != null && num19 != "")
+        string sponsorUserName = obj.sponsorUserName;
+        if (sponsorUserName != null && sponsorUserName != "")
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.String, b);
-            ProtoWriter.WriteString(num19, b);
+            ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
+            ProtoWriter.WriteString(sponsorUserName, writer);
         }
-        int num20 = a.joinedUserNum;
-        if (num20 != 0)
+        int joinedUserNum = obj.joinedUserNum;
+        if (joinedUserNum != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num20, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(joinedUserNum, writer);
         }
-        bool num21 = a.isJoined;
-        if (num21)
+        bool isJoined = obj.isJoined;
+        if (isJoined)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num21, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isJoined, writer);
         }
-        common.CompeUserStatus num22 = a.userStatus;
-        if (num22 != common.CompeUserStatus.STATUS_NONE)
+        common.CompeUserStatus userStatus = obj.userStatus;
+        if (userStatus != common.CompeUserStatus.STATUS_NONE)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-            WriteValue(num22, b);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            WriteValue(userStatus, writer);
         }
-        int num23 = a.rankLimitLower;
-        if (num23 != 0)
+        int rankLimitLower = obj.rankLimitLower;
+        if (rankLimitLower != 0)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num23, b);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rankLimitLower, writer);
         }
-        int num24 = a.rankLimitUpper;
-        if (num24 != 0)
+        int rankLimitUpper = obj.rankLimitUpper;
+        if (rankLimitUpper != 0)
         {
-            ProtoWriter.WriteFieldHeader(32, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num24, b);
+            ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rankLimitUpper, writer);
         }
-        common.OsType num25 = a.sponsorOsType;
-        if (num25 != common.OsType.OS_TYPE_ANDROID)
+        common.OsType sponsorOsType = obj.sponsorOsType;
+        if (sponsorOsType != common.OsType.OS_TYPE_ANDROID)
         {
-            ProtoWriter.WriteFieldHeader(41, WireType.Variant, b);
-            WriteValue(num25, b);
+            ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
+            WriteValue(sponsorOsType, writer);
         }
-        int num26 = a.audienceUserLimit;
-        if (num26 != 0)
+        int audienceUserLimit = obj.audienceUserLimit;
+        if (audienceUserLimit != 0)
         {
-            ProtoWriter.WriteFieldHeader(51, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num26, b);
+            ProtoWriter.WriteFieldHeader(51, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(audienceUserLimit, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.CompetitionRoom Read(common.CompetitionRoom a, ProtoReader b)
+    private static common.CompetitionRoom Read(common.CompetitionRoom obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.CompetitionRoom(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.CompetitionRoom(), reader);
             switch (num)
             {
                 case 1:
-                    a.roomId = b.ReadInt32();
+                    obj.roomId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.password = b.ReadString();
+                    obj.password = reader.ReadString();
                     break;
                 case 3:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 4:
-                    a.comment = b.ReadString();
+                    obj.comment = reader.ReadString();
                     break;
                 case 5:
-                    a.searchId = b.ReadString();
+                    obj.searchId = reader.ReadString();
                     break;
                 case 6:
-                    a.distType = Read(a.distType, b);
+                    obj.distType = Read(obj.distType, reader);
                     break;
                 case 7:
-                    a.createUserId = b.ReadInt32();
+                    obj.createUserId = reader.ReadInt32();
                     break;
                 case 8:
-                    a.competitionState = Read(a.competitionState, b);
+                    obj.competitionState = Read(obj.competitionState, reader);
                     break;
                 case 9:
-                    a.isNeedPassword = b.ReadBoolean();
+                    obj.isNeedPassword = reader.ReadBoolean();
                     break;
                 case 10:
-                    a.capacity = b.ReadInt32();
+                    obj.capacity = reader.ReadInt32();
                     break;
                 case 11:
-                    a.isJoinHost = b.ReadBoolean();
+                    obj.isJoinHost = reader.ReadBoolean();
                     break;
                 case 12:
-                    a.competitionStartTime = b.ReadInt32();
+                    obj.competitionStartTime = reader.ReadInt32();
                     break;
                 case 13:
-                    a.competitionTermMinutes = b.ReadInt32();
+                    obj.competitionTermMinutes = reader.ReadInt32();
                     break;
                 case 14:
-                    token = ProtoReader.StartSubItem(b);
-                    a.rewardList.Add(Read((common.CompetitionReward)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.rewardList.Add(Read((common.CompetitionReward)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 15:
-                    a.joinRank = b.ReadInt32();
+                    obj.joinRank = reader.ReadInt32();
                     break;
                 case 16:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Fixed32, b))
-                            a.ruleValue.Add(b.ReadSingle());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Fixed32, reader))
+                            obj.ruleValue.Add(reader.ReadSingle());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.ruleValue.Add(b.ReadSingle());
+                        obj.ruleValue.Add(reader.ReadSingle());
                     break;
                 case 17:
-                    token = ProtoReader.StartSubItem(b);
-                    a.regulationList = Read(a.regulationList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.regulationList = Read(obj.regulationList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 18:
-                    a.isOfficial = b.ReadBoolean();
+                    obj.isOfficial = reader.ReadBoolean();
                     break;
                 case 19:
-                    a.sponsorUserName = b.ReadString();
+                    obj.sponsorUserName = reader.ReadString();
                     break;
                 case 20:
-                    a.joinedUserNum = b.ReadInt32();
+                    obj.joinedUserNum = reader.ReadInt32();
                     break;
                 case 21:
-                    a.isJoined = b.ReadBoolean();
+                    obj.isJoined = reader.ReadBoolean();
                     break;
                 case 22:
-                    a.userStatus = Read(a.userStatus, b);
+                    obj.userStatus = Read(obj.userStatus, reader);
                     break;
                 case 31:
-                    a.rankLimitLower = b.ReadInt32();
+                    obj.rankLimitLower = reader.ReadInt32();
                     break;
                 case 32:
-                    a.rankLimitUpper = b.ReadInt32();
+                    obj.rankLimitUpper = reader.ReadInt32();
                     break;
                 case 41:
-                    a.sponsorOsType = Read(a.sponsorOsType, b);
+                    obj.sponsorOsType = Read(obj.sponsorOsType, reader);
                     break;
                 case 51:
-                    a.audienceUserLimit = b.ReadInt32();
+                    obj.audienceUserLimit = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.CompetitionRoom(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.CompetitionRoom(), reader);
+        return obj;
     }
 
-    private static void Write(common.CompetitionState a, ProtoWriter b)
+    private static void Write(common.CompetitionState value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.CompetitionState Read(common.CompetitionState a, ProtoReader b)
-    {
-        int num1;
-        switch (num1 = b.ReadInt32())
-        {
-            case 0: a = common.CompetitionState.STATE_NONE; break;
-            default: b.ThrowEnumException(typeof(common.CompetitionState), num1); break;
-        }
-        return a;
-    }
-
-    private static void Write(common.CompetitionTeam a, ProtoWriter b)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
-    }
-
-    private static common.CompetitionTeam Read(common.CompetitionTeam a, ProtoReader b)
+    private static common.CompetitionState Read(common.CompetitionState value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.CompetitionTeam.TEAM_NONE; break;
-            default: b.ThrowEnumException(typeof(common.CompetitionTeam), num1); break;
+            case 0: value = common.CompetitionState.STATE_NONE; break;
+            default: reader.ThrowEnumException(typeof(common.CompetitionState), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(common.CompeUserStatus a, ProtoWriter b)
+    private static void Write(common.CompetitionTeam value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.CompeUserStatus Read(common.CompeUserStatus a, ProtoReader b)
-    {
-        int num1;
-        switch (num1 = b.ReadInt32())
-        {
-            case 0: a = common.CompeUserStatus.STATUS_NONE; break;
-            default: b.ThrowEnumException(typeof(common.CompeUserStatus), num1); break;
-        }
-        return a;
-    }
-
-    private static void Write(common.InnerAccountType a, ProtoWriter b)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
-    }
-
-    private static common.InnerAccountType Read(common.InnerAccountType a, ProtoReader b)
+    private static common.CompetitionTeam Read(common.CompetitionTeam value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE; break;
-            default: b.ThrowEnumException(typeof(common.InnerAccountType), num1); break;
+            case 0: value = common.CompetitionTeam.TEAM_NONE; break;
+            default: reader.ThrowEnumException(typeof(common.CompetitionTeam), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(common.MatchingCardInfo a, ProtoWriter b)
+    private static void Write(common.CompeUserStatus value, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.MatchingCardInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.MatchingCardInfo), a.GetType());
-        int num1 = a.id;
-        if (num1 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
-        }
-        int num2 = a.exp;
-        if (num2 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
-        }
-        int num3 = a.count;
-        if (num3 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
-        }
-        int num4 = a.limitBreak;
-        if (num4 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
-        }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.MatchingCardInfo Read(common.MatchingCardInfo a, ProtoReader b)
+    private static common.CompeUserStatus Read(common.CompeUserStatus value, ProtoReader reader)
+    {
+        int num1;
+        switch (num1 = reader.ReadInt32())
+        {
+            case 0: value = common.CompeUserStatus.STATUS_NONE; break;
+            default: reader.ThrowEnumException(typeof(common.CompeUserStatus), num1); break;
+        }
+        return value;
+    }
+
+    private static void Write(common.InnerAccountType value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
+    }
+
+    private static common.InnerAccountType Read(common.InnerAccountType value, ProtoReader reader)
+    {
+        int num1;
+        switch (num1 = reader.ReadInt32())
+        {
+            case 0: value = common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE; break;
+            default: reader.ThrowEnumException(typeof(common.InnerAccountType), num1); break;
+        }
+        return value;
+    }
+
+    private static void Write(common.MatchingCardInfo obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(common.MatchingCardInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.MatchingCardInfo), obj.GetType());
+        int id = obj.id;
+        if (id != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
+        }
+        int exp = obj.exp;
+        if (exp != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(exp, writer);
+        }
+        int count = obj.count;
+        if (count != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(count, writer);
+        }
+        int limitBreak = obj.limitBreak;
+        if (limitBreak != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(limitBreak, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static common.MatchingCardInfo Read(common.MatchingCardInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.MatchingCardInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.MatchingCardInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.id = b.ReadInt32();
+                    obj.id = reader.ReadInt32();
                     break;
                 case 2:
-                    a.exp = b.ReadInt32();
+                    obj.exp = reader.ReadInt32();
                     break;
                 case 3:
-                    a.count = b.ReadInt32();
+                    obj.count = reader.ReadInt32();
                     break;
                 case 4:
-                    a.limitBreak = b.ReadInt32();
+                    obj.limitBreak = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.MatchingCardInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.MatchingCardInfo(), reader);
+        return obj;
     }
 
-    private static void Write(common.MatchingDeckInfo a, ProtoWriter b)
+    private static void Write(common.MatchingDeckInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(common.MatchingDeckInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(common.MatchingDeckInfo), a.GetType());
-        common.MatchingCardInfo num1 = a.card1;
-        if (num1 != null)
+        if (obj.GetType() != typeof(common.MatchingDeckInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(common.MatchingDeckInfo), obj.GetType());
+        common.MatchingCardInfo card1 = obj.card1;
+        if (card1 != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(card1, writer);
+            Write(card1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        common.MatchingCardInfo num2 = a.card2;
-        if (num2 != null)
+        common.MatchingCardInfo card2 = obj.card2;
+        if (card2 != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(card2, writer);
+            Write(card2, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        common.MatchingCardInfo num3 = a.card3;
-        if (num3 != null)
+        common.MatchingCardInfo card3 = obj.card3;
+        if (card3 != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num3, b);
-            Write(num3, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(card3, writer);
+            Write(card3, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        common.MatchingCardInfo num4 = a.card4;
-        if (num4 != null)
+        common.MatchingCardInfo card4 = obj.card4;
+        if (card4 != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num4, b);
-            Write(num4, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(card4, writer);
+            Write(card4, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static common.MatchingDeckInfo Read(common.MatchingDeckInfo a, ProtoReader b)
+    private static common.MatchingDeckInfo Read(common.MatchingDeckInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new common.MatchingDeckInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new common.MatchingDeckInfo(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.card1 = Read(a.card1, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.card1 = Read(obj.card1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.card2 = Read(a.card2, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.card2 = Read(obj.card2, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 3:
-                    token = ProtoReader.StartSubItem(b);
-                    a.card3 = Read(a.card3, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.card3 = Read(obj.card3, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 4:
-                    token = ProtoReader.StartSubItem(b);
-                    a.card4 = Read(a.card4, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.card4 = Read(obj.card4, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new common.MatchingDeckInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new common.MatchingDeckInfo(), reader);
+        return obj;
     }
 
-    private static void Write(common.OfficialPlayer a, ProtoWriter b)
+    private static void Write(common.OfficialPlayer value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static common.OfficialPlayer Read(common.OfficialPlayer a, ProtoReader b)
-    {
-        int num1;
-        switch (num1 = b.ReadInt32())
-        {
-            case 0: a = common.OfficialPlayer.NONE; break;
-            default: b.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
-        }
-        return a;
-    }
-
-    private static void Write(common.OsType a, ProtoWriter b)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
-    }
-
-    private static common.OsType Read(common.OsType a, ProtoReader b)
+    private static common.OfficialPlayer Read(common.OfficialPlayer value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = common.OsType.OS_TYPE_ANDROID; break;
-            default: b.ThrowEnumException(typeof(common.OsType), num1); break;
+            case 0: value = common.OfficialPlayer.NONE; break;
+            default: reader.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
         }
-        return a;
+        return value;
+    }
+
+    private static void Write(common.OsType value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
+    }
+
+    private static common.OsType Read(common.OsType value, ProtoReader reader)
+    {
+        int num1;
+        switch (num1 = reader.ReadInt32())
+        {
+            case 0: value = common.OsType.OS_TYPE_ANDROID; break;
+            default: reader.ThrowEnumException(typeof(common.OsType), num1); break;
+        }
+        return value;
     }
 
     private static void WriteValue(common.BattleMatchingType a, ProtoWriter b)

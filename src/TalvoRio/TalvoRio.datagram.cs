@@ -3,702 +3,702 @@ using ProtoBuf.Meta;
 
 public sealed partial class TalvoRio : TypeModel
 {
-    private static void Write(datagram.Data a, ProtoWriter b)
+    private static void Write(datagram.Data obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(datagram.Data))
-            TypeModel.ThrowUnexpectedSubtype(typeof(datagram.Data), a.GetType());
-        int num1 = a.protocolId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(datagram.Data))
+            TypeModel.ThrowUnexpectedSubtype(typeof(datagram.Data), obj.GetType());
+        int protocolId = obj.protocolId;
+        if (protocolId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(protocolId, writer);
         }
-        battle.ReqJoinGame num2 = a.reqJoinGame;
-        if (num2 != null)
+        battle.ReqJoinGame reqJoinGame = obj.reqJoinGame;
+        if (reqJoinGame != null)
         {
-            ProtoWriter.WriteFieldHeader(10101, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqJoinGame, writer);
+            Write(reqJoinGame, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResJoinGame num3 = a.resJoinGame;
-        if (num3 != null)
+        battle.ResJoinGame resJoinGame = obj.resJoinGame;
+        if (resJoinGame != null)
         {
-            ProtoWriter.WriteFieldHeader(10102, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num3, b);
-            Write(num3, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10102, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resJoinGame, writer);
+            Write(resJoinGame, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqAltPlayer num4 = a.reqAltPlayer;
-        if (num4 != null)
+        battle.ReqAltPlayer reqAltPlayer = obj.reqAltPlayer;
+        if (reqAltPlayer != null)
         {
-            ProtoWriter.WriteFieldHeader(10103, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num4, b);
-            Write(num4, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10103, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqAltPlayer, writer);
+            Write(reqAltPlayer, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResAltPlayer num5 = a.resAltPlayer;
-        if (num5 != null)
+        battle.ResAltPlayer resAltPlayer = obj.resAltPlayer;
+        if (resAltPlayer != null)
         {
-            ProtoWriter.WriteFieldHeader(10104, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num5, b);
-            Write(num5, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10104, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resAltPlayer, writer);
+            Write(resAltPlayer, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqChangeHostComplete num6 = a.reqChangeHostComplete;
-        if (num6 != null)
+        battle.ReqChangeHostComplete reqChangeHostComplete = obj.reqChangeHostComplete;
+        if (reqChangeHostComplete != null)
         {
-            ProtoWriter.WriteFieldHeader(10105, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num6, b);
-            Write(num6, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10105, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqChangeHostComplete, writer);
+            Write(reqChangeHostComplete, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResChangeHostComplete num7 = a.resChangeHostComplete;
-        if (num7 != null)
+        battle.ResChangeHostComplete resChangeHostComplete = obj.resChangeHostComplete;
+        if (resChangeHostComplete != null)
         {
-            ProtoWriter.WriteFieldHeader(10106, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num7, b);
-            Write(num7, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10106, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resChangeHostComplete, writer);
+            Write(resChangeHostComplete, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqJoinGameAudience num8 = a.reqJoinGameAudience;
-        if (num8 != null)
+        battle.ReqJoinGameAudience reqJoinGameAudience = obj.reqJoinGameAudience;
+        if (reqJoinGameAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(10107, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num8, b);
-            Write(num8, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10107, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqJoinGameAudience, writer);
+            Write(reqJoinGameAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResJoinGameAudience num9 = a.resJoinGameAudience;
-        if (num9 != null)
+        battle.ResJoinGameAudience resJoinGameAudience = obj.resJoinGameAudience;
+        if (resJoinGameAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(10108, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num9, b);
-            Write(num9, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10108, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resJoinGameAudience, writer);
+            Write(resJoinGameAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqCheckRoomAlive num10 = a.reqCheckRoomAlive;
-        if (num10 != null)
+        battle.ReqCheckRoomAlive reqCheckRoomAlive = obj.reqCheckRoomAlive;
+        if (reqCheckRoomAlive != null)
         {
-            ProtoWriter.WriteFieldHeader(10109, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num10, b);
-            Write(num10, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10109, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCheckRoomAlive, writer);
+            Write(reqCheckRoomAlive, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResCheckRoomAlive num11 = a.resCheckRoomAlive;
-        if (num11 != null)
+        battle.ResCheckRoomAlive resCheckRoomAlive = obj.resCheckRoomAlive;
+        if (resCheckRoomAlive != null)
         {
-            ProtoWriter.WriteFieldHeader(10110, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num11, b);
-            Write(num11, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10110, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCheckRoomAlive, writer);
+            Write(resCheckRoomAlive, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqPing num12 = a.reqPing;
-        if (num12 != null)
+        battle.ReqPing reqPing = obj.reqPing;
+        if (reqPing != null)
         {
-            ProtoWriter.WriteFieldHeader(10111, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num12, b);
-            Write(num12, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10111, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqPing, writer);
+            Write(reqPing, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResPing num13 = a.resPing;
-        if (num13 != null)
+        battle.ResPing resPing = obj.resPing;
+        if (resPing != null)
         {
-            ProtoWriter.WriteFieldHeader(10112, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num13, b);
-            Write(num13, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10112, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resPing, writer);
+            Write(resPing, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqGameRule num14 = a.reqGameRule;
-        if (num14 != null)
+        battle.ReqGameRule reqGameRule = obj.reqGameRule;
+        if (reqGameRule != null)
         {
-            ProtoWriter.WriteFieldHeader(10201, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num14, b);
-            Write(num14, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10201, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGameRule, writer);
+            Write(reqGameRule, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResGameRule num15 = a.resGameRule;
-        if (num15 != null)
+        battle.ResGameRule resGameRule = obj.resGameRule;
+        if (resGameRule != null)
         {
-            ProtoWriter.WriteFieldHeader(10202, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num15, b);
-            Write(num15, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10202, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGameRule, writer);
+            Write(resGameRule, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqPlayerReturn num16 = a.reqPlayerReturn;
-        if (num16 != null)
+        battle.ReqPlayerReturn reqPlayerReturn = obj.reqPlayerReturn;
+        if (reqPlayerReturn != null)
         {
-            ProtoWriter.WriteFieldHeader(10203, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num16, b);
-            Write(num16, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10203, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqPlayerReturn, writer);
+            Write(reqPlayerReturn, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResPlayerReturn num17 = a.resPlayerReturn;
-        if (num17 != null)
+        battle.ResPlayerReturn resPlayerReturn = obj.resPlayerReturn;
+        if (resPlayerReturn != null)
         {
-            ProtoWriter.WriteFieldHeader(10204, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num17, b);
-            Write(num17, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10204, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resPlayerReturn, writer);
+            Write(resPlayerReturn, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqReceivedGameEnd num18 = a.reqReceivedGameEnd;
-        if (num18 != null)
+        battle.ReqReceivedGameEnd reqReceivedGameEnd = obj.reqReceivedGameEnd;
+        if (reqReceivedGameEnd != null)
         {
-            ProtoWriter.WriteFieldHeader(10205, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num18, b);
-            Write(num18, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10205, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqReceivedGameEnd, writer);
+            Write(reqReceivedGameEnd, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResReceivedGameEnd num19 = a.resReceivedGameEnd;
-        if (num19 != null)
+        battle.ResReceivedGameEnd resReceivedGameEnd = obj.resReceivedGameEnd;
+        if (resReceivedGameEnd != null)
         {
-            ProtoWriter.WriteFieldHeader(10206, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num19, b);
-            Write(num19, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10206, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resReceivedGameEnd, writer);
+            Write(resReceivedGameEnd, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshGameCountdown num20 = a.pshGameCountdown;
-        if (num20 != null)
+        battle.PshGameCountdown pshGameCountdown = obj.pshGameCountdown;
+        if (pshGameCountdown != null)
         {
-            ProtoWriter.WriteFieldHeader(20101, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num20, b);
-            Write(num20, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshGameCountdown, writer);
+            Write(pshGameCountdown, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshGameStart num21 = a.pshGameStart;
-        if (num21 != null)
+        battle.PshGameStart pshGameStart = obj.pshGameStart;
+        if (pshGameStart != null)
         {
-            ProtoWriter.WriteFieldHeader(20102, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num21, b);
-            Write(num21, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20102, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshGameStart, writer);
+            Write(pshGameStart, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshGameEnd num22 = a.pshGameEnd;
-        if (num22 != null)
+        battle.PshGameEnd pshGameEnd = obj.pshGameEnd;
+        if (pshGameEnd != null)
         {
-            ProtoWriter.WriteFieldHeader(20103, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num22, b);
-            Write(num22, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20103, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshGameEnd, writer);
+            Write(pshGameEnd, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshGameTeamAppearance num23 = a.pshGameTeamAppearance;
-        if (num23 != null)
+        battle.PshGameTeamAppearance pshGameTeamAppearance = obj.pshGameTeamAppearance;
+        if (pshGameTeamAppearance != null)
         {
-            ProtoWriter.WriteFieldHeader(20104, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num23, b);
-            Write(num23, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20104, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshGameTeamAppearance, writer);
+            Write(pshGameTeamAppearance, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshGameReady num24 = a.pshGameReady;
-        if (num24 != null)
+        battle.PshGameReady pshGameReady = obj.pshGameReady;
+        if (pshGameReady != null)
         {
-            ProtoWriter.WriteFieldHeader(20105, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num24, b);
-            Write(num24, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20105, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshGameReady, writer);
+            Write(pshGameReady, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshAllReceivedGameEnd num25 = a.pshAllReceivedGameEnd;
-        if (num25 != null)
+        battle.PshAllReceivedGameEnd pshAllReceivedGameEnd = obj.pshAllReceivedGameEnd;
+        if (pshAllReceivedGameEnd != null)
         {
-            ProtoWriter.WriteFieldHeader(20106, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num25, b);
-            Write(num25, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20106, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshAllReceivedGameEnd, writer);
+            Write(pshAllReceivedGameEnd, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshSyncGame num26 = a.pshSyncGame;
-        if (num26 != null)
+        battle.PshSyncGame pshSyncGame = obj.pshSyncGame;
+        if (pshSyncGame != null)
         {
-            ProtoWriter.WriteFieldHeader(20201, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num26, b);
-            Write(num26, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20201, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshSyncGame, writer);
+            Write(pshSyncGame, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshSyncLastKill num27 = a.pshSyncLastKill;
-        if (num27 != null)
+        battle.PshSyncLastKill pshSyncLastKill = obj.pshSyncLastKill;
+        if (pshSyncLastKill != null)
         {
-            ProtoWriter.WriteFieldHeader(20202, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num27, b);
-            Write(num27, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20202, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshSyncLastKill, writer);
+            Write(pshSyncLastKill, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshRequestSyncHero num28 = a.pshRequestSyncHero;
-        if (num28 != null)
+        battle.PshRequestSyncHero pshRequestSyncHero = obj.pshRequestSyncHero;
+        if (pshRequestSyncHero != null)
         {
-            ProtoWriter.WriteFieldHeader(20203, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num28, b);
-            Write(num28, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20203, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshRequestSyncHero, writer);
+            Write(pshRequestSyncHero, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshRequestSyncGame num29 = a.pshRequestSyncGame;
-        if (num29 != null)
+        battle.PshRequestSyncGame pshRequestSyncGame = obj.pshRequestSyncGame;
+        if (pshRequestSyncGame != null)
         {
-            ProtoWriter.WriteFieldHeader(20204, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num29, b);
-            Write(num29, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20204, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshRequestSyncGame, writer);
+            Write(pshRequestSyncGame, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshPlayerTimeOut num30 = a.pshPlayerTimeOut;
-        if (num30 != null)
+        battle.PshPlayerTimeOut pshPlayerTimeOut = obj.pshPlayerTimeOut;
+        if (pshPlayerTimeOut != null)
         {
-            ProtoWriter.WriteFieldHeader(20301, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num30, b);
-            Write(num30, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20301, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshPlayerTimeOut, writer);
+            Write(pshPlayerTimeOut, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshTimeOut num31 = a.pshTimeOut;
-        if (num31 != null)
+        battle.PshTimeOut pshTimeOut = obj.pshTimeOut;
+        if (pshTimeOut != null)
         {
-            ProtoWriter.WriteFieldHeader(20302, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num31, b);
-            Write(num31, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20302, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshTimeOut, writer);
+            Write(pshTimeOut, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshChangeHost num32 = a.pshChangeHost;
-        if (num32 != null)
+        battle.PshChangeHost pshChangeHost = obj.pshChangeHost;
+        if (pshChangeHost != null)
         {
-            ProtoWriter.WriteFieldHeader(20303, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num32, b);
-            Write(num32, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20303, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshChangeHost, writer);
+            Write(pshChangeHost, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshGameLost num33 = a.pshGameLost;
-        if (num33 != null)
+        battle.PshGameLost pshGameLost = obj.pshGameLost;
+        if (pshGameLost != null)
         {
-            ProtoWriter.WriteFieldHeader(20304, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num33, b);
-            Write(num33, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20304, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshGameLost, writer);
+            Write(pshGameLost, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshHostTimeOut num34 = a.pshHostTimeOut;
-        if (num34 != null)
+        battle.PshHostTimeOut pshHostTimeOut = obj.pshHostTimeOut;
+        if (pshHostTimeOut != null)
         {
-            ProtoWriter.WriteFieldHeader(20305, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num34, b);
-            Write(num34, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20305, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshHostTimeOut, writer);
+            Write(pshHostTimeOut, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.NtfReceived num35 = a.ntfReceived;
-        if (num35 != null)
+        battle.NtfReceived ntfReceived = obj.ntfReceived;
+        if (ntfReceived != null)
         {
-            ProtoWriter.WriteFieldHeader(30101, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num35, b);
-            Write(num35, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(30101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(ntfReceived, writer);
+            Write(ntfReceived, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.NtfReceiveArrivalTime num36 = a.ntfReceiveArrivalTime;
-        if (num36 != null)
+        battle.NtfReceiveArrivalTime ntfReceiveArrivalTime = obj.ntfReceiveArrivalTime;
+        if (ntfReceiveArrivalTime != null)
         {
-            ProtoWriter.WriteFieldHeader(30102, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num36, b);
-            Write(num36, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(30102, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(ntfReceiveArrivalTime, writer);
+            Write(ntfReceiveArrivalTime, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltHeartbeat num37 = a.mltHeartbeat;
-        if (num37 != null)
+        battle.MltHeartbeat mltHeartbeat = obj.mltHeartbeat;
+        if (mltHeartbeat != null)
         {
-            ProtoWriter.WriteFieldHeader(40101, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num37, b);
-            Write(num37, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltHeartbeat, writer);
+            Write(mltHeartbeat, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltChat num38 = a.mltChat;
-        if (num38 != null)
+        battle.MltChat mltChat = obj.mltChat;
+        if (mltChat != null)
         {
-            ProtoWriter.WriteFieldHeader(40102, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num38, b);
-            Write(num38, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40102, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltChat, writer);
+            Write(mltChat, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltPos num39 = a.mltPos;
-        if (num39 != null)
+        battle.MltPos mltPos = obj.mltPos;
+        if (mltPos != null)
         {
-            ProtoWriter.WriteFieldHeader(40103, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num39, b);
-            Write(num39, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40103, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltPos, writer);
+            Write(mltPos, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltDamage num40 = a.mltDamage;
-        if (num40 != null)
+        battle.MltDamage mltDamage = obj.mltDamage;
+        if (mltDamage != null)
         {
-            ProtoWriter.WriteFieldHeader(40104, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num40, b);
-            Write(num40, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40104, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltDamage, writer);
+            Write(mltDamage, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltSyncPlayer num41 = a.mltSyncPlayer;
-        if (num41 != null)
+        battle.MltSyncPlayer mltSyncPlayer = obj.mltSyncPlayer;
+        if (mltSyncPlayer != null)
         {
-            ProtoWriter.WriteFieldHeader(40105, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num41, b);
-            Write(num41, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40105, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltSyncPlayer, writer);
+            Write(mltSyncPlayer, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltSyncLand num42 = a.mltSyncLand;
-        if (num42 != null)
+        battle.MltSyncLand mltSyncLand = obj.mltSyncLand;
+        if (mltSyncLand != null)
         {
-            ProtoWriter.WriteFieldHeader(40106, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num42, b);
-            Write(num42, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40106, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltSyncLand, writer);
+            Write(mltSyncLand, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltPosSkillRangeObject num43 = a.mltPosSkillRangeObject;
-        if (num43 != null)
+        battle.MltPosSkillRangeObject mltPosSkillRangeObject = obj.mltPosSkillRangeObject;
+        if (mltPosSkillRangeObject != null)
         {
-            ProtoWriter.WriteFieldHeader(40107, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num43, b);
-            Write(num43, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40107, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltPosSkillRangeObject, writer);
+            Write(mltPosSkillRangeObject, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltSyncBattleScore num44 = a.mltSyncBattleScore;
-        if (num44 != null)
+        battle.MltSyncBattleScore mltSyncBattleScore = obj.mltSyncBattleScore;
+        if (mltSyncBattleScore != null)
         {
-            ProtoWriter.WriteFieldHeader(40108, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num44, b);
-            Write(num44, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40108, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltSyncBattleScore, writer);
+            Write(mltSyncBattleScore, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltSyncHero num45 = a.mltSyncHero;
-        if (num45 != null)
+        battle.MltSyncHero mltSyncHero = obj.mltSyncHero;
+        if (mltSyncHero != null)
         {
-            ProtoWriter.WriteFieldHeader(40109, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num45, b);
-            Write(num45, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40109, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltSyncHero, writer);
+            Write(mltSyncHero, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltCheckArrivalTime num46 = a.mltCheckArrivalTime;
-        if (num46 != null)
+        battle.MltCheckArrivalTime mltCheckArrivalTime = obj.mltCheckArrivalTime;
+        if (mltCheckArrivalTime != null)
         {
-            ProtoWriter.WriteFieldHeader(40110, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num46, b);
-            Write(num46, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40110, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltCheckArrivalTime, writer);
+            Write(mltCheckArrivalTime, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltSyncSkillObject num47 = a.mltSyncSkillObject;
-        if (num47 != null)
+        battle.MltSyncSkillObject mltSyncSkillObject = obj.mltSyncSkillObject;
+        if (mltSyncSkillObject != null)
         {
-            ProtoWriter.WriteFieldHeader(40111, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num47, b);
-            Write(num47, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40111, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltSyncSkillObject, writer);
+            Write(mltSyncSkillObject, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltCreateSkillObject num48 = a.mltCreateSkillObject;
-        if (num48 != null)
+        battle.MltCreateSkillObject mltCreateSkillObject = obj.mltCreateSkillObject;
+        if (mltCreateSkillObject != null)
         {
-            ProtoWriter.WriteFieldHeader(40112, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num48, b);
-            Write(num48, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40112, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltCreateSkillObject, writer);
+            Write(mltCreateSkillObject, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltSyncHeroBuff num49 = a.mltSyncHeroBuff;
-        if (num49 != null)
+        battle.MltSyncHeroBuff mltSyncHeroBuff = obj.mltSyncHeroBuff;
+        if (mltSyncHeroBuff != null)
         {
-            ProtoWriter.WriteFieldHeader(40113, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num49, b);
-            Write(num49, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(40113, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltSyncHeroBuff, writer);
+            Write(mltSyncHeroBuff, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltAction num50 = a.mltAction;
-        if (num50 != null)
+        battle.MltAction mltAction = obj.mltAction;
+        if (mltAction != null)
         {
-            ProtoWriter.WriteFieldHeader(50101, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num50, b);
-            Write(num50, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(50101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltAction, writer);
+            Write(mltAction, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltDead num51 = a.mltDead;
-        if (num51 != null)
+        battle.MltDead mltDead = obj.mltDead;
+        if (mltDead != null)
         {
-            ProtoWriter.WriteFieldHeader(50102, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num51, b);
-            Write(num51, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(50102, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltDead, writer);
+            Write(mltDead, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.MltCaptureLand num52 = a.mltCaptureLand;
-        if (num52 != null)
+        battle.MltCaptureLand mltCaptureLand = obj.mltCaptureLand;
+        if (mltCaptureLand != null)
         {
-            ProtoWriter.WriteFieldHeader(50103, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num52, b);
-            Write(num52, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(50103, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(mltCaptureLand, writer);
+            Write(mltCaptureLand, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshFindHost num53 = a.pshFindHost;
-        if (num53 != null)
+        battle.PshFindHost pshFindHost = obj.pshFindHost;
+        if (pshFindHost != null)
         {
-            ProtoWriter.WriteFieldHeader(90101, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num53, b);
-            Write(num53, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshFindHost, writer);
+            Write(pshFindHost, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.NtfFindHost num54 = a.ntfFindHost;
-        if (num54 != null)
+        battle.NtfFindHost ntfFindHost = obj.ntfFindHost;
+        if (ntfFindHost != null)
         {
-            ProtoWriter.WriteFieldHeader(90102, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num54, b);
-            Write(num54, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90102, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(ntfFindHost, writer);
+            Write(ntfFindHost, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqLoginGame num55 = a.reqLoginGame;
-        if (num55 != null)
+        battle.ReqLoginGame reqLoginGame = obj.reqLoginGame;
+        if (reqLoginGame != null)
         {
-            ProtoWriter.WriteFieldHeader(90201, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num55, b);
-            Write(num55, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90201, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLoginGame, writer);
+            Write(reqLoginGame, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResLoginGame num56 = a.resLoginGame;
-        if (num56 != null)
+        battle.ResLoginGame resLoginGame = obj.resLoginGame;
+        if (resLoginGame != null)
         {
-            ProtoWriter.WriteFieldHeader(90202, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num56, b);
-            Write(num56, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90202, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLoginGame, writer);
+            Write(resLoginGame, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ReqLogoutGame num57 = a.reqLogoutGame;
-        if (num57 != null)
+        battle.ReqLogoutGame reqLogoutGame = obj.reqLogoutGame;
+        if (reqLogoutGame != null)
         {
-            ProtoWriter.WriteFieldHeader(90203, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num57, b);
-            Write(num57, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90203, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLogoutGame, writer);
+            Write(reqLogoutGame, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.ResLogoutGame num58 = a.resLogoutGame;
-        if (num58 != null)
+        battle.ResLogoutGame resLogoutGame = obj.resLogoutGame;
+        if (resLogoutGame != null)
         {
-            ProtoWriter.WriteFieldHeader(90204, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num58, b);
-            Write(num58, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90204, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLogoutGame, writer);
+            Write(resLogoutGame, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshAddPlayer num59 = a.pshAddPlayer;
-        if (num59 != null)
+        battle.PshAddPlayer pshAddPlayer = obj.pshAddPlayer;
+        if (pshAddPlayer != null)
         {
-            ProtoWriter.WriteFieldHeader(90301, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num59, b);
-            Write(num59, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90301, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshAddPlayer, writer);
+            Write(pshAddPlayer, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        battle.PshRemovePlayer num60 = a.pshRemovePlayer;
-        if (num60 != null)
+        battle.PshRemovePlayer pshRemovePlayer = obj.pshRemovePlayer;
+        if (pshRemovePlayer != null)
         {
-            ProtoWriter.WriteFieldHeader(90302, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num60, b);
-            Write(num60, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90302, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshRemovePlayer, writer);
+            Write(pshRemovePlayer, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static void Write(datagram.GameData a, ProtoWriter b)
+    private static void Write(datagram.GameData obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(datagram.GameData))
-            TypeModel.ThrowUnexpectedSubtype(typeof(datagram.GameData), a.GetType());
-        datagram.Header num1 = a.header;
-        if (num1 != null)
+        if (obj.GetType() != typeof(datagram.GameData))
+            TypeModel.ThrowUnexpectedSubtype(typeof(datagram.GameData), obj.GetType());
+        datagram.Header header = obj.header;
+        if (header != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(header, writer);
+            Write(header, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        datagram.Data num2 = a.data;
-        if (num2 != null)
+        datagram.Data data = obj.data;
+        if (data != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(data, writer);
+            Write(data, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        bool num3 = a.isForceRelay;
-        if (num3)
+        bool isForceRelay = obj.isForceRelay;
+        if (isForceRelay)
         {
-            ProtoWriter.WriteFieldHeader(99, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num3, b);
+            ProtoWriter.WriteFieldHeader(99, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isForceRelay, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static datagram.GameData Read(datagram.GameData a, ProtoReader b)
+    private static datagram.GameData Read(datagram.GameData obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new datagram.GameData(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new datagram.GameData(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.header = Read(a.header, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.header = Read(obj.header, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.data = Read(a.data, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.data = Read(obj.data, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 99:
-                    a.isForceRelay = b.ReadBoolean();
+                    obj.isForceRelay = reader.ReadBoolean();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new datagram.GameData(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new datagram.GameData(), reader);
+        return obj;
     }
 
-    private static void Write(datagram.Header a, ProtoWriter b)
+    private static void Write(datagram.Header obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(datagram.Header))
-            TypeModel.ThrowUnexpectedSubtype(typeof(datagram.Header), a.GetType());
-        long num1 = a.unixTimeStamp;
-        if (num1 != 0L)
+        if (obj.GetType() != typeof(datagram.Header))
+            TypeModel.ThrowUnexpectedSubtype(typeof(datagram.Header), obj.GetType());
+        long unixTimeStamp = obj.unixTimeStamp;
+        if (unixTimeStamp != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(unixTimeStamp, writer);
         }
-        string num2 = a.battleId;
-        if (num2 != null && num2 != "")
+        string battleId = obj.battleId;
+        if (battleId != null && battleId != "")
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(battleId, writer);
         }
-        int num3 = a.userId;
-        if (num3 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        int num4 = a.packetId;
-        if (num4 != 0)
+        int packetId = obj.packetId;
+        if (packetId != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(packetId, writer);
         }
-        int num5 = a.toId;
-        if (num5 != 0)
+        int toId = obj.toId;
+        if (toId != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(toId, writer);
         }
-        bool num6 = a.isGuarantee;
-        if (num6)
+        bool isGuarantee = obj.isGuarantee;
+        if (isGuarantee)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num6, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isGuarantee, writer);
         }
-        bool num7 = a.isCustomBattle;
-        if (num7)
+        bool isCustomBattle = obj.isCustomBattle;
+        if (isCustomBattle)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num7, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isCustomBattle, writer);
         }
-        structure.HeaderPlayerState num8 = a.playerState;
-        if (num8 != structure.HeaderPlayerState.UNKNOWN)
+        structure.HeaderPlayerState playerState = obj.playerState;
+        if (playerState != structure.HeaderPlayerState.UNKNOWN)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            WriteValue(num8, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            WriteValue(playerState, writer);
         }
-        common.BattleType num9 = a.battleType;
-        if (num9 != common.BattleType.BATTLE_TYPE_RANKING)
+        common.BattleType battleType = obj.battleType;
+        if (battleType != common.BattleType.BATTLE_TYPE_RANKING)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            WriteValue(num9, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            WriteValue(battleType, writer);
         }
-        int num10 = a.senderId;
-        if (num10 != 0)
+        int senderId = obj.senderId;
+        if (senderId != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num10, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(senderId, writer);
         }
-        int num11 = a.localHostId;
-        if (num11 != 0)
+        int localHostId = obj.localHostId;
+        if (localHostId != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num11, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(localHostId, writer);
         }
-        int num12 = a.battleServerId;
-        if (num12 != 0)
+        int battleServerId = obj.battleServerId;
+        if (battleServerId != 0)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num12, b);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battleServerId, writer);
         }
-        string num13 = a.senderIp;
-        if (num13 != null && num13 != "")
+        string senderIp = obj.senderIp;
+        if (senderIp != null && senderIp != "")
         {
-            ProtoWriter.WriteFieldHeader(32, WireType.String, b);
-            ProtoWriter.WriteString(num13, b);
+            ProtoWriter.WriteFieldHeader(32, WireType.String, writer);
+            ProtoWriter.WriteString(senderIp, writer);
         }
-        int num14 = a.senderPort;
-        if (num14 != 0)
+        int senderPort = obj.senderPort;
+        if (senderPort != 0)
         {
-            ProtoWriter.WriteFieldHeader(33, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num14, b);
+            ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(senderPort, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static datagram.Header Read(datagram.Header a, ProtoReader b)
+    private static datagram.Header Read(datagram.Header obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new datagram.Header(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new datagram.Header(), reader);
             switch (num)
             {
                 case 1:
-                    a.unixTimeStamp = b.ReadInt64();
+                    obj.unixTimeStamp = reader.ReadInt64();
                     break;
                 case 3:
-                    a.battleId = b.ReadString();
+                    obj.battleId = reader.ReadString();
                     break;
                 case 4:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 5:
-                    a.packetId = b.ReadInt32();
+                    obj.packetId = reader.ReadInt32();
                     break;
                 case 6:
-                    a.toId = b.ReadInt32();
+                    obj.toId = reader.ReadInt32();
                     break;
                 case 7:
-                    a.isGuarantee = b.ReadBoolean();
+                    obj.isGuarantee = reader.ReadBoolean();
                     break;
                 case 8:
-                    a.isCustomBattle = b.ReadBoolean();
+                    obj.isCustomBattle = reader.ReadBoolean();
                     break;
                 case 9:
-                    a.playerState = Read(a.playerState, b);
+                    obj.playerState = Read(obj.playerState, reader);
                     break;
                 case 10:
-                    a.battleType = Read(a.battleType, b);
+                    obj.battleType = Read(obj.battleType, reader);
                     break;
                 case 11:
-                    a.senderId = b.ReadInt32();
+                    obj.senderId = reader.ReadInt32();
                     break;
                 case 12:
-                    a.localHostId = b.ReadInt32();
+                    obj.localHostId = reader.ReadInt32();
                     break;
                 case 31:
-                    a.battleServerId = b.ReadInt32();
+                    obj.battleServerId = reader.ReadInt32();
                     break;
                 case 32:
-                    a.senderIp = b.ReadString();
+                    obj.senderIp = reader.ReadString();
                     break;
                 case 33:
-                    a.senderPort = b.ReadInt32();
+                    obj.senderPort = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new datagram.Header(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new datagram.Header(), reader);
+        return obj;
     }
 }

@@ -145,20 +145,20 @@ public sealed partial class TalvoRio : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int num = instance.addBattlePoint;
-		if (num != 0)
+		int addBattlePoint = instance.addBattlePoint;
+		if (addBattlePoint != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(addBattlePoint, writer);
 		}
-		DbgResFinishBattle.RankResult num2 = instance.rankResult;
-		if (num2 != DbgResFinishBattle.RankResult.Above)
+		DbgResFinishBattle.RankResult rankResult = instance.rankResult;
+		if (rankResult != DbgResFinishBattle.RankResult.Above)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			switch (num2)
+			switch (rankResult)
 			{
 			default:
-				ProtoWriter.ThrowEnumException(writer, num2);
+				ProtoWriter.ThrowEnumException(writer, rankResult);
 				break;
 			case DbgResFinishBattle.RankResult.Above:
 				ProtoWriter.WriteInt32(1, writer);
@@ -171,11 +171,11 @@ public sealed partial class TalvoRio : TypeModel
 				break;
 			}
 		}
-		bool flag = instance.isMostRankUp;
-		if (flag)
+		bool isMostRankUp = instance.isMostRankUp;
+		if (isMostRankUp)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(flag, writer);
+			ProtoWriter.WriteBoolean(isMostRankUp, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -441,59 +441,59 @@ public sealed partial class TalvoRio : TypeModel
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int num = instance.loginRewardId;
-		if (num != 0)
+		int loginRewardId = instance.loginRewardId;
+		if (loginRewardId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(loginRewardId, writer);
 		}
-		int num2 = instance.newRewardCnt;
-		if (num2 != 0)
+		int newRewardCnt = instance.newRewardCnt;
+		if (newRewardCnt != 0)
 		{
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(newRewardCnt, writer);
 		}
-		int num3 = instance.newMissionCnt;
-		if (num3 != 0)
+		int newMissionCnt = instance.newMissionCnt;
+		if (newMissionCnt != 0)
 		{
 			ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(newMissionCnt, writer);
 		}
-		int num4 = instance.achievedMissionCnt;
-		if (num4 != 0)
+		int achievedMissionCnt = instance.achievedMissionCnt;
+		if (achievedMissionCnt != 0)
 		{
 			ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(achievedMissionCnt, writer);
 		}
-		int num5 = instance.rewardCnt;
-		if (num5 != 0)
+		int rewardCnt = instance.rewardCnt;
+		if (rewardCnt != 0)
 		{
 			ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num5, writer);
+			ProtoWriter.WriteInt32(rewardCnt, writer);
 		}
-		int num6 = instance.followerNum;
-		if (num6 != 0)
+		int followerNum = instance.followerNum;
+		if (followerNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num6, writer);
+			ProtoWriter.WriteInt32(followerNum, writer);
 		}
-		int num7 = instance.preFollowerNum;
-		if (num7 != 0)
+		int preFollowerNum = instance.preFollowerNum;
+		if (preFollowerNum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num7, writer);
+			ProtoWriter.WriteInt32(preFollowerNum, writer);
 		}
-		int num8 = instance.playableCardGachaCnt;
-		if (num8 != 0)
+		int playableCardGachaCnt = instance.playableCardGachaCnt;
+		if (playableCardGachaCnt != 0)
 		{
 			ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num8, writer);
+			ProtoWriter.WriteInt32(playableCardGachaCnt, writer);
 		}
-		int num9 = instance.playableHeroGachaCnt;
-		if (num9 != 0)
+		int playableHeroGachaCnt = instance.playableHeroGachaCnt;
+		if (playableHeroGachaCnt != 0)
 		{
 			ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num9, writer);
+			ProtoWriter.WriteInt32(playableHeroGachaCnt, writer);
 		}
 		if (instance.tweetInfo != null)
 		{
@@ -718,11 +718,11 @@ public sealed partial class TalvoRio : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(DbgResGetHighlight.RoomInfo), instance.GetType());
 		}
-		int num = instance.userId;
-		if (num != 0)
+		int userId = instance.userId;
+		if (userId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(userId, writer);
 		}
 		string text = instance.userName;
 		if (text != null && text != "")
@@ -730,11 +730,11 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(text, writer);
 		}
-		int num2 = instance.userIcon;
-		if (num2 != 0)
+		int userIcon = instance.userIcon;
+		if (userIcon != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num2, writer);
+			ProtoWriter.WriteInt32(userIcon, writer);
 		}
 		string text2 = instance.userMessage;
 		if (text2 != null && text2 != "")
@@ -742,17 +742,17 @@ public sealed partial class TalvoRio : TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 			ProtoWriter.WriteString(text2, writer);
 		}
-		int num3 = instance.roomId;
-		if (num3 != 0)
+		int roomId = instance.roomId;
+		if (roomId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num3, writer);
+			ProtoWriter.WriteInt32(roomId, writer);
 		}
-		int num4 = instance.time;
-		if (num4 != 0)
+		int time = instance.time;
+		if (time != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num4, writer);
+			ProtoWriter.WriteInt32(time, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}

@@ -59,11 +59,11 @@ public sealed partial class TalvoRio : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(battleId, writer);
         }
-        int num = instance.sendCount;
-        if (num != 0)
+        int sendCount = instance.sendCount;
+        if (sendCount != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(sendCount, writer);
         }
         List<PacketArrivalTimeReport> list = instance.reportList;
         if (list != null)
@@ -157,17 +157,17 @@ public sealed partial class TalvoRio : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int num = instance.mainDeckNo;
-        if (num != 0)
+        int mainDeckNo = instance.mainDeckNo;
+        if (mainDeckNo != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(mainDeckNo, writer);
         }
-        int num2 = instance.friendDeckNo;
-        if (num2 != 0)
+        int friendDeckNo = instance.friendDeckNo;
+        if (friendDeckNo != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
+            ProtoWriter.WriteInt32(friendDeckNo, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -242,11 +242,11 @@ public sealed partial class TalvoRio : TypeModel
         if (instance.GetType() != typeof(ReqSetGuildUserMessage)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqSetGuildUserMessage), instance.GetType());
         }
-        int num = instance.guildId;
-        if (num != 0)
+        int guildId = instance.guildId;
+        if (guildId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(guildId, writer);
         }
         string guildUserMessage = instance.guildUserMessage;
         if (guildUserMessage != null && guildUserMessage != "")
@@ -306,11 +306,11 @@ public sealed partial class TalvoRio : TypeModel
         if (instance.GetType() != typeof(ReqSetHeroList)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqSetHeroList), instance.GetType());
         }
-        int num = instance.mainHeroId;
-        if (num != 0)
+        int mainHeroId = instance.mainHeroId;
+        if (mainHeroId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(mainHeroId, writer);
         }
         List<ReqSetHeroList.Variation> list = instance.variationlist;
         if (list != null)
@@ -385,17 +385,17 @@ public sealed partial class TalvoRio : TypeModel
         if (instance.GetType() != typeof(ReqSetHeroList.Variation)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqSetHeroList.Variation), instance.GetType());
         }
-        int num = instance.heroId;
-        if (num != 0)
+        int heroId = instance.heroId;
+        if (heroId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        int num2 = instance.variationNo;
-        if (num2 != 0)
+        int variationNo = instance.variationNo;
+        if (variationNo != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
+            ProtoWriter.WriteInt32(variationNo, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -451,29 +451,29 @@ public sealed partial class TalvoRio : TypeModel
         if (instance.GetType() != typeof(ReqSetHeroMedal)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqSetHeroMedal), instance.GetType());
         }
-        int num = instance.heroId;
-        if (num != 0)
+        int heroId = instance.heroId;
+        if (heroId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        int num2 = instance.costumeNo;
-        if (num2 != 0)
+        int costumeNo = instance.costumeNo;
+        if (costumeNo != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num2, writer);
+            ProtoWriter.WriteInt32(costumeNo, writer);
         }
-        int num3 = instance.userMedalType;
-        if (num3 != 0)
+        int userMedalType = instance.userMedalType;
+        if (userMedalType != 0)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num3, writer);
+            ProtoWriter.WriteInt32(userMedalType, writer);
         }
-        int num4 = instance.heroMedalIndex;
-        if (num4 != 0)
+        int heroMedalIndex = instance.heroMedalIndex;
+        if (heroMedalIndex != 0)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num4, writer);
+            ProtoWriter.WriteInt32(heroMedalIndex, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -545,11 +545,11 @@ public sealed partial class TalvoRio : TypeModel
         if (instance.GetType() != typeof(ReqSetMainGuild)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqSetMainGuild), instance.GetType());
         }
-        int num = instance.guildId;
-        if (num != 0)
+        int guildId = instance.guildId;
+        if (guildId != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(guildId, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -656,11 +656,11 @@ public sealed partial class TalvoRio : TypeModel
         if (instance.GetType() != typeof(ReqSetReviewFlg)) {
             TypeModel.ThrowUnexpectedSubtype(typeof(ReqSetReviewFlg), instance.GetType());
         }
-        int num = instance.version;
-        if (num != 0)
+        int version = instance.version;
+        if (version != 0)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(version, writer);
         }
         ProtoWriter.AppendExtensionData(instance, writer);
     }
@@ -797,11 +797,11 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        int num = instance.sourceId;
-        if (num != 0)
+        int sourceId = instance.sourceId;
+        if (sourceId != 0)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(num, writer);
+            ProtoWriter.WriteInt32(sourceId, writer);
         }
         string battleId = instance.battleId;
         if (battleId != null && battleId != "")

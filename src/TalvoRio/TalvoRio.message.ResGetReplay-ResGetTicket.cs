@@ -119,23 +119,23 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
-		int num = obj.startIdx;
-		if (num != 0)
+		int startIdx = obj.startIdx;
+		if (startIdx != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(startIdx, dest);
 		}
-		int num2 = obj.totalNum;
-		if (num2 != 0)
+		int totalNum = obj.totalNum;
+		if (totalNum != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(totalNum, dest);
 		}
-		bool flag = obj.isEnd;
-		if (flag)
+		bool isEnd = obj.isEnd;
+		if (isEnd)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(isEnd, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -356,35 +356,35 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
 	private static void Write(message.ResGetSeasonHistory.SeasonHistory obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(message.ResGetSeasonHistory.SeasonHistory)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetSeasonHistory.SeasonHistory), obj.GetType());
-		int num = obj.seasonId;
-		if (num != 0)
+		int seasonId = obj.seasonId;
+		if (seasonId != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(seasonId, dest);
 		}
-		int num2 = obj.rank;
-		if (num2 != 0)
+		int rank = obj.rank;
+		if (rank != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
 		}
-		int num3 = obj.point;
-		if (num3 != 0)
+		int point = obj.point;
+		if (point != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(point, dest);
 		}
-		int num4 = obj.battle_count;
-		if (num4 != 0)
+		int battle_count = obj.battle_count;
+		if (battle_count != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(battle_count, dest);
 		}
-		int num5 = obj.win_count;
-		if (num5 != 0)
+		int win_count = obj.win_count;
+		if (win_count != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(win_count, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -479,11 +479,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
 	private static void Write(message.ResGetServerStatus obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(message.ResGetServerStatus)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetServerStatus), obj.GetType());
-		bool flag = obj.isMaintenance;
-		if (flag)
+		bool isMaintenance = obj.isMaintenance;
+		if (isMaintenance)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(isMaintenance, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -525,11 +525,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 
 	private static void Write(message.ResGetSimpleUserFromSno obj, ProtoBuf.ProtoWriter dest) {
 		if (obj.GetType() != typeof(message.ResGetSimpleUserFromSno)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(message.ResGetSimpleUserFromSno), obj.GetType());
-		bool flag = obj.isExist;
-		if (flag)
+		bool isExist = obj.isExist;
+		if (isExist)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
+			ProtoBuf.ProtoWriter.WriteBoolean(isExist, dest);
 		}
 		string userName = obj.userName;
 		if (userName != null && "" != userName)
@@ -537,11 +537,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
 			ProtoBuf.ProtoWriter.WriteString(userName, dest);
 		}
-		int num = obj.lastLogin;
-		if (num != 0)
+		int lastLogin = obj.lastLogin;
+		if (lastLogin != 0)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-			ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+			ProtoBuf.ProtoWriter.WriteInt32(lastLogin, dest);
 		}
 		structure.BattleRank battleRank = obj.battleRank;
 		if (battleRank != structure.BattleRank.BATTLE_RANK_F)

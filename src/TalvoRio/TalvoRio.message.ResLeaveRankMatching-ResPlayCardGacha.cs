@@ -93,11 +93,11 @@ public sealed partial class TalvoRio : TypeModel
                     break;
             }
         }
-        string str = obj.assetBundleServerUrl;
-        if (str != null && !(str == ""))
+        string assetBundleServerUrl = obj.assetBundleServerUrl;
+        if (assetBundleServerUrl != null && !(assetBundleServerUrl == ""))
         {
             ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-            ProtoWriter.WriteString(str, writer);
+            ProtoWriter.WriteString(assetBundleServerUrl, writer);
         }
         bool isMaintenance = obj.isMaintenance;
         if (isMaintenance)

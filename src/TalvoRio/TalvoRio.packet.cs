@@ -3,4724 +3,4724 @@ using ProtoBuf.Meta;
 
 public sealed partial class TalvoRio : TypeModel
 {
-    private static void Write(packet.GamePacket a, ProtoWriter b)
+    private static void Write(packet.GamePacket obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(packet.GamePacket))
-            TypeModel.ThrowUnexpectedSubtype(typeof(packet.GamePacket), a.GetType());
-        packet.Session num1 = a.session;
-        if (num1 != null)
+        if (obj.GetType() != typeof(packet.GamePacket))
+            TypeModel.ThrowUnexpectedSubtype(typeof(packet.GamePacket), obj.GetType());
+        packet.Session session = obj.session;
+        if (session != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(session, writer);
+            Write(session, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        packet.Rpc num2 = a.rpc;
-        if (num2 != null)
+        packet.Rpc rpc = obj.rpc;
+        if (rpc != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(rpc, writer);
+            Write(rpc, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static packet.GamePacket Read(packet.GamePacket a, ProtoReader b)
+    private static packet.GamePacket Read(packet.GamePacket obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new packet.GamePacket(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new packet.GamePacket(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.session = Read(a.session, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.session = Read(obj.session, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.rpc = Read(a.rpc, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.rpc = Read(obj.rpc, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new packet.GamePacket(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new packet.GamePacket(), reader);
+        return obj;
     }
 
-    private static void Write(packet.Result a, ProtoWriter b)
+    private static void Write(packet.Result obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(packet.Result))
-            TypeModel.ThrowUnexpectedSubtype(typeof(packet.Result), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(packet.Result))
+            TypeModel.ThrowUnexpectedSubtype(typeof(packet.Result), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static packet.Result Read(packet.Result a, ProtoReader b)
+    private static packet.Result Read(packet.Result obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new packet.Result(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new packet.Result(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new packet.Result(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new packet.Result(), reader);
+        return obj;
     }
 
-    private static void Write(packet.Rpc a, ProtoWriter b)
+    private static void Write(packet.Rpc obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(packet.Rpc))
-            TypeModel.ThrowUnexpectedSubtype(typeof(packet.Rpc), a.GetType());
-        message.ReqLogin num1 = a.reqLogin;
-        if (num1 != null)
-        {
-            ProtoWriter.WriteFieldHeader(101, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ResLogin num2 = a.resLogin;
-        if (num2 != null)
-        {
-            ProtoWriter.WriteFieldHeader(102, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ReqAuth num3 = a.reqAuth;
-        if (num3 != null)
-        {
-            ProtoWriter.WriteFieldHeader(103, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num3, b);
-            Write(num3, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ResAuth num4 = a.resAuth;
-        if (num4 != null)
-        {
-            ProtoWriter.WriteFieldHeader(104, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num4, b);
-            Write(num4, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ReqCreateUser num5 = a.reqCreateUser;
-        if (num5 != null)
-        {
-            ProtoWriter.WriteFieldHeader(105, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num5, b);
-            Write(num5, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ResCreateUser num6 = a.resCreateUser;
-        if (num6 != null)
-        {
-            ProtoWriter.WriteFieldHeader(106, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num6, b);
-            Write(num6, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ReqUser num7 = a.reqUser;
-        if (num7 != null)
-        {
-            ProtoWriter.WriteFieldHeader(107, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num7, b);
-            Write(num7, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ResUser num8 = a.resUser;
-        if (num8 != null)
-        {
-            ProtoWriter.WriteFieldHeader(108, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num8, b);
-            Write(num8, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ReqHeartbeat num9 = a.reqHeartbeat;
-        if (num9 != null)
-        {
-            ProtoWriter.WriteFieldHeader(109, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num9, b);
-            Write(num9, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ResHeartbeat num10 = a.resHeartbeat;
-        if (num10 != null)
-        {
-            ProtoWriter.WriteFieldHeader(110, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num10, b);
-            Write(num10, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ReqChargeItem num11 = a.reqChargeItem;
-        if (num11 != null)
-        {
-            ProtoWriter.WriteFieldHeader(111, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num11, b);
-            Write(num11, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ResChargeItem num12 = a.resChargeItem;
-        if (num12 != null)
-        {
-            ProtoWriter.WriteFieldHeader(112, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num12, b);
-            Write(num12, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        message.ReqReserveLoginReward num13 = a.reqReserveLoginReward;
-        if (num13 != null)
-        {
-            ProtoWriter.WriteFieldHeader(113, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num13, b);
-            Write(num13, b);
-            ProtoWriter.EndSubItem(token, b);
+        if (obj.GetType() != typeof(packet.Rpc))
+            TypeModel.ThrowUnexpectedSubtype(typeof(packet.Rpc), obj.GetType());
+        message.ReqLogin reqLogin = obj.reqLogin;
+        if (reqLogin != null)
+        {
+            ProtoWriter.WriteFieldHeader(101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLogin, writer);
+            Write(reqLogin, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ResLogin resLogin = obj.resLogin;
+        if (resLogin != null)
+        {
+            ProtoWriter.WriteFieldHeader(102, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLogin, writer);
+            Write(resLogin, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ReqAuth reqAuth = obj.reqAuth;
+        if (reqAuth != null)
+        {
+            ProtoWriter.WriteFieldHeader(103, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqAuth, writer);
+            Write(reqAuth, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ResAuth resAuth = obj.resAuth;
+        if (resAuth != null)
+        {
+            ProtoWriter.WriteFieldHeader(104, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resAuth, writer);
+            Write(resAuth, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ReqCreateUser reqCreateUser = obj.reqCreateUser;
+        if (reqCreateUser != null)
+        {
+            ProtoWriter.WriteFieldHeader(105, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCreateUser, writer);
+            Write(reqCreateUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ResCreateUser resCreateUser = obj.resCreateUser;
+        if (resCreateUser != null)
+        {
+            ProtoWriter.WriteFieldHeader(106, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCreateUser, writer);
+            Write(resCreateUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ReqUser reqUser = obj.reqUser;
+        if (reqUser != null)
+        {
+            ProtoWriter.WriteFieldHeader(107, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqUser, writer);
+            Write(reqUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ResUser resUser = obj.resUser;
+        if (resUser != null)
+        {
+            ProtoWriter.WriteFieldHeader(108, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resUser, writer);
+            Write(resUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ReqHeartbeat reqHeartbeat = obj.reqHeartbeat;
+        if (reqHeartbeat != null)
+        {
+            ProtoWriter.WriteFieldHeader(109, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqHeartbeat, writer);
+            Write(reqHeartbeat, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ResHeartbeat resHeartbeat = obj.resHeartbeat;
+        if (resHeartbeat != null)
+        {
+            ProtoWriter.WriteFieldHeader(110, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resHeartbeat, writer);
+            Write(resHeartbeat, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ReqChargeItem reqChargeItem = obj.reqChargeItem;
+        if (reqChargeItem != null)
+        {
+            ProtoWriter.WriteFieldHeader(111, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqChargeItem, writer);
+            Write(reqChargeItem, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ResChargeItem resChargeItem = obj.resChargeItem;
+        if (resChargeItem != null)
+        {
+            ProtoWriter.WriteFieldHeader(112, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resChargeItem, writer);
+            Write(resChargeItem, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        message.ReqReserveLoginReward reqReserveLoginReward = obj.reqReserveLoginReward;
+        if (reqReserveLoginReward != null)
+        {
+            ProtoWriter.WriteFieldHeader(113, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqReserveLoginReward, writer);
+            Write(reqReserveLoginReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResReserveLoginReward num14 = a.resReserveLoginReward;
-        if (num14 != null)
+        message.ResReserveLoginReward resReserveLoginReward = obj.resReserveLoginReward;
+        if (resReserveLoginReward != null)
         {
-            ProtoWriter.WriteFieldHeader(114, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num14, b);
-            Write(num14, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(114, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resReserveLoginReward, writer);
+            Write(resReserveLoginReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetRewardBox num15 = a.reqGetRewardBox;
-        if (num15 != null)
+        message.ReqGetRewardBox reqGetRewardBox = obj.reqGetRewardBox;
+        if (reqGetRewardBox != null)
         {
-            ProtoWriter.WriteFieldHeader(115, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num15, b);
-            Write(num15, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(115, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetRewardBox, writer);
+            Write(reqGetRewardBox, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetRewardBox num16 = a.resGetRewardBox;
-        if (num16 != null)
+        message.ResGetRewardBox resGetRewardBox = obj.resGetRewardBox;
+        if (resGetRewardBox != null)
         {
-            ProtoWriter.WriteFieldHeader(116, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num16, b);
-            Write(num16, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(116, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetRewardBox, writer);
+            Write(resGetRewardBox, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqOpenRewardBox num17 = a.reqOpenRewardBox;
-        if (num17 != null)
+        message.ReqOpenRewardBox reqOpenRewardBox = obj.reqOpenRewardBox;
+        if (reqOpenRewardBox != null)
         {
-            ProtoWriter.WriteFieldHeader(117, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num17, b);
-            Write(num17, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(117, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqOpenRewardBox, writer);
+            Write(reqOpenRewardBox, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResOpenRewardBox num18 = a.resOpenRewardBox;
-        if (num18 != null)
+        message.ResOpenRewardBox resOpenRewardBox = obj.resOpenRewardBox;
+        if (resOpenRewardBox != null)
         {
-            ProtoWriter.WriteFieldHeader(118, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num18, b);
-            Write(num18, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(118, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resOpenRewardBox, writer);
+            Write(resOpenRewardBox, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqUpdateProfile num19 = a.reqUpdateProfile;
-        if (num19 != null)
+        message.ReqUpdateProfile reqUpdateProfile = obj.reqUpdateProfile;
+        if (reqUpdateProfile != null)
         {
-            ProtoWriter.WriteFieldHeader(119, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num19, b);
-            Write(num19, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(119, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqUpdateProfile, writer);
+            Write(reqUpdateProfile, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResUpdateProfile num20 = a.resUpdateProfile;
-        if (num20 != null)
+        message.ResUpdateProfile resUpdateProfile = obj.resUpdateProfile;
+        if (resUpdateProfile != null)
         {
-            ProtoWriter.WriteFieldHeader(120, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num20, b);
-            Write(num20, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(120, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resUpdateProfile, writer);
+            Write(resUpdateProfile, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetIcon num21 = a.reqGetIcon;
-        if (num21 != null)
+        message.ReqGetIcon reqGetIcon = obj.reqGetIcon;
+        if (reqGetIcon != null)
         {
-            ProtoWriter.WriteFieldHeader(121, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num21, b);
-            Write(num21, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(121, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetIcon, writer);
+            Write(reqGetIcon, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetIcon num22 = a.resGetIcon;
-        if (num22 != null)
+        message.ResGetIcon resGetIcon = obj.resGetIcon;
+        if (resGetIcon != null)
         {
-            ProtoWriter.WriteFieldHeader(122, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num22, b);
-            Write(num22, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(122, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetIcon, writer);
+            Write(resGetIcon, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetPhrase num23 = a.reqGetPhrase;
-        if (num23 != null)
+        message.ReqGetPhrase reqGetPhrase = obj.reqGetPhrase;
+        if (reqGetPhrase != null)
         {
-            ProtoWriter.WriteFieldHeader(123, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num23, b);
-            Write(num23, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(123, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetPhrase, writer);
+            Write(reqGetPhrase, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetPhrase num24 = a.resGetPhrase;
-        if (num24 != null)
+        message.ResGetPhrase resGetPhrase = obj.resGetPhrase;
+        if (resGetPhrase != null)
         {
-            ProtoWriter.WriteFieldHeader(124, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num24, b);
-            Write(num24, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(124, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetPhrase, writer);
+            Write(resGetPhrase, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetTutorial num25 = a.reqGetTutorial;
-        if (num25 != null)
+        message.ReqGetTutorial reqGetTutorial = obj.reqGetTutorial;
+        if (reqGetTutorial != null)
         {
-            ProtoWriter.WriteFieldHeader(125, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num25, b);
-            Write(num25, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(125, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetTutorial, writer);
+            Write(reqGetTutorial, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetTutorial num26 = a.resGetTutorial;
-        if (num26 != null)
+        message.ResGetTutorial resGetTutorial = obj.resGetTutorial;
+        if (resGetTutorial != null)
         {
-            ProtoWriter.WriteFieldHeader(126, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num26, b);
-            Write(num26, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(126, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetTutorial, writer);
+            Write(resGetTutorial, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSetTutorial num27 = a.reqSetTutorial;
-        if (num27 != null)
+        message.ReqSetTutorial reqSetTutorial = obj.reqSetTutorial;
+        if (reqSetTutorial != null)
         {
-            ProtoWriter.WriteFieldHeader(127, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num27, b);
-            Write(num27, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(127, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSetTutorial, writer);
+            Write(reqSetTutorial, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSetTutorial num28 = a.resSetTutorial;
-        if (num28 != null)
+        message.ResSetTutorial resSetTutorial = obj.resSetTutorial;
+        if (resSetTutorial != null)
         {
-            ProtoWriter.WriteFieldHeader(128, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num28, b);
-            Write(num28, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(128, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSetTutorial, writer);
+            Write(resSetTutorial, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetTicket num29 = a.reqGetTicket;
-        if (num29 != null)
+        message.ReqGetTicket reqGetTicket = obj.reqGetTicket;
+        if (reqGetTicket != null)
         {
-            ProtoWriter.WriteFieldHeader(129, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num29, b);
-            Write(num29, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(129, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetTicket, writer);
+            Write(reqGetTicket, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetTicket num30 = a.resGetTicket;
-        if (num30 != null)
+        message.ResGetTicket resGetTicket = obj.resGetTicket;
+        if (resGetTicket != null)
         {
-            ProtoWriter.WriteFieldHeader(130, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num30, b);
-            Write(num30, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(130, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetTicket, writer);
+            Write(resGetTicket, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCheckPrime num31 = a.reqCheckPrime;
-        if (num31 != null)
+        message.ReqCheckPrime reqCheckPrime = obj.reqCheckPrime;
+        if (reqCheckPrime != null)
         {
-            ProtoWriter.WriteFieldHeader(131, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num31, b);
-            Write(num31, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(131, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCheckPrime, writer);
+            Write(reqCheckPrime, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCheckPrime num32 = a.resCheckPrime;
-        if (num32 != null)
+        message.ResCheckPrime resCheckPrime = obj.resCheckPrime;
+        if (resCheckPrime != null)
         {
-            ProtoWriter.WriteFieldHeader(132, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num32, b);
-            Write(num32, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(132, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCheckPrime, writer);
+            Write(resCheckPrime, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSubScriptionRestore num33 = a.reqSubScriptionRestore;
-        if (num33 != null)
+        message.ReqSubScriptionRestore reqSubScriptionRestore = obj.reqSubScriptionRestore;
+        if (reqSubScriptionRestore != null)
         {
-            ProtoWriter.WriteFieldHeader(133, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num33, b);
-            Write(num33, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(133, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSubScriptionRestore, writer);
+            Write(reqSubScriptionRestore, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSubScriptionRestore num34 = a.resSubScriptionRestore;
-        if (num34 != null)
+        message.ResSubScriptionRestore resSubScriptionRestore = obj.resSubScriptionRestore;
+        if (resSubScriptionRestore != null)
         {
-            ProtoWriter.WriteFieldHeader(134, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num34, b);
-            Write(num34, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(134, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSubScriptionRestore, writer);
+            Write(resSubScriptionRestore, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqBuyPrimeByBitMoney num35 = a.reqBuyPrimeByBitMoney;
-        if (num35 != null)
+        message.ReqBuyPrimeByBitMoney reqBuyPrimeByBitMoney = obj.reqBuyPrimeByBitMoney;
+        if (reqBuyPrimeByBitMoney != null)
         {
-            ProtoWriter.WriteFieldHeader(135, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num35, b);
-            Write(num35, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(135, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqBuyPrimeByBitMoney, writer);
+            Write(reqBuyPrimeByBitMoney, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResBuyPrimeByBitMoney num36 = a.resBuyPrimeByBitMoney;
-        if (num36 != null)
+        message.ResBuyPrimeByBitMoney resBuyPrimeByBitMoney = obj.resBuyPrimeByBitMoney;
+        if (resBuyPrimeByBitMoney != null)
         {
-            ProtoWriter.WriteFieldHeader(136, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num36, b);
-            Write(num36, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(136, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resBuyPrimeByBitMoney, writer);
+            Write(resBuyPrimeByBitMoney, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqTransferCodeIssue num37 = a.reqTransferCodeIssue;
-        if (num37 != null)
+        message.ReqTransferCodeIssue reqTransferCodeIssue = obj.reqTransferCodeIssue;
+        if (reqTransferCodeIssue != null)
         {
-            ProtoWriter.WriteFieldHeader(137, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num37, b);
-            Write(num37, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(137, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqTransferCodeIssue, writer);
+            Write(reqTransferCodeIssue, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResTransferCodeIssue num38 = a.resTransferCodeIssue;
-        if (num38 != null)
+        message.ResTransferCodeIssue resTransferCodeIssue = obj.resTransferCodeIssue;
+        if (resTransferCodeIssue != null)
         {
-            ProtoWriter.WriteFieldHeader(138, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num38, b);
-            Write(num38, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(138, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resTransferCodeIssue, writer);
+            Write(resTransferCodeIssue, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqTransferAccount num39 = a.reqTransferAccount;
-        if (num39 != null)
+        message.ReqTransferAccount reqTransferAccount = obj.reqTransferAccount;
+        if (reqTransferAccount != null)
         {
-            ProtoWriter.WriteFieldHeader(139, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num39, b);
-            Write(num39, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(139, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqTransferAccount, writer);
+            Write(reqTransferAccount, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResTransferAccount num40 = a.resTransferAccount;
-        if (num40 != null)
+        message.ResTransferAccount resTransferAccount = obj.resTransferAccount;
+        if (resTransferAccount != null)
         {
-            ProtoWriter.WriteFieldHeader(140, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num40, b);
-            Write(num40, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(140, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resTransferAccount, writer);
+            Write(resTransferAccount, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqRestoreSubscription num41 = a.reqRestoreSubscription;
-        if (num41 != null)
+        message.ReqRestoreSubscription reqRestoreSubscription = obj.reqRestoreSubscription;
+        if (reqRestoreSubscription != null)
         {
-            ProtoWriter.WriteFieldHeader(141, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num41, b);
-            Write(num41, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(141, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqRestoreSubscription, writer);
+            Write(reqRestoreSubscription, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResRestoreSubscription num42 = a.resRestoreSubscription;
-        if (num42 != null)
+        message.ResRestoreSubscription resRestoreSubscription = obj.resRestoreSubscription;
+        if (resRestoreSubscription != null)
         {
-            ProtoWriter.WriteFieldHeader(142, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num42, b);
-            Write(num42, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(142, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resRestoreSubscription, writer);
+            Write(resRestoreSubscription, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCheckLimitedPurchase num43 = a.reqCheckLimitedPurchase;
-        if (num43 != null)
+        message.ReqCheckLimitedPurchase reqCheckLimitedPurchase = obj.reqCheckLimitedPurchase;
+        if (reqCheckLimitedPurchase != null)
         {
-            ProtoWriter.WriteFieldHeader(143, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num43, b);
-            Write(num43, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(143, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCheckLimitedPurchase, writer);
+            Write(reqCheckLimitedPurchase, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCheckLimitedPurchase num44 = a.resCheckLimitedPurchase;
-        if (num44 != null)
+        message.ResCheckLimitedPurchase resCheckLimitedPurchase = obj.resCheckLimitedPurchase;
+        if (resCheckLimitedPurchase != null)
         {
-            ProtoWriter.WriteFieldHeader(144, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num44, b);
-            Write(num44, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(144, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCheckLimitedPurchase, writer);
+            Write(resCheckLimitedPurchase, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetPhraseList num45 = a.reqGetPhraseList;
-        if (num45 != null)
+        message.ReqGetPhraseList reqGetPhraseList = obj.reqGetPhraseList;
+        if (reqGetPhraseList != null)
         {
-            ProtoWriter.WriteFieldHeader(145, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num45, b);
-            Write(num45, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(145, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetPhraseList, writer);
+            Write(reqGetPhraseList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetPhraseList num46 = a.resGetPhraseList;
-        if (num46 != null)
+        message.ResGetPhraseList resGetPhraseList = obj.resGetPhraseList;
+        if (resGetPhraseList != null)
         {
-            ProtoWriter.WriteFieldHeader(146, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num46, b);
-            Write(num46, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(146, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetPhraseList, writer);
+            Write(resGetPhraseList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqTransferAccountFirst num47 = a.reqTransferAccountFirst;
-        if (num47 != null)
+        message.ReqTransferAccountFirst reqTransferAccountFirst = obj.reqTransferAccountFirst;
+        if (reqTransferAccountFirst != null)
         {
-            ProtoWriter.WriteFieldHeader(147, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num47, b);
-            Write(num47, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(147, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqTransferAccountFirst, writer);
+            Write(reqTransferAccountFirst, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResTransferAccountFirst num48 = a.resTransferAccountFirst;
-        if (num48 != null)
+        message.ResTransferAccountFirst resTransferAccountFirst = obj.resTransferAccountFirst;
+        if (resTransferAccountFirst != null)
         {
-            ProtoWriter.WriteFieldHeader(148, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num48, b);
-            Write(num48, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(148, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resTransferAccountFirst, writer);
+            Write(resTransferAccountFirst, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetPushOptionInfoList num49 = a.reqGetPushOptionInfoList;
-        if (num49 != null)
+        message.ReqGetPushOptionInfoList reqGetPushOptionInfoList = obj.reqGetPushOptionInfoList;
+        if (reqGetPushOptionInfoList != null)
         {
-            ProtoWriter.WriteFieldHeader(149, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num49, b);
-            Write(num49, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(149, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetPushOptionInfoList, writer);
+            Write(reqGetPushOptionInfoList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetPushOptionInfoList num50 = a.resGetPushOptionInfoList;
-        if (num50 != null)
+        message.ResGetPushOptionInfoList resGetPushOptionInfoList = obj.resGetPushOptionInfoList;
+        if (resGetPushOptionInfoList != null)
         {
-            ProtoWriter.WriteFieldHeader(150, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num50, b);
-            Write(num50, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(150, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetPushOptionInfoList, writer);
+            Write(resGetPushOptionInfoList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSetPushOptionInfoList num51 = a.reqSetPushOptionInfoList;
-        if (num51 != null)
+        message.ReqSetPushOptionInfoList reqSetPushOptionInfoList = obj.reqSetPushOptionInfoList;
+        if (reqSetPushOptionInfoList != null)
         {
-            ProtoWriter.WriteFieldHeader(151, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num51, b);
-            Write(num51, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(151, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSetPushOptionInfoList, writer);
+            Write(reqSetPushOptionInfoList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSetPushOptionInfoList num52 = a.resSetPushOptionInfoList;
-        if (num52 != null)
+        message.ResSetPushOptionInfoList resSetPushOptionInfoList = obj.resSetPushOptionInfoList;
+        if (resSetPushOptionInfoList != null)
         {
-            ProtoWriter.WriteFieldHeader(152, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num52, b);
-            Write(num52, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(152, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSetPushOptionInfoList, writer);
+            Write(resSetPushOptionInfoList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetServerStatus num53 = a.reqGetServerStatus;
-        if (num53 != null)
+        message.ReqGetServerStatus reqGetServerStatus = obj.reqGetServerStatus;
+        if (reqGetServerStatus != null)
         {
-            ProtoWriter.WriteFieldHeader(153, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num53, b);
-            Write(num53, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(153, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetServerStatus, writer);
+            Write(reqGetServerStatus, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetServerStatus num54 = a.resGetServerStatus;
-        if (num54 != null)
+        message.ResGetServerStatus resGetServerStatus = obj.resGetServerStatus;
+        if (resGetServerStatus != null)
         {
-            ProtoWriter.WriteFieldHeader(154, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num54, b);
-            Write(num54, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(154, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetServerStatus, writer);
+            Write(resGetServerStatus, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqChangeSaveDataConnectStatus num55 = a.reqChangeSaveDataConnectStatus;
-        if (num55 != null)
+        message.ReqChangeSaveDataConnectStatus reqChangeSaveDataConnectStatus = obj.reqChangeSaveDataConnectStatus;
+        if (reqChangeSaveDataConnectStatus != null)
         {
-            ProtoWriter.WriteFieldHeader(155, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num55, b);
-            Write(num55, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(155, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqChangeSaveDataConnectStatus, writer);
+            Write(reqChangeSaveDataConnectStatus, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResChangeSaveDataConnectStatus num56 = a.resChangeSaveDataConnectStatus;
-        if (num56 != null)
+        message.ResChangeSaveDataConnectStatus resChangeSaveDataConnectStatus = obj.resChangeSaveDataConnectStatus;
+        if (resChangeSaveDataConnectStatus != null)
         {
-            ProtoWriter.WriteFieldHeader(156, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num56, b);
-            Write(num56, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(156, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resChangeSaveDataConnectStatus, writer);
+            Write(resChangeSaveDataConnectStatus, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqChangeFriendCode num57 = a.reqChangeFriendCode;
-        if (num57 != null)
+        message.ReqChangeFriendCode reqChangeFriendCode = obj.reqChangeFriendCode;
+        if (reqChangeFriendCode != null)
         {
-            ProtoWriter.WriteFieldHeader(157, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num57, b);
-            Write(num57, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(157, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqChangeFriendCode, writer);
+            Write(reqChangeFriendCode, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResChangeFriendCode num58 = a.resChangeFriendCode;
-        if (num58 != null)
+        message.ResChangeFriendCode resChangeFriendCode = obj.resChangeFriendCode;
+        if (resChangeFriendCode != null)
         {
-            ProtoWriter.WriteFieldHeader(158, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num58, b);
-            Write(num58, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(158, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resChangeFriendCode, writer);
+            Write(resChangeFriendCode, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqFollow num59 = a.reqFollow;
-        if (num59 != null)
+        message.ReqFollow reqFollow = obj.reqFollow;
+        if (reqFollow != null)
         {
-            ProtoWriter.WriteFieldHeader(201, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num59, b);
-            Write(num59, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(201, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqFollow, writer);
+            Write(reqFollow, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResFollow num60 = a.resFollow;
-        if (num60 != null)
+        message.ResFollow resFollow = obj.resFollow;
+        if (resFollow != null)
         {
-            ProtoWriter.WriteFieldHeader(202, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num60, b);
-            Write(num60, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(202, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resFollow, writer);
+            Write(resFollow, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqRemoveFollow num61 = a.reqRemoveFollow;
-        if (num61 != null)
+        message.ReqRemoveFollow reqRemoveFollow = obj.reqRemoveFollow;
+        if (reqRemoveFollow != null)
         {
-            ProtoWriter.WriteFieldHeader(203, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num61, b);
-            Write(num61, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(203, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqRemoveFollow, writer);
+            Write(reqRemoveFollow, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResRemoveFollow num62 = a.resRemoveFollow;
-        if (num62 != null)
+        message.ResRemoveFollow resRemoveFollow = obj.resRemoveFollow;
+        if (resRemoveFollow != null)
         {
-            ProtoWriter.WriteFieldHeader(204, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num62, b);
-            Write(num62, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(204, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resRemoveFollow, writer);
+            Write(resRemoveFollow, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetFollowList num63 = a.reqGetFollowList;
-        if (num63 != null)
+        message.ReqGetFollowList reqGetFollowList = obj.reqGetFollowList;
+        if (reqGetFollowList != null)
         {
-            ProtoWriter.WriteFieldHeader(205, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num63, b);
-            Write(num63, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(205, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetFollowList, writer);
+            Write(reqGetFollowList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetFollowList num64 = a.resGetFollowList;
-        if (num64 != null)
+        message.ResGetFollowList resGetFollowList = obj.resGetFollowList;
+        if (resGetFollowList != null)
         {
-            ProtoWriter.WriteFieldHeader(206, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num64, b);
-            Write(num64, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(206, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetFollowList, writer);
+            Write(resGetFollowList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetFriendDeck num65 = a.reqGetFriendDeck;
-        if (num65 != null)
+        message.ReqGetFriendDeck reqGetFriendDeck = obj.reqGetFriendDeck;
+        if (reqGetFriendDeck != null)
         {
-            ProtoWriter.WriteFieldHeader(207, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num65, b);
-            Write(num65, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(207, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetFriendDeck, writer);
+            Write(reqGetFriendDeck, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetFriendDeck num66 = a.resGetFriendDeck;
-        if (num66 != null)
+        message.ResGetFriendDeck resGetFriendDeck = obj.resGetFriendDeck;
+        if (resGetFriendDeck != null)
         {
-            ProtoWriter.WriteFieldHeader(208, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num66, b);
-            Write(num66, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(208, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetFriendDeck, writer);
+            Write(resGetFriendDeck, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqTweet num67 = a.reqTweet;
-        if (num67 != null)
+        message.ReqTweet reqTweet = obj.reqTweet;
+        if (reqTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(209, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num67, b);
-            Write(num67, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(209, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqTweet, writer);
+            Write(reqTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResTweet num68 = a.resTweet;
-        if (num68 != null)
+        message.ResTweet resTweet = obj.resTweet;
+        if (resTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(210, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num68, b);
-            Write(num68, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(210, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resTweet, writer);
+            Write(resTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetTweet num69 = a.reqGetTweet;
-        if (num69 != null)
+        message.ReqGetTweet reqGetTweet = obj.reqGetTweet;
+        if (reqGetTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(211, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num69, b);
-            Write(num69, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(211, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetTweet, writer);
+            Write(reqGetTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetTweet num70 = a.resGetTweet;
-        if (num70 != null)
+        message.ResGetTweet resGetTweet = obj.resGetTweet;
+        if (resGetTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(212, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num70, b);
-            Write(num70, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(212, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetTweet, writer);
+            Write(resGetTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSearchUser num71 = a.reqSearchUser;
-        if (num71 != null)
+        message.ReqSearchUser reqSearchUser = obj.reqSearchUser;
+        if (reqSearchUser != null)
         {
-            ProtoWriter.WriteFieldHeader(213, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num71, b);
-            Write(num71, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(213, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSearchUser, writer);
+            Write(reqSearchUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSearchUser num72 = a.resSearchUser;
-        if (num72 != null)
+        message.ResSearchUser resSearchUser = obj.resSearchUser;
+        if (resSearchUser != null)
         {
-            ProtoWriter.WriteFieldHeader(214, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num72, b);
-            Write(num72, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(214, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSearchUser, writer);
+            Write(resSearchUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetFollowerList num73 = a.reqGetFollowerList;
-        if (num73 != null)
+        message.ReqGetFollowerList reqGetFollowerList = obj.reqGetFollowerList;
+        if (reqGetFollowerList != null)
         {
-            ProtoWriter.WriteFieldHeader(215, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num73, b);
-            Write(num73, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(215, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetFollowerList, writer);
+            Write(reqGetFollowerList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetFollowerList num74 = a.resGetFollowerList;
-        if (num74 != null)
+        message.ResGetFollowerList resGetFollowerList = obj.resGetFollowerList;
+        if (resGetFollowerList != null)
         {
-            ProtoWriter.WriteFieldHeader(216, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num74, b);
-            Write(num74, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(216, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetFollowerList, writer);
+            Write(resGetFollowerList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetHighlight num75 = a.reqGetHighlight;
-        if (num75 != null)
+        message.ReqGetHighlight reqGetHighlight = obj.reqGetHighlight;
+        if (reqGetHighlight != null)
         {
-            ProtoWriter.WriteFieldHeader(217, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num75, b);
-            Write(num75, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(217, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetHighlight, writer);
+            Write(reqGetHighlight, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetHighlight num76 = a.resGetHighlight;
-        if (num76 != null)
+        message.ResGetHighlight resGetHighlight = obj.resGetHighlight;
+        if (resGetHighlight != null)
         {
-            ProtoWriter.WriteFieldHeader(218, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num76, b);
-            Write(num76, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(218, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetHighlight, writer);
+            Write(resGetHighlight, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetRecommendUser num77 = a.reqGetRecommendUser;
-        if (num77 != null)
+        message.ReqGetRecommendUser reqGetRecommendUser = obj.reqGetRecommendUser;
+        if (reqGetRecommendUser != null)
         {
-            ProtoWriter.WriteFieldHeader(219, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num77, b);
-            Write(num77, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(219, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetRecommendUser, writer);
+            Write(reqGetRecommendUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetRecommendUser num78 = a.resGetRecommendUser;
-        if (num78 != null)
+        message.ResGetRecommendUser resGetRecommendUser = obj.resGetRecommendUser;
+        if (resGetRecommendUser != null)
         {
-            ProtoWriter.WriteFieldHeader(220, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num78, b);
-            Write(num78, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(220, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetRecommendUser, writer);
+            Write(resGetRecommendUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqFriendInvite num79 = a.reqFriendInvite;
-        if (num79 != null)
+        message.ReqFriendInvite reqFriendInvite = obj.reqFriendInvite;
+        if (reqFriendInvite != null)
         {
-            ProtoWriter.WriteFieldHeader(221, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num79, b);
-            Write(num79, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(221, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqFriendInvite, writer);
+            Write(reqFriendInvite, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResFriendInvite num80 = a.resFriendInvite;
-        if (num80 != null)
+        message.ResFriendInvite resFriendInvite = obj.resFriendInvite;
+        if (resFriendInvite != null)
         {
-            ProtoWriter.WriteFieldHeader(222, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num80, b);
-            Write(num80, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(222, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resFriendInvite, writer);
+            Write(resFriendInvite, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSetReviewFlg num81 = a.reqSetReviewFlg;
-        if (num81 != null)
+        message.ReqSetReviewFlg reqSetReviewFlg = obj.reqSetReviewFlg;
+        if (reqSetReviewFlg != null)
         {
-            ProtoWriter.WriteFieldHeader(223, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num81, b);
-            Write(num81, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(223, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSetReviewFlg, writer);
+            Write(reqSetReviewFlg, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSetReviewFlg num82 = a.resSetReviewFlg;
-        if (num82 != null)
+        message.ResSetReviewFlg resSetReviewFlg = obj.resSetReviewFlg;
+        if (resSetReviewFlg != null)
         {
-            ProtoWriter.WriteFieldHeader(224, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num82, b);
-            Write(num82, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(224, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSetReviewFlg, writer);
+            Write(resSetReviewFlg, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetBattleRanking num83 = a.reqGetBattleRanking;
-        if (num83 != null)
+        message.ReqGetBattleRanking reqGetBattleRanking = obj.reqGetBattleRanking;
+        if (reqGetBattleRanking != null)
         {
-            ProtoWriter.WriteFieldHeader(225, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num83, b);
-            Write(num83, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(225, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetBattleRanking, writer);
+            Write(reqGetBattleRanking, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetBattleRanking num84 = a.resGetBattleRanking;
-        if (num84 != null)
+        message.ResGetBattleRanking resGetBattleRanking = obj.resGetBattleRanking;
+        if (resGetBattleRanking != null)
         {
-            ProtoWriter.WriteFieldHeader(226, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num84, b);
-            Write(num84, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(226, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetBattleRanking, writer);
+            Write(resGetBattleRanking, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetBattleRankingList num85 = a.reqGetBattleRankingList;
-        if (num85 != null)
+        message.ReqGetBattleRankingList reqGetBattleRankingList = obj.reqGetBattleRankingList;
+        if (reqGetBattleRankingList != null)
         {
-            ProtoWriter.WriteFieldHeader(227, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num85, b);
-            Write(num85, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(227, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetBattleRankingList, writer);
+            Write(reqGetBattleRankingList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetBattleRankingList num86 = a.resGetBattleRankingList;
-        if (num86 != null)
+        message.ResGetBattleRankingList resGetBattleRankingList = obj.resGetBattleRankingList;
+        if (resGetBattleRankingList != null)
         {
-            ProtoWriter.WriteFieldHeader(228, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num86, b);
-            Write(num86, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(228, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetBattleRankingList, writer);
+            Write(resGetBattleRankingList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetFriendBattleRankingList num87 = a.reqGetFriendBattleRankingList;
-        if (num87 != null)
+        message.ReqGetFriendBattleRankingList reqGetFriendBattleRankingList = obj.reqGetFriendBattleRankingList;
+        if (reqGetFriendBattleRankingList != null)
         {
-            ProtoWriter.WriteFieldHeader(229, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num87, b);
-            Write(num87, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(229, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetFriendBattleRankingList, writer);
+            Write(reqGetFriendBattleRankingList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetFriendBattleRankingList num88 = a.resGetFriendBattleRankingList;
-        if (num88 != null)
+        message.ResGetFriendBattleRankingList resGetFriendBattleRankingList = obj.resGetFriendBattleRankingList;
+        if (resGetFriendBattleRankingList != null)
         {
-            ProtoWriter.WriteFieldHeader(230, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num88, b);
-            Write(num88, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(230, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetFriendBattleRankingList, writer);
+            Write(resGetFriendBattleRankingList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqChangeFavoriteFollow num89 = a.reqChangeFavoriteFollow;
-        if (num89 != null)
+        message.ReqChangeFavoriteFollow reqChangeFavoriteFollow = obj.reqChangeFavoriteFollow;
+        if (reqChangeFavoriteFollow != null)
         {
-            ProtoWriter.WriteFieldHeader(231, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num89, b);
-            Write(num89, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(231, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqChangeFavoriteFollow, writer);
+            Write(reqChangeFavoriteFollow, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResChangeFavoriteFollow num90 = a.resChangeFavoriteFollow;
-        if (num90 != null)
+        message.ResChangeFavoriteFollow resChangeFavoriteFollow = obj.resChangeFavoriteFollow;
+        if (resChangeFavoriteFollow != null)
         {
-            ProtoWriter.WriteFieldHeader(232, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num90, b);
-            Write(num90, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(232, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resChangeFavoriteFollow, writer);
+            Write(resChangeFavoriteFollow, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetFollowerIdList num91 = a.reqGetFollowerIdList;
-        if (num91 != null)
+        message.ReqGetFollowerIdList reqGetFollowerIdList = obj.reqGetFollowerIdList;
+        if (reqGetFollowerIdList != null)
         {
-            ProtoWriter.WriteFieldHeader(233, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num91, b);
-            Write(num91, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(233, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetFollowerIdList, writer);
+            Write(reqGetFollowerIdList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetFollowerIdList num92 = a.resGetFollowerIdList;
-        if (num92 != null)
+        message.ResGetFollowerIdList resGetFollowerIdList = obj.resGetFollowerIdList;
+        if (resGetFollowerIdList != null)
         {
-            ProtoWriter.WriteFieldHeader(234, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num92, b);
-            Write(num92, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(234, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetFollowerIdList, writer);
+            Write(resGetFollowerIdList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetSeasonHistory num93 = a.reqGetSeasonHistory;
-        if (num93 != null)
+        message.ReqGetSeasonHistory reqGetSeasonHistory = obj.reqGetSeasonHistory;
+        if (reqGetSeasonHistory != null)
         {
-            ProtoWriter.WriteFieldHeader(235, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num93, b);
-            Write(num93, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(235, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetSeasonHistory, writer);
+            Write(reqGetSeasonHistory, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetSeasonHistory num94 = a.resGetSeasonHistory;
-        if (num94 != null)
+        message.ResGetSeasonHistory resGetSeasonHistory = obj.resGetSeasonHistory;
+        if (resGetSeasonHistory != null)
         {
-            ProtoWriter.WriteFieldHeader(236, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num94, b);
-            Write(num94, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(236, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetSeasonHistory, writer);
+            Write(resGetSeasonHistory, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqBlock num95 = a.reqBlock;
-        if (num95 != null)
+        message.ReqBlock reqBlock = obj.reqBlock;
+        if (reqBlock != null)
         {
-            ProtoWriter.WriteFieldHeader(237, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num95, b);
-            Write(num95, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(237, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqBlock, writer);
+            Write(reqBlock, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResBlock num96 = a.resBlock;
-        if (num96 != null)
+        message.ResBlock resBlock = obj.resBlock;
+        if (resBlock != null)
         {
-            ProtoWriter.WriteFieldHeader(238, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num96, b);
-            Write(num96, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(238, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resBlock, writer);
+            Write(resBlock, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqRemoveBlock num97 = a.reqRemoveBlock;
-        if (num97 != null)
+        message.ReqRemoveBlock reqRemoveBlock = obj.reqRemoveBlock;
+        if (reqRemoveBlock != null)
         {
-            ProtoWriter.WriteFieldHeader(239, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num97, b);
-            Write(num97, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(239, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqRemoveBlock, writer);
+            Write(reqRemoveBlock, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResRemoveBlock num98 = a.resRemoveBlock;
-        if (num98 != null)
+        message.ResRemoveBlock resRemoveBlock = obj.resRemoveBlock;
+        if (resRemoveBlock != null)
         {
-            ProtoWriter.WriteFieldHeader(240, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num98, b);
-            Write(num98, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(240, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resRemoveBlock, writer);
+            Write(resRemoveBlock, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetBlockList num99 = a.reqGetBlockList;
-        if (num99 != null)
+        message.ReqGetBlockList reqGetBlockList = obj.reqGetBlockList;
+        if (reqGetBlockList != null)
         {
-            ProtoWriter.WriteFieldHeader(241, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num99, b);
-            Write(num99, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(241, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetBlockList, writer);
+            Write(reqGetBlockList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetBlockList num100 = a.resGetBlockList;
-        if (num100 != null)
+        message.ResGetBlockList resGetBlockList = obj.resGetBlockList;
+        if (resGetBlockList != null)
         {
-            ProtoWriter.WriteFieldHeader(242, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num100, b);
-            Write(num100, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(242, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetBlockList, writer);
+            Write(resGetBlockList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetBlockIdList num101 = a.reqGetBlockIdList;
-        if (num101 != null)
+        message.ReqGetBlockIdList reqGetBlockIdList = obj.reqGetBlockIdList;
+        if (reqGetBlockIdList != null)
         {
-            ProtoWriter.WriteFieldHeader(243, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num101, b);
-            Write(num101, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(243, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetBlockIdList, writer);
+            Write(reqGetBlockIdList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetBlockIdList num102 = a.resGetBlockIdList;
-        if (num102 != null)
+        message.ResGetBlockIdList resGetBlockIdList = obj.resGetBlockIdList;
+        if (resGetBlockIdList != null)
         {
-            ProtoWriter.WriteFieldHeader(244, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num102, b);
-            Write(num102, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(244, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetBlockIdList, writer);
+            Write(resGetBlockIdList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetBlockedIdList num103 = a.reqGetBlockedIdList;
-        if (num103 != null)
+        message.ReqGetBlockedIdList reqGetBlockedIdList = obj.reqGetBlockedIdList;
+        if (reqGetBlockedIdList != null)
         {
-            ProtoWriter.WriteFieldHeader(245, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num103, b);
-            Write(num103, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(245, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetBlockedIdList, writer);
+            Write(reqGetBlockedIdList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetBlockedIdList num104 = a.resGetBlockedIdList;
-        if (num104 != null)
+        message.ResGetBlockedIdList resGetBlockedIdList = obj.resGetBlockedIdList;
+        if (resGetBlockedIdList != null)
         {
-            ProtoWriter.WriteFieldHeader(246, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num104, b);
-            Write(num104, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(246, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetBlockedIdList, writer);
+            Write(resGetBlockedIdList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqMeasureRotationBanner num105 = a.reqMeasureRotationBanner;
-        if (num105 != null)
+        message.ReqMeasureRotationBanner reqMeasureRotationBanner = obj.reqMeasureRotationBanner;
+        if (reqMeasureRotationBanner != null)
         {
-            ProtoWriter.WriteFieldHeader(247, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num105, b);
-            Write(num105, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(247, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqMeasureRotationBanner, writer);
+            Write(reqMeasureRotationBanner, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResMeasureRotationBanner num106 = a.resMeasureRotationBanner;
-        if (num106 != null)
+        message.ResMeasureRotationBanner resMeasureRotationBanner = obj.resMeasureRotationBanner;
+        if (resMeasureRotationBanner != null)
         {
-            ProtoWriter.WriteFieldHeader(248, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num106, b);
-            Write(num106, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(248, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resMeasureRotationBanner, writer);
+            Write(resMeasureRotationBanner, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetSimpleUserFromSno num107 = a.reqGetSimpleUserFromSno;
-        if (num107 != null)
+        message.ReqGetSimpleUserFromSno reqGetSimpleUserFromSno = obj.reqGetSimpleUserFromSno;
+        if (reqGetSimpleUserFromSno != null)
         {
-            ProtoWriter.WriteFieldHeader(249, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num107, b);
-            Write(num107, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(249, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetSimpleUserFromSno, writer);
+            Write(reqGetSimpleUserFromSno, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetSimpleUserFromSno num108 = a.resGetSimpleUserFromSno;
-        if (num108 != null)
+        message.ResGetSimpleUserFromSno resGetSimpleUserFromSno = obj.resGetSimpleUserFromSno;
+        if (resGetSimpleUserFromSno != null)
         {
-            ProtoWriter.WriteFieldHeader(250, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num108, b);
-            Write(num108, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(250, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetSimpleUserFromSno, writer);
+            Write(resGetSimpleUserFromSno, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetCardList num109 = a.reqGetCardList;
-        if (num109 != null)
+        message.ReqGetCardList reqGetCardList = obj.reqGetCardList;
+        if (reqGetCardList != null)
         {
-            ProtoWriter.WriteFieldHeader(301, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num109, b);
-            Write(num109, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(301, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetCardList, writer);
+            Write(reqGetCardList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetCardList num110 = a.resGetCardList;
-        if (num110 != null)
+        message.ResGetCardList resGetCardList = obj.resGetCardList;
+        if (resGetCardList != null)
         {
-            ProtoWriter.WriteFieldHeader(302, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num110, b);
-            Write(num110, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(302, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetCardList, writer);
+            Write(resGetCardList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetHeroList num111 = a.reqGetHeroList;
-        if (num111 != null)
+        message.ReqGetHeroList reqGetHeroList = obj.reqGetHeroList;
+        if (reqGetHeroList != null)
         {
-            ProtoWriter.WriteFieldHeader(303, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num111, b);
-            Write(num111, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(303, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetHeroList, writer);
+            Write(reqGetHeroList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetHeroList num112 = a.resGetHeroList;
-        if (num112 != null)
+        message.ResGetHeroList resGetHeroList = obj.resGetHeroList;
+        if (resGetHeroList != null)
         {
-            ProtoWriter.WriteFieldHeader(304, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num112, b);
-            Write(num112, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(304, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetHeroList, writer);
+            Write(resGetHeroList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSetHeroList num113 = a.reqSetHeroList;
-        if (num113 != null)
+        message.ReqSetHeroList reqSetHeroList = obj.reqSetHeroList;
+        if (reqSetHeroList != null)
         {
-            ProtoWriter.WriteFieldHeader(305, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num113, b);
-            Write(num113, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(305, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSetHeroList, writer);
+            Write(reqSetHeroList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSetHeroList num114 = a.resSetHeroList;
-        if (num114 != null)
+        message.ResSetHeroList resSetHeroList = obj.resSetHeroList;
+        if (resSetHeroList != null)
         {
-            ProtoWriter.WriteFieldHeader(306, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num114, b);
-            Write(num114, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(306, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSetHeroList, writer);
+            Write(resSetHeroList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetDeckList num115 = a.reqGetDeckList;
-        if (num115 != null)
+        message.ReqGetDeckList reqGetDeckList = obj.reqGetDeckList;
+        if (reqGetDeckList != null)
         {
-            ProtoWriter.WriteFieldHeader(307, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num115, b);
-            Write(num115, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(307, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetDeckList, writer);
+            Write(reqGetDeckList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetDeckList num116 = a.resGetDeckList;
-        if (num116 != null)
+        message.ResGetDeckList resGetDeckList = obj.resGetDeckList;
+        if (resGetDeckList != null)
         {
-            ProtoWriter.WriteFieldHeader(308, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num116, b);
-            Write(num116, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(308, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetDeckList, writer);
+            Write(resGetDeckList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSetDeckList num117 = a.reqSetDeckList;
-        if (num117 != null)
+        message.ReqSetDeckList reqSetDeckList = obj.reqSetDeckList;
+        if (reqSetDeckList != null)
         {
-            ProtoWriter.WriteFieldHeader(309, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num117, b);
-            Write(num117, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(309, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSetDeckList, writer);
+            Write(reqSetDeckList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSetDeckList num118 = a.resSetDeckList;
-        if (num118 != null)
+        message.ResSetDeckList resSetDeckList = obj.resSetDeckList;
+        if (resSetDeckList != null)
         {
-            ProtoWriter.WriteFieldHeader(310, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num118, b);
-            Write(num118, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(310, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSetDeckList, writer);
+            Write(resSetDeckList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetCardGachaList num119 = a.reqGetCardGachaList;
-        if (num119 != null)
+        message.ReqGetCardGachaList reqGetCardGachaList = obj.reqGetCardGachaList;
+        if (reqGetCardGachaList != null)
         {
-            ProtoWriter.WriteFieldHeader(311, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num119, b);
-            Write(num119, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(311, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetCardGachaList, writer);
+            Write(reqGetCardGachaList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetCardGachaList num120 = a.resGetCardGachaList;
-        if (num120 != null)
+        message.ResGetCardGachaList resGetCardGachaList = obj.resGetCardGachaList;
+        if (resGetCardGachaList != null)
         {
-            ProtoWriter.WriteFieldHeader(312, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num120, b);
-            Write(num120, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(312, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetCardGachaList, writer);
+            Write(resGetCardGachaList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetHeroGachaList num121 = a.reqGetHeroGachaList;
-        if (num121 != null)
+        message.ReqGetHeroGachaList reqGetHeroGachaList = obj.reqGetHeroGachaList;
+        if (reqGetHeroGachaList != null)
         {
-            ProtoWriter.WriteFieldHeader(313, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num121, b);
-            Write(num121, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(313, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetHeroGachaList, writer);
+            Write(reqGetHeroGachaList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetHeroGachaList num122 = a.resGetHeroGachaList;
-        if (num122 != null)
+        message.ResGetHeroGachaList resGetHeroGachaList = obj.resGetHeroGachaList;
+        if (resGetHeroGachaList != null)
         {
-            ProtoWriter.WriteFieldHeader(314, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num122, b);
-            Write(num122, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(314, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetHeroGachaList, writer);
+            Write(resGetHeroGachaList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetUserMedal num123 = a.reqGetUserMedal;
-        if (num123 != null)
+        message.ReqGetUserMedal reqGetUserMedal = obj.reqGetUserMedal;
+        if (reqGetUserMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(315, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num123, b);
-            Write(num123, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(315, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetUserMedal, writer);
+            Write(reqGetUserMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetUserMedal num124 = a.resGetUserMedal;
-        if (num124 != null)
+        message.ResGetUserMedal resGetUserMedal = obj.resGetUserMedal;
+        if (resGetUserMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(316, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num124, b);
-            Write(num124, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(316, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetUserMedal, writer);
+            Write(resGetUserMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSetHeroMedal num125 = a.reqSetHeroMedal;
-        if (num125 != null)
+        message.ReqSetHeroMedal reqSetHeroMedal = obj.reqSetHeroMedal;
+        if (reqSetHeroMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(317, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num125, b);
-            Write(num125, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(317, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSetHeroMedal, writer);
+            Write(reqSetHeroMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSetHeroMedal num126 = a.resSetHeroMedal;
-        if (num126 != null)
+        message.ResSetHeroMedal resSetHeroMedal = obj.resSetHeroMedal;
+        if (resSetHeroMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(318, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num126, b);
-            Write(num126, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(318, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSetHeroMedal, writer);
+            Write(resSetHeroMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetHeroMedal num127 = a.reqGetHeroMedal;
-        if (num127 != null)
+        message.ReqGetHeroMedal reqGetHeroMedal = obj.reqGetHeroMedal;
+        if (reqGetHeroMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(319, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num127, b);
-            Write(num127, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(319, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetHeroMedal, writer);
+            Write(reqGetHeroMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetHeroMedal num128 = a.resGetHeroMedal;
-        if (num128 != null)
+        message.ResGetHeroMedal resGetHeroMedal = obj.resGetHeroMedal;
+        if (resGetHeroMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(320, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num128, b);
-            Write(num128, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(320, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetHeroMedal, writer);
+            Write(resGetHeroMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqStartBattle num129 = a.reqStartBattle;
-        if (num129 != null)
+        message.ReqStartBattle reqStartBattle = obj.reqStartBattle;
+        if (reqStartBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(401, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num129, b);
-            Write(num129, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(401, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqStartBattle, writer);
+            Write(reqStartBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResStartBattle num130 = a.resStartBattle;
-        if (num130 != null)
+        message.ResStartBattle resStartBattle = obj.resStartBattle;
+        if (resStartBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(402, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num130, b);
-            Write(num130, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(402, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resStartBattle, writer);
+            Write(resStartBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqFinishBattle num131 = a.reqFinishBattle;
-        if (num131 != null)
+        message.ReqFinishBattle reqFinishBattle = obj.reqFinishBattle;
+        if (reqFinishBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(403, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num131, b);
-            Write(num131, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(403, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqFinishBattle, writer);
+            Write(reqFinishBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResFinishBattle num132 = a.resFinishBattle;
-        if (num132 != null)
+        message.ResFinishBattle resFinishBattle = obj.resFinishBattle;
+        if (resFinishBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(404, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num132, b);
-            Write(num132, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(404, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resFinishBattle, writer);
+            Write(resFinishBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqStartSingleBattle num133 = a.reqStartSingleBattle;
-        if (num133 != null)
+        message.ReqStartSingleBattle reqStartSingleBattle = obj.reqStartSingleBattle;
+        if (reqStartSingleBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(405, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num133, b);
-            Write(num133, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(405, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqStartSingleBattle, writer);
+            Write(reqStartSingleBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResStartSingleBattle num134 = a.resStartSingleBattle;
-        if (num134 != null)
+        message.ResStartSingleBattle resStartSingleBattle = obj.resStartSingleBattle;
+        if (resStartSingleBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(406, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num134, b);
-            Write(num134, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(406, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resStartSingleBattle, writer);
+            Write(resStartSingleBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqFinishSingleBattle num135 = a.reqFinishSingleBattle;
-        if (num135 != null)
+        message.ReqFinishSingleBattle reqFinishSingleBattle = obj.reqFinishSingleBattle;
+        if (reqFinishSingleBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(407, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num135, b);
-            Write(num135, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(407, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqFinishSingleBattle, writer);
+            Write(reqFinishSingleBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResFinishSingleBattle num136 = a.resFinishSingleBattle;
-        if (num136 != null)
+        message.ResFinishSingleBattle resFinishSingleBattle = obj.resFinishSingleBattle;
+        if (resFinishSingleBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(408, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num136, b);
-            Write(num136, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(408, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resFinishSingleBattle, writer);
+            Write(resFinishSingleBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqFinishTutorialBattle num137 = a.reqFinishTutorialBattle;
-        if (num137 != null)
+        message.ReqFinishTutorialBattle reqFinishTutorialBattle = obj.reqFinishTutorialBattle;
+        if (reqFinishTutorialBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(409, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num137, b);
-            Write(num137, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(409, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqFinishTutorialBattle, writer);
+            Write(reqFinishTutorialBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResFinishTutorialBattle num138 = a.resFinishTutorialBattle;
-        if (num138 != null)
+        message.ResFinishTutorialBattle resFinishTutorialBattle = obj.resFinishTutorialBattle;
+        if (resFinishTutorialBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(410, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num138, b);
-            Write(num138, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(410, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resFinishTutorialBattle, writer);
+            Write(resFinishTutorialBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetBattleScore num139 = a.reqGetBattleScore;
-        if (num139 != null)
+        message.ReqGetBattleScore reqGetBattleScore = obj.reqGetBattleScore;
+        if (reqGetBattleScore != null)
         {
-            ProtoWriter.WriteFieldHeader(411, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num139, b);
-            Write(num139, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(411, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetBattleScore, writer);
+            Write(reqGetBattleScore, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetBattleScore num140 = a.resGetBattleScore;
-        if (num140 != null)
+        message.ResGetBattleScore resGetBattleScore = obj.resGetBattleScore;
+        if (resGetBattleScore != null)
         {
-            ProtoWriter.WriteFieldHeader(412, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num140, b);
-            Write(num140, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(412, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetBattleScore, writer);
+            Write(resGetBattleScore, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetBattleScoreTotal num141 = a.reqGetBattleScoreTotal;
-        if (num141 != null)
+        message.ReqGetBattleScoreTotal reqGetBattleScoreTotal = obj.reqGetBattleScoreTotal;
+        if (reqGetBattleScoreTotal != null)
         {
-            ProtoWriter.WriteFieldHeader(413, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num141, b);
-            Write(num141, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(413, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetBattleScoreTotal, writer);
+            Write(reqGetBattleScoreTotal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetBattleScoreTotal num142 = a.resGetBattleScoreTotal;
-        if (num142 != null)
+        message.ResGetBattleScoreTotal resGetBattleScoreTotal = obj.resGetBattleScoreTotal;
+        if (resGetBattleScoreTotal != null)
         {
-            ProtoWriter.WriteFieldHeader(414, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num142, b);
-            Write(num142, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(414, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetBattleScoreTotal, writer);
+            Write(resGetBattleScoreTotal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetReplay num143 = a.reqGetReplay;
-        if (num143 != null)
+        message.ReqGetReplay reqGetReplay = obj.reqGetReplay;
+        if (reqGetReplay != null)
         {
-            ProtoWriter.WriteFieldHeader(415, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num143, b);
-            Write(num143, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(415, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetReplay, writer);
+            Write(reqGetReplay, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetReplay num144 = a.resGetReplay;
-        if (num144 != null)
+        message.ResGetReplay resGetReplay = obj.resGetReplay;
+        if (resGetReplay != null)
         {
-            ProtoWriter.WriteFieldHeader(416, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num144, b);
-            Write(num144, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(416, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetReplay, writer);
+            Write(resGetReplay, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetReplayData num145 = a.reqGetReplayData;
-        if (num145 != null)
+        message.ReqGetReplayData reqGetReplayData = obj.reqGetReplayData;
+        if (reqGetReplayData != null)
         {
-            ProtoWriter.WriteFieldHeader(417, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num145, b);
-            Write(num145, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(417, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetReplayData, writer);
+            Write(reqGetReplayData, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetReplayData num146 = a.resGetReplayData;
-        if (num146 != null)
+        message.ResGetReplayData resGetReplayData = obj.resGetReplayData;
+        if (resGetReplayData != null)
         {
-            ProtoWriter.WriteFieldHeader(418, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num146, b);
-            Write(num146, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(418, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetReplayData, writer);
+            Write(resGetReplayData, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqRegistHonor num147 = a.reqRegistHonor;
-        if (num147 != null)
+        message.ReqRegistHonor reqRegistHonor = obj.reqRegistHonor;
+        if (reqRegistHonor != null)
         {
-            ProtoWriter.WriteFieldHeader(419, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num147, b);
-            Write(num147, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(419, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqRegistHonor, writer);
+            Write(reqRegistHonor, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResRegistHonor num148 = a.resRegistHonor;
-        if (num148 != null)
+        message.ResRegistHonor resRegistHonor = obj.resRegistHonor;
+        if (resRegistHonor != null)
         {
-            ProtoWriter.WriteFieldHeader(420, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num148, b);
-            Write(num148, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(420, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resRegistHonor, writer);
+            Write(resRegistHonor, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqFinishHeroChallenge num149 = a.reqFinishHeroChallenge;
-        if (num149 != null)
+        message.ReqFinishHeroChallenge reqFinishHeroChallenge = obj.reqFinishHeroChallenge;
+        if (reqFinishHeroChallenge != null)
         {
-            ProtoWriter.WriteFieldHeader(421, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num149, b);
-            Write(num149, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(421, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqFinishHeroChallenge, writer);
+            Write(reqFinishHeroChallenge, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResFinishHeroChallenge num150 = a.resFinishHeroChallenge;
-        if (num150 != null)
+        message.ResFinishHeroChallenge resFinishHeroChallenge = obj.resFinishHeroChallenge;
+        if (resFinishHeroChallenge != null)
         {
-            ProtoWriter.WriteFieldHeader(422, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num150, b);
-            Write(num150, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(422, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resFinishHeroChallenge, writer);
+            Write(resFinishHeroChallenge, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqPrepareBattle num151 = a.reqPrepareBattle;
-        if (num151 != null)
+        message.ReqPrepareBattle reqPrepareBattle = obj.reqPrepareBattle;
+        if (reqPrepareBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(423, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num151, b);
-            Write(num151, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(423, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqPrepareBattle, writer);
+            Write(reqPrepareBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResPrepareBattle num152 = a.resPrepareBattle;
-        if (num152 != null)
+        message.ResPrepareBattle resPrepareBattle = obj.resPrepareBattle;
+        if (resPrepareBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(424, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num152, b);
-            Write(num152, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(424, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resPrepareBattle, writer);
+            Write(resPrepareBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetMissionList num153 = a.reqGetMissionList;
-        if (num153 != null)
+        message.ReqGetMissionList reqGetMissionList = obj.reqGetMissionList;
+        if (reqGetMissionList != null)
         {
-            ProtoWriter.WriteFieldHeader(501, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num153, b);
-            Write(num153, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(501, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetMissionList, writer);
+            Write(reqGetMissionList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetMissionList num154 = a.resGetMissionList;
-        if (num154 != null)
+        message.ResGetMissionList resGetMissionList = obj.resGetMissionList;
+        if (resGetMissionList != null)
         {
-            ProtoWriter.WriteFieldHeader(502, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num154, b);
-            Write(num154, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(502, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetMissionList, writer);
+            Write(resGetMissionList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqTakeMissionReward num155 = a.reqTakeMissionReward;
-        if (num155 != null)
+        message.ReqTakeMissionReward reqTakeMissionReward = obj.reqTakeMissionReward;
+        if (reqTakeMissionReward != null)
         {
-            ProtoWriter.WriteFieldHeader(503, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num155, b);
-            Write(num155, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(503, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqTakeMissionReward, writer);
+            Write(reqTakeMissionReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResTakeMissionReward num156 = a.resTakeMissionReward;
-        if (num156 != null)
+        message.ResTakeMissionReward resTakeMissionReward = obj.resTakeMissionReward;
+        if (resTakeMissionReward != null)
         {
-            ProtoWriter.WriteFieldHeader(504, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num156, b);
-            Write(num156, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(504, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resTakeMissionReward, writer);
+            Write(resTakeMissionReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqChangeRandomMission num157 = a.reqChangeRandomMission;
-        if (num157 != null)
+        message.ReqChangeRandomMission reqChangeRandomMission = obj.reqChangeRandomMission;
+        if (reqChangeRandomMission != null)
         {
-            ProtoWriter.WriteFieldHeader(505, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num157, b);
-            Write(num157, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(505, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqChangeRandomMission, writer);
+            Write(reqChangeRandomMission, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResChangeRandomMission num158 = a.resChangeRandomMission;
-        if (num158 != null)
+        message.ResChangeRandomMission resChangeRandomMission = obj.resChangeRandomMission;
+        if (resChangeRandomMission != null)
         {
-            ProtoWriter.WriteFieldHeader(506, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num158, b);
-            Write(num158, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(506, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resChangeRandomMission, writer);
+            Write(resChangeRandomMission, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCreateCustomRoom num159 = a.reqCreateCustomRoom;
-        if (num159 != null)
+        message.ReqCreateCustomRoom reqCreateCustomRoom = obj.reqCreateCustomRoom;
+        if (reqCreateCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(601, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num159, b);
-            Write(num159, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(601, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCreateCustomRoom, writer);
+            Write(reqCreateCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCreateCustomRoom num160 = a.resCreateCustomRoom;
-        if (num160 != null)
+        message.ResCreateCustomRoom resCreateCustomRoom = obj.resCreateCustomRoom;
+        if (resCreateCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(602, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num160, b);
-            Write(num160, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(602, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCreateCustomRoom, writer);
+            Write(resCreateCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqDeleteCustomRoom num161 = a.reqDeleteCustomRoom;
-        if (num161 != null)
+        message.ReqDeleteCustomRoom reqDeleteCustomRoom = obj.reqDeleteCustomRoom;
+        if (reqDeleteCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(603, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num161, b);
-            Write(num161, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(603, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqDeleteCustomRoom, writer);
+            Write(reqDeleteCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResDeleteCustomRoom num162 = a.resDeleteCustomRoom;
-        if (num162 != null)
+        message.ResDeleteCustomRoom resDeleteCustomRoom = obj.resDeleteCustomRoom;
+        if (resDeleteCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(604, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num162, b);
-            Write(num162, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(604, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resDeleteCustomRoom, writer);
+            Write(resDeleteCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqJoinCustomRoom num163 = a.reqJoinCustomRoom;
-        if (num163 != null)
+        message.ReqJoinCustomRoom reqJoinCustomRoom = obj.reqJoinCustomRoom;
+        if (reqJoinCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(605, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num163, b);
-            Write(num163, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(605, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqJoinCustomRoom, writer);
+            Write(reqJoinCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResJoinCustomRoom num164 = a.resJoinCustomRoom;
-        if (num164 != null)
+        message.ResJoinCustomRoom resJoinCustomRoom = obj.resJoinCustomRoom;
+        if (resJoinCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(606, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num164, b);
-            Write(num164, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(606, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resJoinCustomRoom, writer);
+            Write(resJoinCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqLeaveCustomRoom num165 = a.reqLeaveCustomRoom;
-        if (num165 != null)
+        message.ReqLeaveCustomRoom reqLeaveCustomRoom = obj.reqLeaveCustomRoom;
+        if (reqLeaveCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(607, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num165, b);
-            Write(num165, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(607, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLeaveCustomRoom, writer);
+            Write(reqLeaveCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResLeaveCustomRoom num166 = a.resLeaveCustomRoom;
-        if (num166 != null)
+        message.ResLeaveCustomRoom resLeaveCustomRoom = obj.resLeaveCustomRoom;
+        if (resLeaveCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(608, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num166, b);
-            Write(num166, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(608, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLeaveCustomRoom, writer);
+            Write(resLeaveCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqChangeCustomUserState num167 = a.reqChangeCustomUserState;
-        if (num167 != null)
+        message.ReqChangeCustomUserState reqChangeCustomUserState = obj.reqChangeCustomUserState;
+        if (reqChangeCustomUserState != null)
         {
-            ProtoWriter.WriteFieldHeader(609, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num167, b);
-            Write(num167, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(609, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqChangeCustomUserState, writer);
+            Write(reqChangeCustomUserState, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResChangeCustomUserState num168 = a.resChangeCustomUserState;
-        if (num168 != null)
+        message.ResChangeCustomUserState resChangeCustomUserState = obj.resChangeCustomUserState;
+        if (resChangeCustomUserState != null)
         {
-            ProtoWriter.WriteFieldHeader(610, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num168, b);
-            Write(num168, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(610, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resChangeCustomUserState, writer);
+            Write(resChangeCustomUserState, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqInviteCustomRoom num169 = a.reqInviteCustomRoom;
-        if (num169 != null)
+        message.ReqInviteCustomRoom reqInviteCustomRoom = obj.reqInviteCustomRoom;
+        if (reqInviteCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(611, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num169, b);
-            Write(num169, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(611, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqInviteCustomRoom, writer);
+            Write(reqInviteCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResInviteCustomRoom num170 = a.resInviteCustomRoom;
-        if (num170 != null)
+        message.ResInviteCustomRoom resInviteCustomRoom = obj.resInviteCustomRoom;
+        if (resInviteCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(612, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num170, b);
-            Write(num170, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(612, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resInviteCustomRoom, writer);
+            Write(resInviteCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqFinishCustomRoom num171 = a.reqFinishCustomRoom;
-        if (num171 != null)
+        message.ReqFinishCustomRoom reqFinishCustomRoom = obj.reqFinishCustomRoom;
+        if (reqFinishCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(613, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num171, b);
-            Write(num171, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(613, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqFinishCustomRoom, writer);
+            Write(reqFinishCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResFinishCustomRoom num172 = a.resFinishCustomRoom;
-        if (num172 != null)
+        message.ResFinishCustomRoom resFinishCustomRoom = obj.resFinishCustomRoom;
+        if (resFinishCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(614, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num172, b);
-            Write(num172, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(614, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resFinishCustomRoom, writer);
+            Write(resFinishCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqJoinCustomRoomAsAudience num173 = a.reqJoinCustomRoomAsAudience;
-        if (num173 != null)
+        message.ReqJoinCustomRoomAsAudience reqJoinCustomRoomAsAudience = obj.reqJoinCustomRoomAsAudience;
+        if (reqJoinCustomRoomAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(615, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num173, b);
-            Write(num173, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(615, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqJoinCustomRoomAsAudience, writer);
+            Write(reqJoinCustomRoomAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResJoinCustomRoomAsAudience num174 = a.resJoinCustomRoomAsAudience;
-        if (num174 != null)
+        message.ResJoinCustomRoomAsAudience resJoinCustomRoomAsAudience = obj.resJoinCustomRoomAsAudience;
+        if (resJoinCustomRoomAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(616, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num174, b);
-            Write(num174, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(616, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resJoinCustomRoomAsAudience, writer);
+            Write(resJoinCustomRoomAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqLeaveCustomRoomAsAudience num175 = a.reqLeaveCustomRoomAsAudience;
-        if (num175 != null)
+        message.ReqLeaveCustomRoomAsAudience reqLeaveCustomRoomAsAudience = obj.reqLeaveCustomRoomAsAudience;
+        if (reqLeaveCustomRoomAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(617, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num175, b);
-            Write(num175, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(617, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLeaveCustomRoomAsAudience, writer);
+            Write(reqLeaveCustomRoomAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResLeaveCustomRoomAsAudience num176 = a.resLeaveCustomRoomAsAudience;
-        if (num176 != null)
+        message.ResLeaveCustomRoomAsAudience resLeaveCustomRoomAsAudience = obj.resLeaveCustomRoomAsAudience;
+        if (resLeaveCustomRoomAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(618, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num176, b);
-            Write(num176, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(618, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLeaveCustomRoomAsAudience, writer);
+            Write(resLeaveCustomRoomAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCreateCustomRoomAsAudience num177 = a.reqCreateCustomRoomAsAudience;
-        if (num177 != null)
+        message.ReqCreateCustomRoomAsAudience reqCreateCustomRoomAsAudience = obj.reqCreateCustomRoomAsAudience;
+        if (reqCreateCustomRoomAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(619, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num177, b);
-            Write(num177, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(619, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCreateCustomRoomAsAudience, writer);
+            Write(reqCreateCustomRoomAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCreateCustomRoomAsAudience num178 = a.resCreateCustomRoomAsAudience;
-        if (num178 != null)
+        message.ResCreateCustomRoomAsAudience resCreateCustomRoomAsAudience = obj.resCreateCustomRoomAsAudience;
+        if (resCreateCustomRoomAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(620, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num178, b);
-            Write(num178, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(620, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCreateCustomRoomAsAudience, writer);
+            Write(resCreateCustomRoomAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqPlayCardGacha num179 = a.reqPlayCardGacha;
-        if (num179 != null)
+        message.ReqPlayCardGacha reqPlayCardGacha = obj.reqPlayCardGacha;
+        if (reqPlayCardGacha != null)
         {
-            ProtoWriter.WriteFieldHeader(801, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num179, b);
-            Write(num179, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(801, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqPlayCardGacha, writer);
+            Write(reqPlayCardGacha, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResPlayCardGacha num180 = a.resPlayCardGacha;
-        if (num180 != null)
+        message.ResPlayCardGacha resPlayCardGacha = obj.resPlayCardGacha;
+        if (resPlayCardGacha != null)
         {
-            ProtoWriter.WriteFieldHeader(802, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num180, b);
-            Write(num180, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(802, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resPlayCardGacha, writer);
+            Write(resPlayCardGacha, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqReinforceCard num181 = a.reqReinforceCard;
-        if (num181 != null)
+        message.ReqReinforceCard reqReinforceCard = obj.reqReinforceCard;
+        if (reqReinforceCard != null)
         {
-            ProtoWriter.WriteFieldHeader(803, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num181, b);
-            Write(num181, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(803, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqReinforceCard, writer);
+            Write(reqReinforceCard, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResReinforceCard num182 = a.resReinforceCard;
-        if (num182 != null)
+        message.ResReinforceCard resReinforceCard = obj.resReinforceCard;
+        if (resReinforceCard != null)
         {
-            ProtoWriter.WriteFieldHeader(804, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num182, b);
-            Write(num182, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(804, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resReinforceCard, writer);
+            Write(resReinforceCard, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqPlayHeroGacha num183 = a.reqPlayHeroGacha;
-        if (num183 != null)
+        message.ReqPlayHeroGacha reqPlayHeroGacha = obj.reqPlayHeroGacha;
+        if (reqPlayHeroGacha != null)
         {
-            ProtoWriter.WriteFieldHeader(805, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num183, b);
-            Write(num183, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(805, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqPlayHeroGacha, writer);
+            Write(reqPlayHeroGacha, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResPlayHeroGacha num184 = a.resPlayHeroGacha;
-        if (num184 != null)
+        message.ResPlayHeroGacha resPlayHeroGacha = obj.resPlayHeroGacha;
+        if (resPlayHeroGacha != null)
         {
-            ProtoWriter.WriteFieldHeader(806, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num184, b);
-            Write(num184, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(806, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resPlayHeroGacha, writer);
+            Write(resPlayHeroGacha, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetTimeReward num185 = a.reqGetTimeReward;
-        if (num185 != null)
+        message.ReqGetTimeReward reqGetTimeReward = obj.reqGetTimeReward;
+        if (reqGetTimeReward != null)
         {
-            ProtoWriter.WriteFieldHeader(901, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num185, b);
-            Write(num185, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(901, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetTimeReward, writer);
+            Write(reqGetTimeReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetTimeReward num186 = a.resGetTimeReward;
-        if (num186 != null)
+        message.ResGetTimeReward resGetTimeReward = obj.resGetTimeReward;
+        if (resGetTimeReward != null)
         {
-            ProtoWriter.WriteFieldHeader(902, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num186, b);
-            Write(num186, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(902, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetTimeReward, writer);
+            Write(resGetTimeReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqStartTimeReward num187 = a.reqStartTimeReward;
-        if (num187 != null)
+        message.ReqStartTimeReward reqStartTimeReward = obj.reqStartTimeReward;
+        if (reqStartTimeReward != null)
         {
-            ProtoWriter.WriteFieldHeader(903, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num187, b);
-            Write(num187, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(903, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqStartTimeReward, writer);
+            Write(reqStartTimeReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResStartTimeReward num188 = a.resStartTimeReward;
-        if (num188 != null)
+        message.ResStartTimeReward resStartTimeReward = obj.resStartTimeReward;
+        if (resStartTimeReward != null)
         {
-            ProtoWriter.WriteFieldHeader(904, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num188, b);
-            Write(num188, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(904, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resStartTimeReward, writer);
+            Write(resStartTimeReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqOpenTimeReward num189 = a.reqOpenTimeReward;
-        if (num189 != null)
+        message.ReqOpenTimeReward reqOpenTimeReward = obj.reqOpenTimeReward;
+        if (reqOpenTimeReward != null)
         {
-            ProtoWriter.WriteFieldHeader(905, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num189, b);
-            Write(num189, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(905, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqOpenTimeReward, writer);
+            Write(reqOpenTimeReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResOpenTimeReward num190 = a.resOpenTimeReward;
-        if (num190 != null)
+        message.ResOpenTimeReward resOpenTimeReward = obj.resOpenTimeReward;
+        if (resOpenTimeReward != null)
         {
-            ProtoWriter.WriteFieldHeader(906, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num190, b);
-            Write(num190, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(906, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resOpenTimeReward, writer);
+            Write(resOpenTimeReward, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqJoinRankMatching num191 = a.reqJoinRankMatching;
-        if (num191 != null)
+        message.ReqJoinRankMatching reqJoinRankMatching = obj.reqJoinRankMatching;
+        if (reqJoinRankMatching != null)
         {
-            ProtoWriter.WriteFieldHeader(1001, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num191, b);
-            Write(num191, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1001, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqJoinRankMatching, writer);
+            Write(reqJoinRankMatching, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResJoinRankMatching num192 = a.resJoinRankMatching;
-        if (num192 != null)
+        message.ResJoinRankMatching resJoinRankMatching = obj.resJoinRankMatching;
+        if (resJoinRankMatching != null)
         {
-            ProtoWriter.WriteFieldHeader(1002, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num192, b);
-            Write(num192, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1002, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resJoinRankMatching, writer);
+            Write(resJoinRankMatching, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqLeaveRankMatching num193 = a.reqLeaveRankMatching;
-        if (num193 != null)
+        message.ReqLeaveRankMatching reqLeaveRankMatching = obj.reqLeaveRankMatching;
+        if (reqLeaveRankMatching != null)
         {
-            ProtoWriter.WriteFieldHeader(1003, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num193, b);
-            Write(num193, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1003, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLeaveRankMatching, writer);
+            Write(reqLeaveRankMatching, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResLeaveRankMatching num194 = a.resLeaveRankMatching;
-        if (num194 != null)
+        message.ResLeaveRankMatching resLeaveRankMatching = obj.resLeaveRankMatching;
+        if (resLeaveRankMatching != null)
         {
-            ProtoWriter.WriteFieldHeader(1004, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num194, b);
-            Write(num194, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1004, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLeaveRankMatching, writer);
+            Write(resLeaveRankMatching, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqTerminateRankMatching num195 = a.reqTerminateRankMatching;
-        if (num195 != null)
+        message.ReqTerminateRankMatching reqTerminateRankMatching = obj.reqTerminateRankMatching;
+        if (reqTerminateRankMatching != null)
         {
-            ProtoWriter.WriteFieldHeader(1005, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num195, b);
-            Write(num195, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1005, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqTerminateRankMatching, writer);
+            Write(reqTerminateRankMatching, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResTerminateRankMatching num196 = a.resTerminateRankMatching;
-        if (num196 != null)
+        message.ResTerminateRankMatching resTerminateRankMatching = obj.resTerminateRankMatching;
+        if (resTerminateRankMatching != null)
         {
-            ProtoWriter.WriteFieldHeader(1006, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num196, b);
-            Write(num196, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1006, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resTerminateRankMatching, writer);
+            Write(resTerminateRankMatching, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCreateArenaRoom num197 = a.reqCreateArenaRoom;
-        if (num197 != null)
+        message.ReqCreateArenaRoom reqCreateArenaRoom = obj.reqCreateArenaRoom;
+        if (reqCreateArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1007, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num197, b);
-            Write(num197, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1007, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCreateArenaRoom, writer);
+            Write(reqCreateArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCreateArenaRoom num198 = a.resCreateArenaRoom;
-        if (num198 != null)
+        message.ResCreateArenaRoom resCreateArenaRoom = obj.resCreateArenaRoom;
+        if (resCreateArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1008, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num198, b);
-            Write(num198, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1008, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCreateArenaRoom, writer);
+            Write(resCreateArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqDeleteArenaRoom num199 = a.reqDeleteArenaRoom;
-        if (num199 != null)
+        message.ReqDeleteArenaRoom reqDeleteArenaRoom = obj.reqDeleteArenaRoom;
+        if (reqDeleteArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1009, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num199, b);
-            Write(num199, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1009, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqDeleteArenaRoom, writer);
+            Write(reqDeleteArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResDeleteArenaRoom num200 = a.resDeleteArenaRoom;
-        if (num200 != null)
+        message.ResDeleteArenaRoom resDeleteArenaRoom = obj.resDeleteArenaRoom;
+        if (resDeleteArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1010, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num200, b);
-            Write(num200, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1010, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resDeleteArenaRoom, writer);
+            Write(resDeleteArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqJoinArenaRoom num201 = a.reqJoinArenaRoom;
-        if (num201 != null)
+        message.ReqJoinArenaRoom reqJoinArenaRoom = obj.reqJoinArenaRoom;
+        if (reqJoinArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1011, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num201, b);
-            Write(num201, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1011, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqJoinArenaRoom, writer);
+            Write(reqJoinArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResJoinArenaRoom num202 = a.resJoinArenaRoom;
-        if (num202 != null)
+        message.ResJoinArenaRoom resJoinArenaRoom = obj.resJoinArenaRoom;
+        if (resJoinArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1012, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num202, b);
-            Write(num202, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1012, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resJoinArenaRoom, writer);
+            Write(resJoinArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqLeaveArenaRoom num203 = a.reqLeaveArenaRoom;
-        if (num203 != null)
+        message.ReqLeaveArenaRoom reqLeaveArenaRoom = obj.reqLeaveArenaRoom;
+        if (reqLeaveArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1013, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num203, b);
-            Write(num203, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1013, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLeaveArenaRoom, writer);
+            Write(reqLeaveArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResLeaveArenaRoom num204 = a.resLeaveArenaRoom;
-        if (num204 != null)
+        message.ResLeaveArenaRoom resLeaveArenaRoom = obj.resLeaveArenaRoom;
+        if (resLeaveArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1014, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num204, b);
-            Write(num204, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1014, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLeaveArenaRoom, writer);
+            Write(resLeaveArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqInviteArenaRoom num205 = a.reqInviteArenaRoom;
-        if (num205 != null)
+        message.ReqInviteArenaRoom reqInviteArenaRoom = obj.reqInviteArenaRoom;
+        if (reqInviteArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1015, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num205, b);
-            Write(num205, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1015, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqInviteArenaRoom, writer);
+            Write(reqInviteArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResInviteArenaRoom num206 = a.resInviteArenaRoom;
-        if (num206 != null)
+        message.ResInviteArenaRoom resInviteArenaRoom = obj.resInviteArenaRoom;
+        if (resInviteArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1016, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num206, b);
-            Write(num206, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1016, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resInviteArenaRoom, writer);
+            Write(resInviteArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqFinishArenaRoom num207 = a.reqFinishArenaRoom;
-        if (num207 != null)
+        message.ReqFinishArenaRoom reqFinishArenaRoom = obj.reqFinishArenaRoom;
+        if (reqFinishArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1017, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num207, b);
-            Write(num207, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1017, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqFinishArenaRoom, writer);
+            Write(reqFinishArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResFinishArenaRoom num208 = a.resFinishArenaRoom;
-        if (num208 != null)
+        message.ResFinishArenaRoom resFinishArenaRoom = obj.resFinishArenaRoom;
+        if (resFinishArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1018, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num208, b);
-            Write(num208, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1018, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resFinishArenaRoom, writer);
+            Write(resFinishArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetSingleBoardList num209 = a.reqGetSingleBoardList;
-        if (num209 != null)
+        message.ReqGetSingleBoardList reqGetSingleBoardList = obj.reqGetSingleBoardList;
+        if (reqGetSingleBoardList != null)
         {
-            ProtoWriter.WriteFieldHeader(1101, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num209, b);
-            Write(num209, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetSingleBoardList, writer);
+            Write(reqGetSingleBoardList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetSingleBoardList num210 = a.resGetSingleBoardList;
-        if (num210 != null)
+        message.ResGetSingleBoardList resGetSingleBoardList = obj.resGetSingleBoardList;
+        if (resGetSingleBoardList != null)
         {
-            ProtoWriter.WriteFieldHeader(1102, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num210, b);
-            Write(num210, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1102, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetSingleBoardList, writer);
+            Write(resGetSingleBoardList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetGuildList num211 = a.reqGetGuildList;
-        if (num211 != null)
+        message.ReqGetGuildList reqGetGuildList = obj.reqGetGuildList;
+        if (reqGetGuildList != null)
         {
-            ProtoWriter.WriteFieldHeader(1201, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num211, b);
-            Write(num211, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1201, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetGuildList, writer);
+            Write(reqGetGuildList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetGuildList num212 = a.resGetGuildList;
-        if (num212 != null)
+        message.ResGetGuildList resGetGuildList = obj.resGetGuildList;
+        if (resGetGuildList != null)
         {
-            ProtoWriter.WriteFieldHeader(1202, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num212, b);
-            Write(num212, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1202, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetGuildList, writer);
+            Write(resGetGuildList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCreateGuild num213 = a.reqCreateGuild;
-        if (num213 != null)
+        message.ReqCreateGuild reqCreateGuild = obj.reqCreateGuild;
+        if (reqCreateGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1203, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num213, b);
-            Write(num213, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1203, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCreateGuild, writer);
+            Write(reqCreateGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCreateGuild num214 = a.resCreateGuild;
-        if (num214 != null)
+        message.ResCreateGuild resCreateGuild = obj.resCreateGuild;
+        if (resCreateGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1204, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num214, b);
-            Write(num214, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1204, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCreateGuild, writer);
+            Write(resCreateGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqJoinGuild num215 = a.reqJoinGuild;
-        if (num215 != null)
+        message.ReqJoinGuild reqJoinGuild = obj.reqJoinGuild;
+        if (reqJoinGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1205, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num215, b);
-            Write(num215, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1205, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqJoinGuild, writer);
+            Write(reqJoinGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResJoinGuild num216 = a.resJoinGuild;
-        if (num216 != null)
+        message.ResJoinGuild resJoinGuild = obj.resJoinGuild;
+        if (resJoinGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1206, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num216, b);
-            Write(num216, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1206, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resJoinGuild, writer);
+            Write(resJoinGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqEditGuild num217 = a.reqEditGuild;
-        if (num217 != null)
+        message.ReqEditGuild reqEditGuild = obj.reqEditGuild;
+        if (reqEditGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1207, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num217, b);
-            Write(num217, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1207, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqEditGuild, writer);
+            Write(reqEditGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResEditGuild num218 = a.resEditGuild;
-        if (num218 != null)
+        message.ResEditGuild resEditGuild = obj.resEditGuild;
+        if (resEditGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1208, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num218, b);
-            Write(num218, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1208, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resEditGuild, writer);
+            Write(resEditGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCloseGuild num219 = a.reqCloseGuild;
-        if (num219 != null)
+        message.ReqCloseGuild reqCloseGuild = obj.reqCloseGuild;
+        if (reqCloseGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1209, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num219, b);
-            Write(num219, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1209, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCloseGuild, writer);
+            Write(reqCloseGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCloseGuild num220 = a.resCloseGuild;
-        if (num220 != null)
+        message.ResCloseGuild resCloseGuild = obj.resCloseGuild;
+        if (resCloseGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1210, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num220, b);
-            Write(num220, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1210, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCloseGuild, writer);
+            Write(resCloseGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSearchGuild num221 = a.reqSearchGuild;
-        if (num221 != null)
+        message.ReqSearchGuild reqSearchGuild = obj.reqSearchGuild;
+        if (reqSearchGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1211, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num221, b);
-            Write(num221, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1211, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSearchGuild, writer);
+            Write(reqSearchGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSearchGuild num222 = a.resSearchGuild;
-        if (num222 != null)
+        message.ResSearchGuild resSearchGuild = obj.resSearchGuild;
+        if (resSearchGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1212, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num222, b);
-            Write(num222, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1212, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSearchGuild, writer);
+            Write(resSearchGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGuildMasterMigration num223 = a.reqGuildMasterMigration;
-        if (num223 != null)
+        message.ReqGuildMasterMigration reqGuildMasterMigration = obj.reqGuildMasterMigration;
+        if (reqGuildMasterMigration != null)
         {
-            ProtoWriter.WriteFieldHeader(1213, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num223, b);
-            Write(num223, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1213, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGuildMasterMigration, writer);
+            Write(reqGuildMasterMigration, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGuildMasterMigration num224 = a.resGuildMasterMigration;
-        if (num224 != null)
+        message.ResGuildMasterMigration resGuildMasterMigration = obj.resGuildMasterMigration;
+        if (resGuildMasterMigration != null)
         {
-            ProtoWriter.WriteFieldHeader(1214, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num224, b);
-            Write(num224, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1214, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGuildMasterMigration, writer);
+            Write(resGuildMasterMigration, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqLeaveGuild num225 = a.reqLeaveGuild;
-        if (num225 != null)
+        message.ReqLeaveGuild reqLeaveGuild = obj.reqLeaveGuild;
+        if (reqLeaveGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1215, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num225, b);
-            Write(num225, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1215, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLeaveGuild, writer);
+            Write(reqLeaveGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResLeaveGuild num226 = a.resLeaveGuild;
-        if (num226 != null)
+        message.ResLeaveGuild resLeaveGuild = obj.resLeaveGuild;
+        if (resLeaveGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1216, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num226, b);
-            Write(num226, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1216, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLeaveGuild, writer);
+            Write(resLeaveGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqForceLeaveGuild num227 = a.reqForceLeaveGuild;
-        if (num227 != null)
+        message.ReqForceLeaveGuild reqForceLeaveGuild = obj.reqForceLeaveGuild;
+        if (reqForceLeaveGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1217, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num227, b);
-            Write(num227, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1217, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqForceLeaveGuild, writer);
+            Write(reqForceLeaveGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResForceLeaveGuild num228 = a.resForceLeaveGuild;
-        if (num228 != null)
+        message.ResForceLeaveGuild resForceLeaveGuild = obj.resForceLeaveGuild;
+        if (resForceLeaveGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1218, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num228, b);
-            Write(num228, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1218, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resForceLeaveGuild, writer);
+            Write(resForceLeaveGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSetMainGuild num229 = a.reqSetMainGuild;
-        if (num229 != null)
+        message.ReqSetMainGuild reqSetMainGuild = obj.reqSetMainGuild;
+        if (reqSetMainGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1219, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num229, b);
-            Write(num229, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1219, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSetMainGuild, writer);
+            Write(reqSetMainGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSetMainGuild num230 = a.resSetMainGuild;
-        if (num230 != null)
+        message.ResSetMainGuild resSetMainGuild = obj.resSetMainGuild;
+        if (resSetMainGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1220, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num230, b);
-            Write(num230, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1220, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSetMainGuild, writer);
+            Write(resSetMainGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCancelJoinGuild num231 = a.reqCancelJoinGuild;
-        if (num231 != null)
+        message.ReqCancelJoinGuild reqCancelJoinGuild = obj.reqCancelJoinGuild;
+        if (reqCancelJoinGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1221, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num231, b);
-            Write(num231, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1221, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCancelJoinGuild, writer);
+            Write(reqCancelJoinGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCancelJoinGuild num232 = a.resCancelJoinGuild;
-        if (num232 != null)
+        message.ResCancelJoinGuild resCancelJoinGuild = obj.resCancelJoinGuild;
+        if (resCancelJoinGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1222, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num232, b);
-            Write(num232, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1222, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCancelJoinGuild, writer);
+            Write(resCancelJoinGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGuildTweet num233 = a.reqGuildTweet;
-        if (num233 != null)
+        message.ReqGuildTweet reqGuildTweet = obj.reqGuildTweet;
+        if (reqGuildTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(1223, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num233, b);
-            Write(num233, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1223, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGuildTweet, writer);
+            Write(reqGuildTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGuildTweet num234 = a.resGuildTweet;
-        if (num234 != null)
+        message.ResGuildTweet resGuildTweet = obj.resGuildTweet;
+        if (resGuildTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(1224, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num234, b);
-            Write(num234, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1224, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGuildTweet, writer);
+            Write(resGuildTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetGuildTweet num235 = a.reqGetGuildTweet;
-        if (num235 != null)
+        message.ReqGetGuildTweet reqGetGuildTweet = obj.reqGetGuildTweet;
+        if (reqGetGuildTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(1225, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num235, b);
-            Write(num235, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1225, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetGuildTweet, writer);
+            Write(reqGetGuildTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetGuildTweet num236 = a.resGetGuildTweet;
-        if (num236 != null)
+        message.ResGetGuildTweet resGetGuildTweet = obj.resGetGuildTweet;
+        if (resGetGuildTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(1226, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num236, b);
-            Write(num236, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1226, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetGuildTweet, writer);
+            Write(resGetGuildTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetGuildJoinRequest num237 = a.reqGetGuildJoinRequest;
-        if (num237 != null)
+        message.ReqGetGuildJoinRequest reqGetGuildJoinRequest = obj.reqGetGuildJoinRequest;
+        if (reqGetGuildJoinRequest != null)
         {
-            ProtoWriter.WriteFieldHeader(1227, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num237, b);
-            Write(num237, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1227, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetGuildJoinRequest, writer);
+            Write(reqGetGuildJoinRequest, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetGuildJoinRequest num238 = a.resGetGuildJoinRequest;
-        if (num238 != null)
+        message.ResGetGuildJoinRequest resGetGuildJoinRequest = obj.resGetGuildJoinRequest;
+        if (resGetGuildJoinRequest != null)
         {
-            ProtoWriter.WriteFieldHeader(1228, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num238, b);
-            Write(num238, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1228, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetGuildJoinRequest, writer);
+            Write(resGetGuildJoinRequest, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGuildJoinRequestApprove num239 = a.reqGuildJoinRequestApprove;
-        if (num239 != null)
+        message.ReqGuildJoinRequestApprove reqGuildJoinRequestApprove = obj.reqGuildJoinRequestApprove;
+        if (reqGuildJoinRequestApprove != null)
         {
-            ProtoWriter.WriteFieldHeader(1229, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num239, b);
-            Write(num239, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1229, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGuildJoinRequestApprove, writer);
+            Write(reqGuildJoinRequestApprove, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGuildJoinRequestApprove num240 = a.resGuildJoinRequestApprove;
-        if (num240 != null)
+        message.ResGuildJoinRequestApprove resGuildJoinRequestApprove = obj.resGuildJoinRequestApprove;
+        if (resGuildJoinRequestApprove != null)
         {
-            ProtoWriter.WriteFieldHeader(1230, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num240, b);
-            Write(num240, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1230, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGuildJoinRequestApprove, writer);
+            Write(resGuildJoinRequestApprove, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqNotUsedApi1231 num241 = a.reqNotUsedApi1231;
-        if (num241 != null)
+        message.ReqNotUsedApi1231 reqNotUsedApi1231 = obj.reqNotUsedApi1231;
+        if (reqNotUsedApi1231 != null)
         {
-            ProtoWriter.WriteFieldHeader(1231, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num241, b);
-            Write(num241, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1231, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqNotUsedApi1231, writer);
+            Write(reqNotUsedApi1231, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResNotUsedApi1231 num242 = a.resNotUsedApi1231;
-        if (num242 != null)
+        message.ResNotUsedApi1231 resNotUsedApi1231 = obj.resNotUsedApi1231;
+        if (resNotUsedApi1231 != null)
         {
-            ProtoWriter.WriteFieldHeader(1232, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num242, b);
-            Write(num242, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1232, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resNotUsedApi1231, writer);
+            Write(resNotUsedApi1231, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqInviteArenaRoomGuild num243 = a.reqInviteArenaRoomGuild;
-        if (num243 != null)
+        message.ReqInviteArenaRoomGuild reqInviteArenaRoomGuild = obj.reqInviteArenaRoomGuild;
+        if (reqInviteArenaRoomGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1233, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num243, b);
-            Write(num243, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1233, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqInviteArenaRoomGuild, writer);
+            Write(reqInviteArenaRoomGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResInviteArenaRoomGuild num244 = a.resInviteArenaRoomGuild;
-        if (num244 != null)
+        message.ResInviteArenaRoomGuild resInviteArenaRoomGuild = obj.resInviteArenaRoomGuild;
+        if (resInviteArenaRoomGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1234, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num244, b);
-            Write(num244, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1234, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resInviteArenaRoomGuild, writer);
+            Write(resInviteArenaRoomGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqInviteCustomRoomGuild num245 = a.reqInviteCustomRoomGuild;
-        if (num245 != null)
+        message.ReqInviteCustomRoomGuild reqInviteCustomRoomGuild = obj.reqInviteCustomRoomGuild;
+        if (reqInviteCustomRoomGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1235, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num245, b);
-            Write(num245, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1235, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqInviteCustomRoomGuild, writer);
+            Write(reqInviteCustomRoomGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResInviteCustomRoomGuild num246 = a.resInviteCustomRoomGuild;
-        if (num246 != null)
+        message.ResInviteCustomRoomGuild resInviteCustomRoomGuild = obj.resInviteCustomRoomGuild;
+        if (resInviteCustomRoomGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1236, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num246, b);
-            Write(num246, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1236, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resInviteCustomRoomGuild, writer);
+            Write(resInviteCustomRoomGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGuildJoinRequestCancel num247 = a.reqGuildJoinRequestCancel;
-        if (num247 != null)
+        message.ReqGuildJoinRequestCancel reqGuildJoinRequestCancel = obj.reqGuildJoinRequestCancel;
+        if (reqGuildJoinRequestCancel != null)
         {
-            ProtoWriter.WriteFieldHeader(1237, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num247, b);
-            Write(num247, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1237, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGuildJoinRequestCancel, writer);
+            Write(reqGuildJoinRequestCancel, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGuildJoinRequestCancel num248 = a.resGuildJoinRequestCancel;
-        if (num248 != null)
+        message.ResGuildJoinRequestCancel resGuildJoinRequestCancel = obj.resGuildJoinRequestCancel;
+        if (resGuildJoinRequestCancel != null)
         {
-            ProtoWriter.WriteFieldHeader(1238, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num248, b);
-            Write(num248, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1238, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGuildJoinRequestCancel, writer);
+            Write(resGuildJoinRequestCancel, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetRecommendGuild num249 = a.reqGetRecommendGuild;
-        if (num249 != null)
+        message.ReqGetRecommendGuild reqGetRecommendGuild = obj.reqGetRecommendGuild;
+        if (reqGetRecommendGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1239, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num249, b);
-            Write(num249, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1239, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetRecommendGuild, writer);
+            Write(reqGetRecommendGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetRecommendGuild num250 = a.resGetRecommendGuild;
-        if (num250 != null)
+        message.ResGetRecommendGuild resGetRecommendGuild = obj.resGetRecommendGuild;
+        if (resGetRecommendGuild != null)
         {
-            ProtoWriter.WriteFieldHeader(1240, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num250, b);
-            Write(num250, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1240, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetRecommendGuild, writer);
+            Write(resGetRecommendGuild, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetGuildInfo num251 = a.reqGetGuildInfo;
-        if (num251 != null)
+        message.ReqGetGuildInfo reqGetGuildInfo = obj.reqGetGuildInfo;
+        if (reqGetGuildInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(1241, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num251, b);
-            Write(num251, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1241, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetGuildInfo, writer);
+            Write(reqGetGuildInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetGuildInfo num252 = a.resGetGuildInfo;
-        if (num252 != null)
+        message.ResGetGuildInfo resGetGuildInfo = obj.resGetGuildInfo;
+        if (resGetGuildInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(1242, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num252, b);
-            Write(num252, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1242, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetGuildInfo, writer);
+            Write(resGetGuildInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqBadReputationTweetUser num253 = a.reqBadReputationTweetUser;
-        if (num253 != null)
+        message.ReqBadReputationTweetUser reqBadReputationTweetUser = obj.reqBadReputationTweetUser;
+        if (reqBadReputationTweetUser != null)
         {
-            ProtoWriter.WriteFieldHeader(1243, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num253, b);
-            Write(num253, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1243, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqBadReputationTweetUser, writer);
+            Write(reqBadReputationTweetUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResBadReputationTweetUser num254 = a.resBadReputationTweetUser;
-        if (num254 != null)
+        message.ResBadReputationTweetUser resBadReputationTweetUser = obj.resBadReputationTweetUser;
+        if (resBadReputationTweetUser != null)
         {
-            ProtoWriter.WriteFieldHeader(1244, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num254, b);
-            Write(num254, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1244, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resBadReputationTweetUser, writer);
+            Write(resBadReputationTweetUser, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSetGuildUserMessage num255 = a.reqSetGuildUserMessage;
-        if (num255 != null)
+        message.ReqSetGuildUserMessage reqSetGuildUserMessage = obj.reqSetGuildUserMessage;
+        if (reqSetGuildUserMessage != null)
         {
-            ProtoWriter.WriteFieldHeader(1245, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num255, b);
-            Write(num255, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1245, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSetGuildUserMessage, writer);
+            Write(reqSetGuildUserMessage, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSetGuildUserMessage num256 = a.resSetGuildUserMessage;
-        if (num256 != null)
+        message.ResSetGuildUserMessage resSetGuildUserMessage = obj.resSetGuildUserMessage;
+        if (resSetGuildUserMessage != null)
         {
-            ProtoWriter.WriteFieldHeader(1246, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num256, b);
-            Write(num256, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1246, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSetGuildUserMessage, writer);
+            Write(resSetGuildUserMessage, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSendErrorReport num257 = a.reqSendErrorReport;
-        if (num257 != null)
+        message.ReqSendErrorReport reqSendErrorReport = obj.reqSendErrorReport;
+        if (reqSendErrorReport != null)
         {
-            ProtoWriter.WriteFieldHeader(1301, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num257, b);
-            Write(num257, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1301, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSendErrorReport, writer);
+            Write(reqSendErrorReport, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSendErrorReport num258 = a.resSendErrorReport;
-        if (num258 != null)
+        message.ResSendErrorReport resSendErrorReport = obj.resSendErrorReport;
+        if (resSendErrorReport != null)
         {
-            ProtoWriter.WriteFieldHeader(1302, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num258, b);
-            Write(num258, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1302, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSendErrorReport, writer);
+            Write(resSendErrorReport, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSendPacketArrivalTimeReport num259 = a.reqSendPacketArrivalTimeReport;
-        if (num259 != null)
+        message.ReqSendPacketArrivalTimeReport reqSendPacketArrivalTimeReport = obj.reqSendPacketArrivalTimeReport;
+        if (reqSendPacketArrivalTimeReport != null)
         {
-            ProtoWriter.WriteFieldHeader(1303, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num259, b);
-            Write(num259, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1303, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSendPacketArrivalTimeReport, writer);
+            Write(reqSendPacketArrivalTimeReport, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSendPacketArrivalTimeReport num260 = a.resSendPacketArrivalTimeReport;
-        if (num260 != null)
+        message.ResSendPacketArrivalTimeReport resSendPacketArrivalTimeReport = obj.resSendPacketArrivalTimeReport;
+        if (resSendPacketArrivalTimeReport != null)
         {
-            ProtoWriter.WriteFieldHeader(1304, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num260, b);
-            Write(num260, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1304, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSendPacketArrivalTimeReport, writer);
+            Write(resSendPacketArrivalTimeReport, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqRecordResourceStatus num261 = a.reqRecordResourceStatus;
-        if (num261 != null)
+        message.ReqRecordResourceStatus reqRecordResourceStatus = obj.reqRecordResourceStatus;
+        if (reqRecordResourceStatus != null)
         {
-            ProtoWriter.WriteFieldHeader(1305, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num261, b);
-            Write(num261, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1305, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqRecordResourceStatus, writer);
+            Write(reqRecordResourceStatus, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResRecordResourceStatus num262 = a.resRecordResourceStatus;
-        if (num262 != null)
+        message.ResRecordResourceStatus resRecordResourceStatus = obj.resRecordResourceStatus;
+        if (resRecordResourceStatus != null)
         {
-            ProtoWriter.WriteFieldHeader(1306, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num262, b);
-            Write(num262, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1306, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resRecordResourceStatus, writer);
+            Write(resRecordResourceStatus, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSendChat num263 = a.reqSendChat;
-        if (num263 != null)
+        message.ReqSendChat reqSendChat = obj.reqSendChat;
+        if (reqSendChat != null)
         {
-            ProtoWriter.WriteFieldHeader(1401, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num263, b);
-            Write(num263, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1401, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSendChat, writer);
+            Write(reqSendChat, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSendChat num264 = a.resSendChat;
-        if (num264 != null)
+        message.ResSendChat resSendChat = obj.resSendChat;
+        if (resSendChat != null)
         {
-            ProtoWriter.WriteFieldHeader(1402, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num264, b);
-            Write(num264, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1402, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSendChat, writer);
+            Write(resSendChat, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCreateCompetition num265 = a.reqCreateCompetition;
-        if (num265 != null)
+        message.ReqCreateCompetition reqCreateCompetition = obj.reqCreateCompetition;
+        if (reqCreateCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1403, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num265, b);
-            Write(num265, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1403, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCreateCompetition, writer);
+            Write(reqCreateCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCreateCompetition num266 = a.resCreateCompetition;
-        if (num266 != null)
+        message.ResCreateCompetition resCreateCompetition = obj.resCreateCompetition;
+        if (resCreateCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1404, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num266, b);
-            Write(num266, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1404, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCreateCompetition, writer);
+            Write(resCreateCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqJoinCompetition num267 = a.reqJoinCompetition;
-        if (num267 != null)
+        message.ReqJoinCompetition reqJoinCompetition = obj.reqJoinCompetition;
+        if (reqJoinCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1405, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num267, b);
-            Write(num267, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1405, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqJoinCompetition, writer);
+            Write(reqJoinCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResJoinCompetition num268 = a.resJoinCompetition;
-        if (num268 != null)
+        message.ResJoinCompetition resJoinCompetition = obj.resJoinCompetition;
+        if (resJoinCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1406, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num268, b);
-            Write(num268, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1406, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resJoinCompetition, writer);
+            Write(resJoinCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqEditCompetitionComment num269 = a.reqEditCompetitionComment;
-        if (num269 != null)
+        message.ReqEditCompetitionComment reqEditCompetitionComment = obj.reqEditCompetitionComment;
+        if (reqEditCompetitionComment != null)
         {
-            ProtoWriter.WriteFieldHeader(1407, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num269, b);
-            Write(num269, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1407, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqEditCompetitionComment, writer);
+            Write(reqEditCompetitionComment, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResEditCompetitionComment num270 = a.resEditCompetitionComment;
-        if (num270 != null)
+        message.ResEditCompetitionComment resEditCompetitionComment = obj.resEditCompetitionComment;
+        if (resEditCompetitionComment != null)
         {
-            ProtoWriter.WriteFieldHeader(1408, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num270, b);
-            Write(num270, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1408, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resEditCompetitionComment, writer);
+            Write(resEditCompetitionComment, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqLeaveCompetitionRoom num271 = a.reqLeaveCompetitionRoom;
-        if (num271 != null)
+        message.ReqLeaveCompetitionRoom reqLeaveCompetitionRoom = obj.reqLeaveCompetitionRoom;
+        if (reqLeaveCompetitionRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1409, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num271, b);
-            Write(num271, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1409, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLeaveCompetitionRoom, writer);
+            Write(reqLeaveCompetitionRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResLeaveCompetitionRoom num272 = a.resLeaveCompetitionRoom;
-        if (num272 != null)
+        message.ResLeaveCompetitionRoom resLeaveCompetitionRoom = obj.resLeaveCompetitionRoom;
+        if (resLeaveCompetitionRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(1410, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num272, b);
-            Write(num272, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1410, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLeaveCompetitionRoom, writer);
+            Write(resLeaveCompetitionRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetCompetitionList num273 = a.reqGetCompetitionList;
-        if (num273 != null)
+        message.ReqGetCompetitionList reqGetCompetitionList = obj.reqGetCompetitionList;
+        if (reqGetCompetitionList != null)
         {
-            ProtoWriter.WriteFieldHeader(1411, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num273, b);
-            Write(num273, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1411, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetCompetitionList, writer);
+            Write(reqGetCompetitionList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetCompetitionList num274 = a.resGetCompetitionList;
-        if (num274 != null)
+        message.ResGetCompetitionList resGetCompetitionList = obj.resGetCompetitionList;
+        if (resGetCompetitionList != null)
         {
-            ProtoWriter.WriteFieldHeader(1412, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num274, b);
-            Write(num274, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1412, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetCompetitionList, writer);
+            Write(resGetCompetitionList, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetCompetitionInfo num275 = a.reqGetCompetitionInfo;
-        if (num275 != null)
+        message.ReqGetCompetitionInfo reqGetCompetitionInfo = obj.reqGetCompetitionInfo;
+        if (reqGetCompetitionInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(1413, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num275, b);
-            Write(num275, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1413, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetCompetitionInfo, writer);
+            Write(reqGetCompetitionInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetCompetitionInfo num276 = a.resGetCompetitionInfo;
-        if (num276 != null)
+        message.ResGetCompetitionInfo resGetCompetitionInfo = obj.resGetCompetitionInfo;
+        if (resGetCompetitionInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(1414, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num276, b);
-            Write(num276, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1414, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetCompetitionInfo, writer);
+            Write(resGetCompetitionInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqCheckCompetitionPassword num277 = a.reqCheckCompetitionPassword;
-        if (num277 != null)
+        message.ReqCheckCompetitionPassword reqCheckCompetitionPassword = obj.reqCheckCompetitionPassword;
+        if (reqCheckCompetitionPassword != null)
         {
-            ProtoWriter.WriteFieldHeader(1415, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num277, b);
-            Write(num277, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1415, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqCheckCompetitionPassword, writer);
+            Write(reqCheckCompetitionPassword, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResCheckCompetitionPassword num278 = a.resCheckCompetitionPassword;
-        if (num278 != null)
+        message.ResCheckCompetitionPassword resCheckCompetitionPassword = obj.resCheckCompetitionPassword;
+        if (resCheckCompetitionPassword != null)
         {
-            ProtoWriter.WriteFieldHeader(1416, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num278, b);
-            Write(num278, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1416, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resCheckCompetitionPassword, writer);
+            Write(resCheckCompetitionPassword, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetJoinCompetition num279 = a.reqGetJoinCompetition;
-        if (num279 != null)
+        message.ReqGetJoinCompetition reqGetJoinCompetition = obj.reqGetJoinCompetition;
+        if (reqGetJoinCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1417, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num279, b);
-            Write(num279, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1417, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetJoinCompetition, writer);
+            Write(reqGetJoinCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetJoinCompetition num280 = a.resGetJoinCompetition;
-        if (num280 != null)
+        message.ResGetJoinCompetition resGetJoinCompetition = obj.resGetJoinCompetition;
+        if (resGetJoinCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1418, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num280, b);
-            Write(num280, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1418, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetJoinCompetition, writer);
+            Write(resGetJoinCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqJoinCancelCompetition num281 = a.reqJoinCancelCompetition;
-        if (num281 != null)
+        message.ReqJoinCancelCompetition reqJoinCancelCompetition = obj.reqJoinCancelCompetition;
+        if (reqJoinCancelCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1419, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num281, b);
-            Write(num281, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1419, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqJoinCancelCompetition, writer);
+            Write(reqJoinCancelCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResJoinCancelCompetition num282 = a.resJoinCancelCompetition;
-        if (num282 != null)
+        message.ResJoinCancelCompetition resJoinCancelCompetition = obj.resJoinCancelCompetition;
+        if (resJoinCancelCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1420, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num282, b);
-            Write(num282, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1420, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resJoinCancelCompetition, writer);
+            Write(resJoinCancelCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqEntryCompeBattle num283 = a.reqEntryCompeBattle;
-        if (num283 != null)
+        message.ReqEntryCompeBattle reqEntryCompeBattle = obj.reqEntryCompeBattle;
+        if (reqEntryCompeBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(1421, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num283, b);
-            Write(num283, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1421, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqEntryCompeBattle, writer);
+            Write(reqEntryCompeBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResEntryCompeBattle num284 = a.resEntryCompeBattle;
-        if (num284 != null)
+        message.ResEntryCompeBattle resEntryCompeBattle = obj.resEntryCompeBattle;
+        if (resEntryCompeBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(1422, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num284, b);
-            Write(num284, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1422, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resEntryCompeBattle, writer);
+            Write(resEntryCompeBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqLeaveCompeBattle num285 = a.reqLeaveCompeBattle;
-        if (num285 != null)
+        message.ReqLeaveCompeBattle reqLeaveCompeBattle = obj.reqLeaveCompeBattle;
+        if (reqLeaveCompeBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(1423, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num285, b);
-            Write(num285, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1423, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLeaveCompeBattle, writer);
+            Write(reqLeaveCompeBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResLeaveCompeBattle num286 = a.resLeaveCompeBattle;
-        if (num286 != null)
+        message.ResLeaveCompeBattle resLeaveCompeBattle = obj.resLeaveCompeBattle;
+        if (resLeaveCompeBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(1424, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num286, b);
-            Write(num286, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1424, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLeaveCompeBattle, writer);
+            Write(resLeaveCompeBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetCompetitionResult num287 = a.reqGetCompetitionResult;
-        if (num287 != null)
+        message.ReqGetCompetitionResult reqGetCompetitionResult = obj.reqGetCompetitionResult;
+        if (reqGetCompetitionResult != null)
         {
-            ProtoWriter.WriteFieldHeader(1425, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num287, b);
-            Write(num287, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1425, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetCompetitionResult, writer);
+            Write(reqGetCompetitionResult, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetCompetitionResult num288 = a.resGetCompetitionResult;
-        if (num288 != null)
+        message.ResGetCompetitionResult resGetCompetitionResult = obj.resGetCompetitionResult;
+        if (resGetCompetitionResult != null)
         {
-            ProtoWriter.WriteFieldHeader(1426, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num288, b);
-            Write(num288, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1426, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetCompetitionResult, writer);
+            Write(resGetCompetitionResult, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqDissolveCompetition num289 = a.reqDissolveCompetition;
-        if (num289 != null)
+        message.ReqDissolveCompetition reqDissolveCompetition = obj.reqDissolveCompetition;
+        if (reqDissolveCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1427, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num289, b);
-            Write(num289, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1427, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqDissolveCompetition, writer);
+            Write(reqDissolveCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResDissolveCompetition num290 = a.resDissolveCompetition;
-        if (num290 != null)
+        message.ResDissolveCompetition resDissolveCompetition = obj.resDissolveCompetition;
+        if (resDissolveCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1428, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num290, b);
-            Write(num290, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1428, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resDissolveCompetition, writer);
+            Write(resDissolveCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqSearchCompetition num291 = a.reqSearchCompetition;
-        if (num291 != null)
+        message.ReqSearchCompetition reqSearchCompetition = obj.reqSearchCompetition;
+        if (reqSearchCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1429, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num291, b);
-            Write(num291, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1429, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqSearchCompetition, writer);
+            Write(reqSearchCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResSearchCompetition num292 = a.resSearchCompetition;
-        if (num292 != null)
+        message.ResSearchCompetition resSearchCompetition = obj.resSearchCompetition;
+        if (resSearchCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(1430, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num292, b);
-            Write(num292, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1430, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resSearchCompetition, writer);
+            Write(resSearchCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqEntryCompeBattleAsAudience num293 = a.reqEntryCompeBattleAsAudience;
-        if (num293 != null)
+        message.ReqEntryCompeBattleAsAudience reqEntryCompeBattleAsAudience = obj.reqEntryCompeBattleAsAudience;
+        if (reqEntryCompeBattleAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(1431, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num293, b);
-            Write(num293, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1431, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqEntryCompeBattleAsAudience, writer);
+            Write(reqEntryCompeBattleAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResEntryCompeBattleAsAudience num294 = a.resEntryCompeBattleAsAudience;
-        if (num294 != null)
+        message.ResEntryCompeBattleAsAudience resEntryCompeBattleAsAudience = obj.resEntryCompeBattleAsAudience;
+        if (resEntryCompeBattleAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(1432, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num294, b);
-            Write(num294, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1432, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resEntryCompeBattleAsAudience, writer);
+            Write(resEntryCompeBattleAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqLeaveEntryCompeBattleAsAudience num295 = a.reqLeaveEntryCompeBattleAsAudience;
-        if (num295 != null)
+        message.ReqLeaveEntryCompeBattleAsAudience reqLeaveEntryCompeBattleAsAudience = obj.reqLeaveEntryCompeBattleAsAudience;
+        if (reqLeaveEntryCompeBattleAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(1433, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num295, b);
-            Write(num295, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1433, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqLeaveEntryCompeBattleAsAudience, writer);
+            Write(reqLeaveEntryCompeBattleAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResLeaveEntryCompeBattleAsAudience num296 = a.resLeaveEntryCompeBattleAsAudience;
-        if (num296 != null)
+        message.ResLeaveEntryCompeBattleAsAudience resLeaveEntryCompeBattleAsAudience = obj.resLeaveEntryCompeBattleAsAudience;
+        if (resLeaveEntryCompeBattleAsAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(1434, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num296, b);
-            Write(num296, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1434, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resLeaveEntryCompeBattleAsAudience, writer);
+            Write(resLeaveEntryCompeBattleAsAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqGetCompeBattleAudience num297 = a.reqGetCompeBattleAudience;
-        if (num297 != null)
+        message.ReqGetCompeBattleAudience reqGetCompeBattleAudience = obj.reqGetCompeBattleAudience;
+        if (reqGetCompeBattleAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(1435, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num297, b);
-            Write(num297, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1435, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqGetCompeBattleAudience, writer);
+            Write(reqGetCompeBattleAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResGetCompeBattleAudience num298 = a.resGetCompeBattleAudience;
-        if (num298 != null)
+        message.ResGetCompeBattleAudience resGetCompeBattleAudience = obj.resGetCompeBattleAudience;
+        if (resGetCompeBattleAudience != null)
         {
-            ProtoWriter.WriteFieldHeader(1436, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num298, b);
-            Write(num298, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1436, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resGetCompeBattleAudience, writer);
+            Write(resGetCompeBattleAudience, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqInsertCompeComment num299 = a.reqInsertCompeComment;
-        if (num299 != null)
+        message.ReqInsertCompeComment reqInsertCompeComment = obj.reqInsertCompeComment;
+        if (reqInsertCompeComment != null)
         {
-            ProtoWriter.WriteFieldHeader(1437, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num299, b);
-            Write(num299, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1437, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqInsertCompeComment, writer);
+            Write(reqInsertCompeComment, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResInsertCompeComment num300 = a.resInsertCompeComment;
-        if (num300 != null)
+        message.ResInsertCompeComment resInsertCompeComment = obj.resInsertCompeComment;
+        if (resInsertCompeComment != null)
         {
-            ProtoWriter.WriteFieldHeader(1438, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num300, b);
-            Write(num300, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1438, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resInsertCompeComment, writer);
+            Write(resInsertCompeComment, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqStartLiveBroadcasting num301 = a.reqStartLiveBroadcasting;
-        if (num301 != null)
+        message.ReqStartLiveBroadcasting reqStartLiveBroadcasting = obj.reqStartLiveBroadcasting;
+        if (reqStartLiveBroadcasting != null)
         {
-            ProtoWriter.WriteFieldHeader(1501, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num301, b);
-            Write(num301, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1501, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqStartLiveBroadcasting, writer);
+            Write(reqStartLiveBroadcasting, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResStartLiveBroadcasting num302 = a.resStartLiveBroadcasting;
-        if (num302 != null)
+        message.ResStartLiveBroadcasting resStartLiveBroadcasting = obj.resStartLiveBroadcasting;
+        if (resStartLiveBroadcasting != null)
         {
-            ProtoWriter.WriteFieldHeader(1502, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num302, b);
-            Write(num302, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1502, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resStartLiveBroadcasting, writer);
+            Write(resStartLiveBroadcasting, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ReqFinishLiveBroadcasting num303 = a.reqFinishLiveBroadcasting;
-        if (num303 != null)
+        message.ReqFinishLiveBroadcasting reqFinishLiveBroadcasting = obj.reqFinishLiveBroadcasting;
+        if (reqFinishLiveBroadcasting != null)
         {
-            ProtoWriter.WriteFieldHeader(1503, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num303, b);
-            Write(num303, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1503, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(reqFinishLiveBroadcasting, writer);
+            Write(reqFinishLiveBroadcasting, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.ResFinishLiveBroadcasting num304 = a.resFinishLiveBroadcasting;
-        if (num304 != null)
+        message.ResFinishLiveBroadcasting resFinishLiveBroadcasting = obj.resFinishLiveBroadcasting;
+        if (resFinishLiveBroadcasting != null)
         {
-            ProtoWriter.WriteFieldHeader(1504, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num304, b);
-            Write(num304, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1504, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(resFinishLiveBroadcasting, writer);
+            Write(resFinishLiveBroadcasting, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqRankChange num305 = a.dbgReqRankChange;
-        if (num305 != null)
+        message.DbgReqRankChange dbgReqRankChange = obj.dbgReqRankChange;
+        if (dbgReqRankChange != null)
         {
-            ProtoWriter.WriteFieldHeader(90101, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num305, b);
-            Write(num305, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90101, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqRankChange, writer);
+            Write(dbgReqRankChange, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResRankChange num306 = a.dbgResRankChange;
-        if (num306 != null)
+        message.DbgResRankChange dbgResRankChange = obj.dbgResRankChange;
+        if (dbgResRankChange != null)
         {
-            ProtoWriter.WriteFieldHeader(90102, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num306, b);
-            Write(num306, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90102, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResRankChange, writer);
+            Write(dbgResRankChange, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqGetEventLogs num307 = a.dbgReqGetEventLogs;
-        if (num307 != null)
+        message.DbgReqGetEventLogs dbgReqGetEventLogs = obj.dbgReqGetEventLogs;
+        if (dbgReqGetEventLogs != null)
         {
-            ProtoWriter.WriteFieldHeader(90103, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num307, b);
-            Write(num307, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90103, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqGetEventLogs, writer);
+            Write(dbgReqGetEventLogs, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResGetEventLogs num308 = a.dbgResGetEventLogs;
-        if (num308 != null)
+        message.DbgResGetEventLogs dbgResGetEventLogs = obj.dbgResGetEventLogs;
+        if (dbgResGetEventLogs != null)
         {
-            ProtoWriter.WriteFieldHeader(90104, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num308, b);
-            Write(num308, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90104, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResGetEventLogs, writer);
+            Write(dbgResGetEventLogs, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqGetReplayInfoByBattleId num309 = a.dbgReqGetReplayInfoByBattleId;
-        if (num309 != null)
+        message.DbgReqGetReplayInfoByBattleId dbgReqGetReplayInfoByBattleId = obj.dbgReqGetReplayInfoByBattleId;
+        if (dbgReqGetReplayInfoByBattleId != null)
         {
-            ProtoWriter.WriteFieldHeader(90105, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num309, b);
-            Write(num309, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90105, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqGetReplayInfoByBattleId, writer);
+            Write(dbgReqGetReplayInfoByBattleId, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResGetReplayInfoByBattleId num310 = a.dbgResGetReplayInfoByBattleId;
-        if (num310 != null)
+        message.DbgResGetReplayInfoByBattleId dbgResGetReplayInfoByBattleId = obj.dbgResGetReplayInfoByBattleId;
+        if (dbgResGetReplayInfoByBattleId != null)
         {
-            ProtoWriter.WriteFieldHeader(90106, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num310, b);
-            Write(num310, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90106, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResGetReplayInfoByBattleId, writer);
+            Write(dbgResGetReplayInfoByBattleId, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqClearTutorial num311 = a.dbgReqClearTutorial;
-        if (num311 != null)
+        message.DbgReqClearTutorial dbgReqClearTutorial = obj.dbgReqClearTutorial;
+        if (dbgReqClearTutorial != null)
         {
-            ProtoWriter.WriteFieldHeader(90107, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num311, b);
-            Write(num311, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90107, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqClearTutorial, writer);
+            Write(dbgReqClearTutorial, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResClearTutorial num312 = a.dbgResClearTutorial;
-        if (num312 != null)
+        message.DbgResClearTutorial dbgResClearTutorial = obj.dbgResClearTutorial;
+        if (dbgResClearTutorial != null)
         {
-            ProtoWriter.WriteFieldHeader(90108, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num312, b);
-            Write(num312, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90108, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResClearTutorial, writer);
+            Write(dbgResClearTutorial, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqUnlockAllHero num313 = a.dbgReqUnlockAllHero;
-        if (num313 != null)
+        message.DbgReqUnlockAllHero dbgReqUnlockAllHero = obj.dbgReqUnlockAllHero;
+        if (dbgReqUnlockAllHero != null)
         {
-            ProtoWriter.WriteFieldHeader(90109, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num313, b);
-            Write(num313, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90109, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqUnlockAllHero, writer);
+            Write(dbgReqUnlockAllHero, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResUnlockAllHero num314 = a.dbgResUnlockAllHero;
-        if (num314 != null)
+        message.DbgResUnlockAllHero dbgResUnlockAllHero = obj.dbgResUnlockAllHero;
+        if (dbgResUnlockAllHero != null)
         {
-            ProtoWriter.WriteFieldHeader(90110, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num314, b);
-            Write(num314, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90110, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResUnlockAllHero, writer);
+            Write(dbgResUnlockAllHero, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqUnlockAllCard num315 = a.dbgReqUnlockAllCard;
-        if (num315 != null)
+        message.DbgReqUnlockAllCard dbgReqUnlockAllCard = obj.dbgReqUnlockAllCard;
+        if (dbgReqUnlockAllCard != null)
         {
-            ProtoWriter.WriteFieldHeader(90111, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num315, b);
-            Write(num315, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90111, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqUnlockAllCard, writer);
+            Write(dbgReqUnlockAllCard, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResUnlockAllCard num316 = a.dbgResUnlockAllCard;
-        if (num316 != null)
+        message.DbgResUnlockAllCard dbgResUnlockAllCard = obj.dbgResUnlockAllCard;
+        if (dbgResUnlockAllCard != null)
         {
-            ProtoWriter.WriteFieldHeader(90112, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num316, b);
-            Write(num316, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90112, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResUnlockAllCard, writer);
+            Write(dbgResUnlockAllCard, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqFinishBattle num317 = a.dbgReqFinishBattle;
-        if (num317 != null)
+        message.DbgReqFinishBattle dbgReqFinishBattle = obj.dbgReqFinishBattle;
+        if (dbgReqFinishBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(90113, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num317, b);
-            Write(num317, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90113, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqFinishBattle, writer);
+            Write(dbgReqFinishBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResFinishBattle num318 = a.dbgResFinishBattle;
-        if (num318 != null)
+        message.DbgResFinishBattle dbgResFinishBattle = obj.dbgResFinishBattle;
+        if (dbgResFinishBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(90114, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num318, b);
-            Write(num318, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90114, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResFinishBattle, writer);
+            Write(dbgResFinishBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqCardLvMax num319 = a.dbgReqCardLvMax;
-        if (num319 != null)
+        message.DbgReqCardLvMax dbgReqCardLvMax = obj.dbgReqCardLvMax;
+        if (dbgReqCardLvMax != null)
         {
-            ProtoWriter.WriteFieldHeader(90115, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num319, b);
-            Write(num319, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90115, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqCardLvMax, writer);
+            Write(dbgReqCardLvMax, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResCardLvMax num320 = a.dbgResCardLvMax;
-        if (num320 != null)
+        message.DbgResCardLvMax dbgResCardLvMax = obj.dbgResCardLvMax;
+        if (dbgResCardLvMax != null)
         {
-            ProtoWriter.WriteFieldHeader(90116, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num320, b);
-            Write(num320, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90116, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResCardLvMax, writer);
+            Write(dbgResCardLvMax, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqAddCardEnergy num321 = a.dbgReqAddCardEnergy;
-        if (num321 != null)
+        message.DbgReqAddCardEnergy dbgReqAddCardEnergy = obj.dbgReqAddCardEnergy;
+        if (dbgReqAddCardEnergy != null)
         {
-            ProtoWriter.WriteFieldHeader(90117, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num321, b);
-            Write(num321, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90117, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqAddCardEnergy, writer);
+            Write(dbgReqAddCardEnergy, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResAddCardEnergy num322 = a.dbgResAddCardEnergy;
-        if (num322 != null)
+        message.DbgResAddCardEnergy dbgResAddCardEnergy = obj.dbgResAddCardEnergy;
+        if (dbgResAddCardEnergy != null)
         {
-            ProtoWriter.WriteFieldHeader(90118, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num322, b);
-            Write(num322, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90118, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResAddCardEnergy, writer);
+            Write(dbgResAddCardEnergy, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqCardRankMax num323 = a.dbgReqCardRankMax;
-        if (num323 != null)
+        message.DbgReqCardRankMax dbgReqCardRankMax = obj.dbgReqCardRankMax;
+        if (dbgReqCardRankMax != null)
         {
-            ProtoWriter.WriteFieldHeader(90119, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num323, b);
-            Write(num323, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90119, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqCardRankMax, writer);
+            Write(dbgReqCardRankMax, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResCardRankMax num324 = a.dbgResCardRankMax;
-        if (num324 != null)
+        message.DbgResCardRankMax dbgResCardRankMax = obj.dbgResCardRankMax;
+        if (dbgResCardRankMax != null)
         {
-            ProtoWriter.WriteFieldHeader(90120, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num324, b);
-            Write(num324, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90120, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResCardRankMax, writer);
+            Write(dbgResCardRankMax, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqGetHighlight num325 = a.dbgReqGetHighlight;
-        if (num325 != null)
+        message.DbgReqGetHighlight dbgReqGetHighlight = obj.dbgReqGetHighlight;
+        if (dbgReqGetHighlight != null)
         {
-            ProtoWriter.WriteFieldHeader(90121, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num325, b);
-            Write(num325, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90121, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqGetHighlight, writer);
+            Write(dbgReqGetHighlight, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResGetHighlight num326 = a.dbgResGetHighlight;
-        if (num326 != null)
+        message.DbgResGetHighlight dbgResGetHighlight = obj.dbgResGetHighlight;
+        if (dbgResGetHighlight != null)
         {
-            ProtoWriter.WriteFieldHeader(90122, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num326, b);
-            Write(num326, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90122, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResGetHighlight, writer);
+            Write(dbgResGetHighlight, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqTweet num327 = a.dbgReqTweet;
-        if (num327 != null)
+        message.DbgReqTweet dbgReqTweet = obj.dbgReqTweet;
+        if (dbgReqTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(90123, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num327, b);
-            Write(num327, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90123, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqTweet, writer);
+            Write(dbgReqTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResTweet num328 = a.dbgResTweet;
-        if (num328 != null)
+        message.DbgResTweet dbgResTweet = obj.dbgResTweet;
+        if (dbgResTweet != null)
         {
-            ProtoWriter.WriteFieldHeader(90124, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num328, b);
-            Write(num328, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90124, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResTweet, writer);
+            Write(dbgResTweet, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqCreateRoom num329 = a.dbgReqCreateRoom;
-        if (num329 != null)
+        message.DbgReqCreateRoom dbgReqCreateRoom = obj.dbgReqCreateRoom;
+        if (dbgReqCreateRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(90125, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num329, b);
-            Write(num329, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90125, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqCreateRoom, writer);
+            Write(dbgReqCreateRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResCreateRoom num330 = a.dbgResCreateRoom;
-        if (num330 != null)
+        message.DbgResCreateRoom dbgResCreateRoom = obj.dbgResCreateRoom;
+        if (dbgResCreateRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(90126, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num330, b);
-            Write(num330, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90126, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResCreateRoom, writer);
+            Write(dbgResCreateRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqSetAllUserMedal num331 = a.dbgReqSetAllUserMedal;
-        if (num331 != null)
+        message.DbgReqSetAllUserMedal dbgReqSetAllUserMedal = obj.dbgReqSetAllUserMedal;
+        if (dbgReqSetAllUserMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(90127, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num331, b);
-            Write(num331, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90127, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqSetAllUserMedal, writer);
+            Write(dbgReqSetAllUserMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResSetAllUserMedal num332 = a.dbgResSetAllUserMedal;
-        if (num332 != null)
+        message.DbgResSetAllUserMedal dbgResSetAllUserMedal = obj.dbgResSetAllUserMedal;
+        if (dbgResSetAllUserMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(90128, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num332, b);
-            Write(num332, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90128, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResSetAllUserMedal, writer);
+            Write(dbgResSetAllUserMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqClearAllUserMedal num333 = a.dbgReqClearAllUserMedal;
-        if (num333 != null)
+        message.DbgReqClearAllUserMedal dbgReqClearAllUserMedal = obj.dbgReqClearAllUserMedal;
+        if (dbgReqClearAllUserMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(90129, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num333, b);
-            Write(num333, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90129, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqClearAllUserMedal, writer);
+            Write(dbgReqClearAllUserMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResClearAllUserMedal num334 = a.dbgResClearAllUserMedal;
-        if (num334 != null)
+        message.DbgResClearAllUserMedal dbgResClearAllUserMedal = obj.dbgResClearAllUserMedal;
+        if (dbgResClearAllUserMedal != null)
         {
-            ProtoWriter.WriteFieldHeader(90130, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num334, b);
-            Write(num334, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90130, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResClearAllUserMedal, writer);
+            Write(dbgResClearAllUserMedal, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqJoinCompetitionRoom num335 = a.dbgReqJoinCompetitionRoom;
-        if (num335 != null)
+        message.DbgReqJoinCompetitionRoom dbgReqJoinCompetitionRoom = obj.dbgReqJoinCompetitionRoom;
+        if (dbgReqJoinCompetitionRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(90131, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num335, b);
-            Write(num335, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90131, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqJoinCompetitionRoom, writer);
+            Write(dbgReqJoinCompetitionRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResJoinCompetitionRoom num336 = a.dbgResJoinCompetitionRoom;
-        if (num336 != null)
+        message.DbgResJoinCompetitionRoom dbgResJoinCompetitionRoom = obj.dbgResJoinCompetitionRoom;
+        if (dbgResJoinCompetitionRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(90132, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num336, b);
-            Write(num336, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90132, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResJoinCompetitionRoom, writer);
+            Write(dbgResJoinCompetitionRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqTerminateCompetitionMatching num337 = a.dbgReqTerminateCompetitionMatching;
-        if (num337 != null)
+        message.DbgReqTerminateCompetitionMatching dbgReqTerminateCompetitionMatching = obj.dbgReqTerminateCompetitionMatching;
+        if (dbgReqTerminateCompetitionMatching != null)
         {
-            ProtoWriter.WriteFieldHeader(90133, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num337, b);
-            Write(num337, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90133, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqTerminateCompetitionMatching, writer);
+            Write(dbgReqTerminateCompetitionMatching, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResTerminateCompetitionMatching num338 = a.dbgResTerminateCompetitionMatching;
-        if (num338 != null)
+        message.DbgResTerminateCompetitionMatching dbgResTerminateCompetitionMatching = obj.dbgResTerminateCompetitionMatching;
+        if (dbgResTerminateCompetitionMatching != null)
         {
-            ProtoWriter.WriteFieldHeader(90134, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num338, b);
-            Write(num338, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90134, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResTerminateCompetitionMatching, writer);
+            Write(dbgResTerminateCompetitionMatching, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgReqAggregateCompetition num339 = a.dbgReqAggregateCompetition;
-        if (num339 != null)
+        message.DbgReqAggregateCompetition dbgReqAggregateCompetition = obj.dbgReqAggregateCompetition;
+        if (dbgReqAggregateCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(90135, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num339, b);
-            Write(num339, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90135, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgReqAggregateCompetition, writer);
+            Write(dbgReqAggregateCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.DbgResAggregateCompetition num340 = a.dbgResAggregateCompetition;
-        if (num340 != null)
+        message.DbgResAggregateCompetition dbgResAggregateCompetition = obj.dbgResAggregateCompetition;
+        if (dbgResAggregateCompetition != null)
         {
-            ProtoWriter.WriteFieldHeader(90136, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num340, b);
-            Write(num340, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(90136, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(dbgResAggregateCompetition, writer);
+            Write(dbgResAggregateCompetition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshAnnounce num341 = a.pshAnnounce;
-        if (num341 != null)
+        message.PshAnnounce pshAnnounce = obj.pshAnnounce;
+        if (pshAnnounce != null)
         {
-            ProtoWriter.WriteFieldHeader(10000001, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num341, b);
-            Write(num341, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10000001, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshAnnounce, writer);
+            Write(pshAnnounce, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshLobbyRoom num342 = a.pshLobbyRoom;
-        if (num342 != null)
+        message.PshLobbyRoom pshLobbyRoom = obj.pshLobbyRoom;
+        if (pshLobbyRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(10000002, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num342, b);
-            Write(num342, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10000002, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshLobbyRoom, writer);
+            Write(pshLobbyRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshArenaRoom num343 = a.pshArenaRoom;
-        if (num343 != null)
+        message.PshArenaRoom pshArenaRoom = obj.pshArenaRoom;
+        if (pshArenaRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(10000003, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num343, b);
-            Write(num343, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10000003, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshArenaRoom, writer);
+            Write(pshArenaRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshRankMatch num344 = a.pshRankMatch;
-        if (num344 != null)
+        message.PshRankMatch pshRankMatch = obj.pshRankMatch;
+        if (pshRankMatch != null)
         {
-            ProtoWriter.WriteFieldHeader(10000004, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num344, b);
-            Write(num344, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10000004, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshRankMatch, writer);
+            Write(pshRankMatch, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshCustomRoom num345 = a.pshCustomRoom;
-        if (num345 != null)
+        message.PshCustomRoom pshCustomRoom = obj.pshCustomRoom;
+        if (pshCustomRoom != null)
         {
-            ProtoWriter.WriteFieldHeader(10000005, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num345, b);
-            Write(num345, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10000005, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshCustomRoom, writer);
+            Write(pshCustomRoom, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshSendChat num346 = a.pshSendChat;
-        if (num346 != null)
+        message.PshSendChat pshSendChat = obj.pshSendChat;
+        if (pshSendChat != null)
         {
-            ProtoWriter.WriteFieldHeader(10001001, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num346, b);
-            Write(num346, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10001001, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshSendChat, writer);
+            Write(pshSendChat, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshMemberListUpdate num347 = a.pshMemberListUpdate;
-        if (num347 != null)
+        message.PshMemberListUpdate pshMemberListUpdate = obj.pshMemberListUpdate;
+        if (pshMemberListUpdate != null)
         {
-            ProtoWriter.WriteFieldHeader(10001002, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num347, b);
-            Write(num347, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10001002, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshMemberListUpdate, writer);
+            Write(pshMemberListUpdate, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshCompeBattle num348 = a.pshCompeBattle;
-        if (num348 != null)
+        message.PshCompeBattle pshCompeBattle = obj.pshCompeBattle;
+        if (pshCompeBattle != null)
         {
-            ProtoWriter.WriteFieldHeader(10001003, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num348, b);
-            Write(num348, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10001003, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshCompeBattle, writer);
+            Write(pshCompeBattle, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshCompeBattleLogUpdate num349 = a.pshCompeBattleLogUpdate;
-        if (num349 != null)
+        message.PshCompeBattleLogUpdate pshCompeBattleLogUpdate = obj.pshCompeBattleLogUpdate;
+        if (pshCompeBattleLogUpdate != null)
         {
-            ProtoWriter.WriteFieldHeader(10001004, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num349, b);
-            Write(num349, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10001004, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshCompeBattleLogUpdate, writer);
+            Write(pshCompeBattleLogUpdate, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshCompeCommentUpdate num350 = a.pshCompeCommentUpdate;
-        if (num350 != null)
+        message.PshCompeCommentUpdate pshCompeCommentUpdate = obj.pshCompeCommentUpdate;
+        if (pshCompeCommentUpdate != null)
         {
-            ProtoWriter.WriteFieldHeader(10001005, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num350, b);
-            Write(num350, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10001005, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshCompeCommentUpdate, writer);
+            Write(pshCompeCommentUpdate, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshTopPlayer num351 = a.pshTopPlayer;
-        if (num351 != null)
+        message.PshTopPlayer pshTopPlayer = obj.pshTopPlayer;
+        if (pshTopPlayer != null)
         {
-            ProtoWriter.WriteFieldHeader(10001006, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num351, b);
-            Write(num351, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10001006, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshTopPlayer, writer);
+            Write(pshTopPlayer, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshCompeBattleStart num352 = a.pshCompeBattleStart;
-        if (num352 != null)
+        message.PshCompeBattleStart pshCompeBattleStart = obj.pshCompeBattleStart;
+        if (pshCompeBattleStart != null)
         {
-            ProtoWriter.WriteFieldHeader(10001007, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num352, b);
-            Write(num352, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10001007, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshCompeBattleStart, writer);
+            Write(pshCompeBattleStart, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        message.PshDbgCompeServerRestart num353 = a.pshDbgCompeServerRestart;
-        if (num353 != null)
+        message.PshDbgCompeServerRestart pshDbgCompeServerRestart = obj.pshDbgCompeServerRestart;
+        if (pshDbgCompeServerRestart != null)
         {
-            ProtoWriter.WriteFieldHeader(10002001, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num353, b);
-            Write(num353, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10002001, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(pshDbgCompeServerRestart, writer);
+            Write(pshDbgCompeServerRestart, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static packet.Rpc Read(packet.Rpc a, ProtoReader b)
+    private static packet.Rpc Read(packet.Rpc obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new packet.Rpc(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new packet.Rpc(), reader);
             switch (num)
             {
                 case 101:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqLogin = Read(a.reqLogin, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqLogin = Read(obj.reqLogin, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 102:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resLogin = Read(a.resLogin, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resLogin = Read(obj.resLogin, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 103:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqAuth = Read(a.reqAuth, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqAuth = Read(obj.reqAuth, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 104:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resAuth = Read(a.resAuth, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resAuth = Read(obj.resAuth, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 105:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCreateUser = Read(a.reqCreateUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCreateUser = Read(obj.reqCreateUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 106:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCreateUser = Read(a.resCreateUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCreateUser = Read(obj.resCreateUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 107:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqUser = Read(a.reqUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqUser = Read(obj.reqUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 108:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resUser = Read(a.resUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resUser = Read(obj.resUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 109:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqHeartbeat = Read(a.reqHeartbeat, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqHeartbeat = Read(obj.reqHeartbeat, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 110:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resHeartbeat = Read(a.resHeartbeat, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resHeartbeat = Read(obj.resHeartbeat, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 111:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqChargeItem = Read(a.reqChargeItem, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqChargeItem = Read(obj.reqChargeItem, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 112:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resChargeItem = Read(a.resChargeItem, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resChargeItem = Read(obj.resChargeItem, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 113:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqReserveLoginReward = Read(a.reqReserveLoginReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqReserveLoginReward = Read(obj.reqReserveLoginReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 114:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resReserveLoginReward = Read(a.resReserveLoginReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resReserveLoginReward = Read(obj.resReserveLoginReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 115:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetRewardBox = Read(a.reqGetRewardBox, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetRewardBox = Read(obj.reqGetRewardBox, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 116:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetRewardBox = Read(a.resGetRewardBox, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetRewardBox = Read(obj.resGetRewardBox, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 117:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqOpenRewardBox = Read(a.reqOpenRewardBox, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqOpenRewardBox = Read(obj.reqOpenRewardBox, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 118:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resOpenRewardBox = Read(a.resOpenRewardBox, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resOpenRewardBox = Read(obj.resOpenRewardBox, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 119:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqUpdateProfile = Read(a.reqUpdateProfile, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqUpdateProfile = Read(obj.reqUpdateProfile, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 120:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resUpdateProfile = Read(a.resUpdateProfile, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resUpdateProfile = Read(obj.resUpdateProfile, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 121:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetIcon = Read(a.reqGetIcon, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetIcon = Read(obj.reqGetIcon, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 122:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetIcon = Read(a.resGetIcon, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetIcon = Read(obj.resGetIcon, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 123:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetPhrase = Read(a.reqGetPhrase, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetPhrase = Read(obj.reqGetPhrase, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 124:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetPhrase = Read(a.resGetPhrase, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetPhrase = Read(obj.resGetPhrase, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 125:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetTutorial = Read(a.reqGetTutorial, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetTutorial = Read(obj.reqGetTutorial, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 126:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetTutorial = Read(a.resGetTutorial, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetTutorial = Read(obj.resGetTutorial, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 127:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSetTutorial = Read(a.reqSetTutorial, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSetTutorial = Read(obj.reqSetTutorial, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 128:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSetTutorial = Read(a.resSetTutorial, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSetTutorial = Read(obj.resSetTutorial, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 129:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetTicket = Read(a.reqGetTicket, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetTicket = Read(obj.reqGetTicket, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 130:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetTicket = Read(a.resGetTicket, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetTicket = Read(obj.resGetTicket, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 131:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCheckPrime = Read(a.reqCheckPrime, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCheckPrime = Read(obj.reqCheckPrime, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 132:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCheckPrime = Read(a.resCheckPrime, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCheckPrime = Read(obj.resCheckPrime, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 133:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSubScriptionRestore = Read(a.reqSubScriptionRestore, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSubScriptionRestore = Read(obj.reqSubScriptionRestore, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 134:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSubScriptionRestore = Read(a.resSubScriptionRestore, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSubScriptionRestore = Read(obj.resSubScriptionRestore, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 135:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqBuyPrimeByBitMoney = Read(a.reqBuyPrimeByBitMoney, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqBuyPrimeByBitMoney = Read(obj.reqBuyPrimeByBitMoney, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 136:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resBuyPrimeByBitMoney = Read(a.resBuyPrimeByBitMoney, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resBuyPrimeByBitMoney = Read(obj.resBuyPrimeByBitMoney, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 137:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqTransferCodeIssue = Read(a.reqTransferCodeIssue, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqTransferCodeIssue = Read(obj.reqTransferCodeIssue, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 138:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resTransferCodeIssue = Read(a.resTransferCodeIssue, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resTransferCodeIssue = Read(obj.resTransferCodeIssue, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 139:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqTransferAccount = Read(a.reqTransferAccount, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqTransferAccount = Read(obj.reqTransferAccount, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 140:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resTransferAccount = Read(a.resTransferAccount, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resTransferAccount = Read(obj.resTransferAccount, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 141:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqRestoreSubscription = Read(a.reqRestoreSubscription, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqRestoreSubscription = Read(obj.reqRestoreSubscription, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 142:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resRestoreSubscription = Read(a.resRestoreSubscription, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resRestoreSubscription = Read(obj.resRestoreSubscription, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 143:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCheckLimitedPurchase = Read(a.reqCheckLimitedPurchase, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCheckLimitedPurchase = Read(obj.reqCheckLimitedPurchase, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 144:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCheckLimitedPurchase = Read(a.resCheckLimitedPurchase, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCheckLimitedPurchase = Read(obj.resCheckLimitedPurchase, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 145:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetPhraseList = Read(a.reqGetPhraseList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetPhraseList = Read(obj.reqGetPhraseList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 146:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetPhraseList = Read(a.resGetPhraseList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetPhraseList = Read(obj.resGetPhraseList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 147:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqTransferAccountFirst = Read(a.reqTransferAccountFirst, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqTransferAccountFirst = Read(obj.reqTransferAccountFirst, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 148:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resTransferAccountFirst = Read(a.resTransferAccountFirst, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resTransferAccountFirst = Read(obj.resTransferAccountFirst, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 149:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetPushOptionInfoList = Read(a.reqGetPushOptionInfoList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetPushOptionInfoList = Read(obj.reqGetPushOptionInfoList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 150:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetPushOptionInfoList = Read(a.resGetPushOptionInfoList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetPushOptionInfoList = Read(obj.resGetPushOptionInfoList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 151:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSetPushOptionInfoList = Read(a.reqSetPushOptionInfoList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSetPushOptionInfoList = Read(obj.reqSetPushOptionInfoList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 152:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSetPushOptionInfoList = Read(a.resSetPushOptionInfoList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSetPushOptionInfoList = Read(obj.resSetPushOptionInfoList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 153:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetServerStatus = Read(a.reqGetServerStatus, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetServerStatus = Read(obj.reqGetServerStatus, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 154:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetServerStatus = Read(a.resGetServerStatus, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetServerStatus = Read(obj.resGetServerStatus, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 155:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqChangeSaveDataConnectStatus = Read(a.reqChangeSaveDataConnectStatus, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqChangeSaveDataConnectStatus = Read(obj.reqChangeSaveDataConnectStatus, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 156:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resChangeSaveDataConnectStatus = Read(a.resChangeSaveDataConnectStatus, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resChangeSaveDataConnectStatus = Read(obj.resChangeSaveDataConnectStatus, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 157:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqChangeFriendCode = Read(a.reqChangeFriendCode, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqChangeFriendCode = Read(obj.reqChangeFriendCode, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 158:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resChangeFriendCode = Read(a.resChangeFriendCode, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resChangeFriendCode = Read(obj.resChangeFriendCode, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 201:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqFollow = Read(a.reqFollow, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqFollow = Read(obj.reqFollow, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 202:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resFollow = Read(a.resFollow, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resFollow = Read(obj.resFollow, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 203:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqRemoveFollow = Read(a.reqRemoveFollow, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqRemoveFollow = Read(obj.reqRemoveFollow, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 204:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resRemoveFollow = Read(a.resRemoveFollow, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resRemoveFollow = Read(obj.resRemoveFollow, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 205:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetFollowList = Read(a.reqGetFollowList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetFollowList = Read(obj.reqGetFollowList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 206:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetFollowList = Read(a.resGetFollowList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetFollowList = Read(obj.resGetFollowList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 207:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetFriendDeck = Read(a.reqGetFriendDeck, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetFriendDeck = Read(obj.reqGetFriendDeck, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 208:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetFriendDeck = Read(a.resGetFriendDeck, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetFriendDeck = Read(obj.resGetFriendDeck, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 209:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqTweet = Read(a.reqTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqTweet = Read(obj.reqTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 210:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resTweet = Read(a.resTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resTweet = Read(obj.resTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 211:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetTweet = Read(a.reqGetTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetTweet = Read(obj.reqGetTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 212:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetTweet = Read(a.resGetTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetTweet = Read(obj.resGetTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 213:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSearchUser = Read(a.reqSearchUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSearchUser = Read(obj.reqSearchUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 214:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSearchUser = Read(a.resSearchUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSearchUser = Read(obj.resSearchUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 215:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetFollowerList = Read(a.reqGetFollowerList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetFollowerList = Read(obj.reqGetFollowerList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 216:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetFollowerList = Read(a.resGetFollowerList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetFollowerList = Read(obj.resGetFollowerList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 217:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetHighlight = Read(a.reqGetHighlight, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetHighlight = Read(obj.reqGetHighlight, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 218:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetHighlight = Read(a.resGetHighlight, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetHighlight = Read(obj.resGetHighlight, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 219:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetRecommendUser = Read(a.reqGetRecommendUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetRecommendUser = Read(obj.reqGetRecommendUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 220:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetRecommendUser = Read(a.resGetRecommendUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetRecommendUser = Read(obj.resGetRecommendUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 221:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqFriendInvite = Read(a.reqFriendInvite, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqFriendInvite = Read(obj.reqFriendInvite, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 222:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resFriendInvite = Read(a.resFriendInvite, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resFriendInvite = Read(obj.resFriendInvite, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 223:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSetReviewFlg = Read(a.reqSetReviewFlg, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSetReviewFlg = Read(obj.reqSetReviewFlg, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 224:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSetReviewFlg = Read(a.resSetReviewFlg, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSetReviewFlg = Read(obj.resSetReviewFlg, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 225:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetBattleRanking = Read(a.reqGetBattleRanking, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetBattleRanking = Read(obj.reqGetBattleRanking, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 226:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetBattleRanking = Read(a.resGetBattleRanking, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetBattleRanking = Read(obj.resGetBattleRanking, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 227:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetBattleRankingList = Read(a.reqGetBattleRankingList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetBattleRankingList = Read(obj.reqGetBattleRankingList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 228:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetBattleRankingList = Read(a.resGetBattleRankingList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetBattleRankingList = Read(obj.resGetBattleRankingList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 229:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetFriendBattleRankingList = Read(a.reqGetFriendBattleRankingList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetFriendBattleRankingList = Read(obj.reqGetFriendBattleRankingList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 230:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetFriendBattleRankingList = Read(a.resGetFriendBattleRankingList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetFriendBattleRankingList = Read(obj.resGetFriendBattleRankingList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 231:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqChangeFavoriteFollow = Read(a.reqChangeFavoriteFollow, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqChangeFavoriteFollow = Read(obj.reqChangeFavoriteFollow, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 232:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resChangeFavoriteFollow = Read(a.resChangeFavoriteFollow, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resChangeFavoriteFollow = Read(obj.resChangeFavoriteFollow, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 233:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetFollowerIdList = Read(a.reqGetFollowerIdList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetFollowerIdList = Read(obj.reqGetFollowerIdList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 234:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetFollowerIdList = Read(a.resGetFollowerIdList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetFollowerIdList = Read(obj.resGetFollowerIdList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 235:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetSeasonHistory = Read(a.reqGetSeasonHistory, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetSeasonHistory = Read(obj.reqGetSeasonHistory, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 236:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetSeasonHistory = Read(a.resGetSeasonHistory, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetSeasonHistory = Read(obj.resGetSeasonHistory, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 237:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqBlock = Read(a.reqBlock, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqBlock = Read(obj.reqBlock, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 238:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resBlock = Read(a.resBlock, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resBlock = Read(obj.resBlock, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 239:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqRemoveBlock = Read(a.reqRemoveBlock, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqRemoveBlock = Read(obj.reqRemoveBlock, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 240:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resRemoveBlock = Read(a.resRemoveBlock, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resRemoveBlock = Read(obj.resRemoveBlock, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 241:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetBlockList = Read(a.reqGetBlockList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetBlockList = Read(obj.reqGetBlockList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 242:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetBlockList = Read(a.resGetBlockList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetBlockList = Read(obj.resGetBlockList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 243:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetBlockIdList = Read(a.reqGetBlockIdList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetBlockIdList = Read(obj.reqGetBlockIdList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 244:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetBlockIdList = Read(a.resGetBlockIdList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetBlockIdList = Read(obj.resGetBlockIdList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 245:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetBlockedIdList = Read(a.reqGetBlockedIdList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetBlockedIdList = Read(obj.reqGetBlockedIdList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 246:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetBlockedIdList = Read(a.resGetBlockedIdList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetBlockedIdList = Read(obj.resGetBlockedIdList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 247:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqMeasureRotationBanner = Read(a.reqMeasureRotationBanner, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqMeasureRotationBanner = Read(obj.reqMeasureRotationBanner, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 248:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resMeasureRotationBanner = Read(a.resMeasureRotationBanner, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resMeasureRotationBanner = Read(obj.resMeasureRotationBanner, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 249:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetSimpleUserFromSno = Read(a.reqGetSimpleUserFromSno, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetSimpleUserFromSno = Read(obj.reqGetSimpleUserFromSno, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 250:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetSimpleUserFromSno = Read(a.resGetSimpleUserFromSno, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetSimpleUserFromSno = Read(obj.resGetSimpleUserFromSno, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 301:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetCardList = Read(a.reqGetCardList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetCardList = Read(obj.reqGetCardList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 302:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetCardList = Read(a.resGetCardList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetCardList = Read(obj.resGetCardList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 303:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetHeroList = Read(a.reqGetHeroList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetHeroList = Read(obj.reqGetHeroList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 304:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetHeroList = Read(a.resGetHeroList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetHeroList = Read(obj.resGetHeroList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 305:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSetHeroList = Read(a.reqSetHeroList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSetHeroList = Read(obj.reqSetHeroList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 306:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSetHeroList = Read(a.resSetHeroList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSetHeroList = Read(obj.resSetHeroList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 307:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetDeckList = Read(a.reqGetDeckList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetDeckList = Read(obj.reqGetDeckList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 308:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetDeckList = Read(a.resGetDeckList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetDeckList = Read(obj.resGetDeckList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 309:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSetDeckList = Read(a.reqSetDeckList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSetDeckList = Read(obj.reqSetDeckList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 310:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSetDeckList = Read(a.resSetDeckList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSetDeckList = Read(obj.resSetDeckList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 311:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetCardGachaList = Read(a.reqGetCardGachaList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetCardGachaList = Read(obj.reqGetCardGachaList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 312:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetCardGachaList = Read(a.resGetCardGachaList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetCardGachaList = Read(obj.resGetCardGachaList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 313:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetHeroGachaList = Read(a.reqGetHeroGachaList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetHeroGachaList = Read(obj.reqGetHeroGachaList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 314:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetHeroGachaList = Read(a.resGetHeroGachaList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetHeroGachaList = Read(obj.resGetHeroGachaList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 315:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetUserMedal = Read(a.reqGetUserMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetUserMedal = Read(obj.reqGetUserMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 316:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetUserMedal = Read(a.resGetUserMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetUserMedal = Read(obj.resGetUserMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 317:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSetHeroMedal = Read(a.reqSetHeroMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSetHeroMedal = Read(obj.reqSetHeroMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 318:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSetHeroMedal = Read(a.resSetHeroMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSetHeroMedal = Read(obj.resSetHeroMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 319:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetHeroMedal = Read(a.reqGetHeroMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetHeroMedal = Read(obj.reqGetHeroMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 320:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetHeroMedal = Read(a.resGetHeroMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetHeroMedal = Read(obj.resGetHeroMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 401:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqStartBattle = Read(a.reqStartBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqStartBattle = Read(obj.reqStartBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 402:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resStartBattle = Read(a.resStartBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resStartBattle = Read(obj.resStartBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 403:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqFinishBattle = Read(a.reqFinishBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqFinishBattle = Read(obj.reqFinishBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 404:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resFinishBattle = Read(a.resFinishBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resFinishBattle = Read(obj.resFinishBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 405:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqStartSingleBattle = Read(a.reqStartSingleBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqStartSingleBattle = Read(obj.reqStartSingleBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 406:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resStartSingleBattle = Read(a.resStartSingleBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resStartSingleBattle = Read(obj.resStartSingleBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 407:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqFinishSingleBattle = Read(a.reqFinishSingleBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqFinishSingleBattle = Read(obj.reqFinishSingleBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 408:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resFinishSingleBattle = Read(a.resFinishSingleBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resFinishSingleBattle = Read(obj.resFinishSingleBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 409:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqFinishTutorialBattle = Read(a.reqFinishTutorialBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqFinishTutorialBattle = Read(obj.reqFinishTutorialBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 410:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resFinishTutorialBattle = Read(a.resFinishTutorialBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resFinishTutorialBattle = Read(obj.resFinishTutorialBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 411:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetBattleScore = Read(a.reqGetBattleScore, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetBattleScore = Read(obj.reqGetBattleScore, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 412:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetBattleScore = Read(a.resGetBattleScore, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetBattleScore = Read(obj.resGetBattleScore, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 413:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetBattleScoreTotal = Read(a.reqGetBattleScoreTotal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetBattleScoreTotal = Read(obj.reqGetBattleScoreTotal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 414:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetBattleScoreTotal = Read(a.resGetBattleScoreTotal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetBattleScoreTotal = Read(obj.resGetBattleScoreTotal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 415:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetReplay = Read(a.reqGetReplay, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetReplay = Read(obj.reqGetReplay, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 416:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetReplay = Read(a.resGetReplay, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetReplay = Read(obj.resGetReplay, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 417:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetReplayData = Read(a.reqGetReplayData, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetReplayData = Read(obj.reqGetReplayData, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 418:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetReplayData = Read(a.resGetReplayData, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetReplayData = Read(obj.resGetReplayData, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 419:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqRegistHonor = Read(a.reqRegistHonor, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqRegistHonor = Read(obj.reqRegistHonor, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 420:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resRegistHonor = Read(a.resRegistHonor, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resRegistHonor = Read(obj.resRegistHonor, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 421:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqFinishHeroChallenge = Read(a.reqFinishHeroChallenge, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqFinishHeroChallenge = Read(obj.reqFinishHeroChallenge, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 422:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resFinishHeroChallenge = Read(a.resFinishHeroChallenge, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resFinishHeroChallenge = Read(obj.resFinishHeroChallenge, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 423:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqPrepareBattle = Read(a.reqPrepareBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqPrepareBattle = Read(obj.reqPrepareBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 424:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resPrepareBattle = Read(a.resPrepareBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resPrepareBattle = Read(obj.resPrepareBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 501:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetMissionList = Read(a.reqGetMissionList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetMissionList = Read(obj.reqGetMissionList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 502:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetMissionList = Read(a.resGetMissionList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetMissionList = Read(obj.resGetMissionList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 503:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqTakeMissionReward = Read(a.reqTakeMissionReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqTakeMissionReward = Read(obj.reqTakeMissionReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 504:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resTakeMissionReward = Read(a.resTakeMissionReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resTakeMissionReward = Read(obj.resTakeMissionReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 505:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqChangeRandomMission = Read(a.reqChangeRandomMission, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqChangeRandomMission = Read(obj.reqChangeRandomMission, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 506:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resChangeRandomMission = Read(a.resChangeRandomMission, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resChangeRandomMission = Read(obj.resChangeRandomMission, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 601:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCreateCustomRoom = Read(a.reqCreateCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCreateCustomRoom = Read(obj.reqCreateCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 602:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCreateCustomRoom = Read(a.resCreateCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCreateCustomRoom = Read(obj.resCreateCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 603:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqDeleteCustomRoom = Read(a.reqDeleteCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqDeleteCustomRoom = Read(obj.reqDeleteCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 604:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resDeleteCustomRoom = Read(a.resDeleteCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resDeleteCustomRoom = Read(obj.resDeleteCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 605:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqJoinCustomRoom = Read(a.reqJoinCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqJoinCustomRoom = Read(obj.reqJoinCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 606:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resJoinCustomRoom = Read(a.resJoinCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resJoinCustomRoom = Read(obj.resJoinCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 607:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqLeaveCustomRoom = Read(a.reqLeaveCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqLeaveCustomRoom = Read(obj.reqLeaveCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 608:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resLeaveCustomRoom = Read(a.resLeaveCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resLeaveCustomRoom = Read(obj.resLeaveCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 609:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqChangeCustomUserState = Read(a.reqChangeCustomUserState, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqChangeCustomUserState = Read(obj.reqChangeCustomUserState, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 610:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resChangeCustomUserState = Read(a.resChangeCustomUserState, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resChangeCustomUserState = Read(obj.resChangeCustomUserState, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 611:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqInviteCustomRoom = Read(a.reqInviteCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqInviteCustomRoom = Read(obj.reqInviteCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 612:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resInviteCustomRoom = Read(a.resInviteCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resInviteCustomRoom = Read(obj.resInviteCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 613:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqFinishCustomRoom = Read(a.reqFinishCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqFinishCustomRoom = Read(obj.reqFinishCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 614:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resFinishCustomRoom = Read(a.resFinishCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resFinishCustomRoom = Read(obj.resFinishCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 615:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqJoinCustomRoomAsAudience = Read(a.reqJoinCustomRoomAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqJoinCustomRoomAsAudience = Read(obj.reqJoinCustomRoomAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 616:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resJoinCustomRoomAsAudience = Read(a.resJoinCustomRoomAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resJoinCustomRoomAsAudience = Read(obj.resJoinCustomRoomAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 617:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqLeaveCustomRoomAsAudience = Read(a.reqLeaveCustomRoomAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqLeaveCustomRoomAsAudience = Read(obj.reqLeaveCustomRoomAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 618:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resLeaveCustomRoomAsAudience = Read(a.resLeaveCustomRoomAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resLeaveCustomRoomAsAudience = Read(obj.resLeaveCustomRoomAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 619:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCreateCustomRoomAsAudience = Read(a.reqCreateCustomRoomAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCreateCustomRoomAsAudience = Read(obj.reqCreateCustomRoomAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 620:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCreateCustomRoomAsAudience = Read(a.resCreateCustomRoomAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCreateCustomRoomAsAudience = Read(obj.resCreateCustomRoomAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 801:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqPlayCardGacha = Read(a.reqPlayCardGacha, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqPlayCardGacha = Read(obj.reqPlayCardGacha, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 802:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resPlayCardGacha = Read(a.resPlayCardGacha, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resPlayCardGacha = Read(obj.resPlayCardGacha, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 803:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqReinforceCard = Read(a.reqReinforceCard, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqReinforceCard = Read(obj.reqReinforceCard, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 804:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resReinforceCard = Read(a.resReinforceCard, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resReinforceCard = Read(obj.resReinforceCard, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 805:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqPlayHeroGacha = Read(a.reqPlayHeroGacha, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqPlayHeroGacha = Read(obj.reqPlayHeroGacha, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 806:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resPlayHeroGacha = Read(a.resPlayHeroGacha, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resPlayHeroGacha = Read(obj.resPlayHeroGacha, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 901:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetTimeReward = Read(a.reqGetTimeReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetTimeReward = Read(obj.reqGetTimeReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 902:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetTimeReward = Read(a.resGetTimeReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetTimeReward = Read(obj.resGetTimeReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 903:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqStartTimeReward = Read(a.reqStartTimeReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqStartTimeReward = Read(obj.reqStartTimeReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 904:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resStartTimeReward = Read(a.resStartTimeReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resStartTimeReward = Read(obj.resStartTimeReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 905:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqOpenTimeReward = Read(a.reqOpenTimeReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqOpenTimeReward = Read(obj.reqOpenTimeReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 906:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resOpenTimeReward = Read(a.resOpenTimeReward, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resOpenTimeReward = Read(obj.resOpenTimeReward, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1001:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqJoinRankMatching = Read(a.reqJoinRankMatching, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqJoinRankMatching = Read(obj.reqJoinRankMatching, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1002:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resJoinRankMatching = Read(a.resJoinRankMatching, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resJoinRankMatching = Read(obj.resJoinRankMatching, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1003:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqLeaveRankMatching = Read(a.reqLeaveRankMatching, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqLeaveRankMatching = Read(obj.reqLeaveRankMatching, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1004:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resLeaveRankMatching = Read(a.resLeaveRankMatching, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resLeaveRankMatching = Read(obj.resLeaveRankMatching, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1005:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqTerminateRankMatching = Read(a.reqTerminateRankMatching, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqTerminateRankMatching = Read(obj.reqTerminateRankMatching, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1006:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resTerminateRankMatching = Read(a.resTerminateRankMatching, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resTerminateRankMatching = Read(obj.resTerminateRankMatching, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1007:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCreateArenaRoom = Read(a.reqCreateArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCreateArenaRoom = Read(obj.reqCreateArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1008:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCreateArenaRoom = Read(a.resCreateArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCreateArenaRoom = Read(obj.resCreateArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1009:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqDeleteArenaRoom = Read(a.reqDeleteArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqDeleteArenaRoom = Read(obj.reqDeleteArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1010:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resDeleteArenaRoom = Read(a.resDeleteArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resDeleteArenaRoom = Read(obj.resDeleteArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1011:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqJoinArenaRoom = Read(a.reqJoinArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqJoinArenaRoom = Read(obj.reqJoinArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1012:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resJoinArenaRoom = Read(a.resJoinArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resJoinArenaRoom = Read(obj.resJoinArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1013:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqLeaveArenaRoom = Read(a.reqLeaveArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqLeaveArenaRoom = Read(obj.reqLeaveArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1014:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resLeaveArenaRoom = Read(a.resLeaveArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resLeaveArenaRoom = Read(obj.resLeaveArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1015:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqInviteArenaRoom = Read(a.reqInviteArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqInviteArenaRoom = Read(obj.reqInviteArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1016:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resInviteArenaRoom = Read(a.resInviteArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resInviteArenaRoom = Read(obj.resInviteArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1017:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqFinishArenaRoom = Read(a.reqFinishArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqFinishArenaRoom = Read(obj.reqFinishArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1018:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resFinishArenaRoom = Read(a.resFinishArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resFinishArenaRoom = Read(obj.resFinishArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1101:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetSingleBoardList = Read(a.reqGetSingleBoardList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetSingleBoardList = Read(obj.reqGetSingleBoardList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1102:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetSingleBoardList = Read(a.resGetSingleBoardList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetSingleBoardList = Read(obj.resGetSingleBoardList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1201:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetGuildList = Read(a.reqGetGuildList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetGuildList = Read(obj.reqGetGuildList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1202:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetGuildList = Read(a.resGetGuildList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetGuildList = Read(obj.resGetGuildList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1203:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCreateGuild = Read(a.reqCreateGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCreateGuild = Read(obj.reqCreateGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1204:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCreateGuild = Read(a.resCreateGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCreateGuild = Read(obj.resCreateGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1205:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqJoinGuild = Read(a.reqJoinGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqJoinGuild = Read(obj.reqJoinGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1206:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resJoinGuild = Read(a.resJoinGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resJoinGuild = Read(obj.resJoinGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1207:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqEditGuild = Read(a.reqEditGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqEditGuild = Read(obj.reqEditGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1208:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resEditGuild = Read(a.resEditGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resEditGuild = Read(obj.resEditGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1209:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCloseGuild = Read(a.reqCloseGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCloseGuild = Read(obj.reqCloseGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1210:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCloseGuild = Read(a.resCloseGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCloseGuild = Read(obj.resCloseGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1211:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSearchGuild = Read(a.reqSearchGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSearchGuild = Read(obj.reqSearchGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1212:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSearchGuild = Read(a.resSearchGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSearchGuild = Read(obj.resSearchGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1213:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGuildMasterMigration = Read(a.reqGuildMasterMigration, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGuildMasterMigration = Read(obj.reqGuildMasterMigration, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1214:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGuildMasterMigration = Read(a.resGuildMasterMigration, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGuildMasterMigration = Read(obj.resGuildMasterMigration, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1215:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqLeaveGuild = Read(a.reqLeaveGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqLeaveGuild = Read(obj.reqLeaveGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1216:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resLeaveGuild = Read(a.resLeaveGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resLeaveGuild = Read(obj.resLeaveGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1217:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqForceLeaveGuild = Read(a.reqForceLeaveGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqForceLeaveGuild = Read(obj.reqForceLeaveGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1218:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resForceLeaveGuild = Read(a.resForceLeaveGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resForceLeaveGuild = Read(obj.resForceLeaveGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1219:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSetMainGuild = Read(a.reqSetMainGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSetMainGuild = Read(obj.reqSetMainGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1220:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSetMainGuild = Read(a.resSetMainGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSetMainGuild = Read(obj.resSetMainGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1221:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCancelJoinGuild = Read(a.reqCancelJoinGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCancelJoinGuild = Read(obj.reqCancelJoinGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1222:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCancelJoinGuild = Read(a.resCancelJoinGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCancelJoinGuild = Read(obj.resCancelJoinGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1223:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGuildTweet = Read(a.reqGuildTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGuildTweet = Read(obj.reqGuildTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1224:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGuildTweet = Read(a.resGuildTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGuildTweet = Read(obj.resGuildTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1225:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetGuildTweet = Read(a.reqGetGuildTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetGuildTweet = Read(obj.reqGetGuildTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1226:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetGuildTweet = Read(a.resGetGuildTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetGuildTweet = Read(obj.resGetGuildTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1227:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetGuildJoinRequest = Read(a.reqGetGuildJoinRequest, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetGuildJoinRequest = Read(obj.reqGetGuildJoinRequest, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1228:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetGuildJoinRequest = Read(a.resGetGuildJoinRequest, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetGuildJoinRequest = Read(obj.resGetGuildJoinRequest, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1229:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGuildJoinRequestApprove = Read(a.reqGuildJoinRequestApprove, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGuildJoinRequestApprove = Read(obj.reqGuildJoinRequestApprove, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1230:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGuildJoinRequestApprove = Read(a.resGuildJoinRequestApprove, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGuildJoinRequestApprove = Read(obj.resGuildJoinRequestApprove, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1231:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqNotUsedApi1231 = Read(a.reqNotUsedApi1231, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqNotUsedApi1231 = Read(obj.reqNotUsedApi1231, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1232:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resNotUsedApi1231 = Read(a.resNotUsedApi1231, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resNotUsedApi1231 = Read(obj.resNotUsedApi1231, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1233:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqInviteArenaRoomGuild = Read(a.reqInviteArenaRoomGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqInviteArenaRoomGuild = Read(obj.reqInviteArenaRoomGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1234:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resInviteArenaRoomGuild = Read(a.resInviteArenaRoomGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resInviteArenaRoomGuild = Read(obj.resInviteArenaRoomGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1235:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqInviteCustomRoomGuild = Read(a.reqInviteCustomRoomGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqInviteCustomRoomGuild = Read(obj.reqInviteCustomRoomGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1236:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resInviteCustomRoomGuild = Read(a.resInviteCustomRoomGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resInviteCustomRoomGuild = Read(obj.resInviteCustomRoomGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1237:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGuildJoinRequestCancel = Read(a.reqGuildJoinRequestCancel, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGuildJoinRequestCancel = Read(obj.reqGuildJoinRequestCancel, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1238:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGuildJoinRequestCancel = Read(a.resGuildJoinRequestCancel, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGuildJoinRequestCancel = Read(obj.resGuildJoinRequestCancel, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1239:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetRecommendGuild = Read(a.reqGetRecommendGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetRecommendGuild = Read(obj.reqGetRecommendGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1240:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetRecommendGuild = Read(a.resGetRecommendGuild, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetRecommendGuild = Read(obj.resGetRecommendGuild, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1241:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetGuildInfo = Read(a.reqGetGuildInfo, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetGuildInfo = Read(obj.reqGetGuildInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1242:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetGuildInfo = Read(a.resGetGuildInfo, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetGuildInfo = Read(obj.resGetGuildInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1243:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqBadReputationTweetUser = Read(a.reqBadReputationTweetUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqBadReputationTweetUser = Read(obj.reqBadReputationTweetUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1244:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resBadReputationTweetUser = Read(a.resBadReputationTweetUser, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resBadReputationTweetUser = Read(obj.resBadReputationTweetUser, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1245:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSetGuildUserMessage = Read(a.reqSetGuildUserMessage, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSetGuildUserMessage = Read(obj.reqSetGuildUserMessage, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1246:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSetGuildUserMessage = Read(a.resSetGuildUserMessage, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSetGuildUserMessage = Read(obj.resSetGuildUserMessage, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1301:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSendErrorReport = Read(a.reqSendErrorReport, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSendErrorReport = Read(obj.reqSendErrorReport, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1302:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSendErrorReport = Read(a.resSendErrorReport, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSendErrorReport = Read(obj.resSendErrorReport, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1303:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSendPacketArrivalTimeReport = Read(a.reqSendPacketArrivalTimeReport, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSendPacketArrivalTimeReport = Read(obj.reqSendPacketArrivalTimeReport, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1304:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSendPacketArrivalTimeReport = Read(a.resSendPacketArrivalTimeReport, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSendPacketArrivalTimeReport = Read(obj.resSendPacketArrivalTimeReport, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1305:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqRecordResourceStatus = Read(a.reqRecordResourceStatus, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqRecordResourceStatus = Read(obj.reqRecordResourceStatus, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1306:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resRecordResourceStatus = Read(a.resRecordResourceStatus, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resRecordResourceStatus = Read(obj.resRecordResourceStatus, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1401:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSendChat = Read(a.reqSendChat, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSendChat = Read(obj.reqSendChat, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1402:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSendChat = Read(a.resSendChat, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSendChat = Read(obj.resSendChat, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1403:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCreateCompetition = Read(a.reqCreateCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCreateCompetition = Read(obj.reqCreateCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1404:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCreateCompetition = Read(a.resCreateCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCreateCompetition = Read(obj.resCreateCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1405:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqJoinCompetition = Read(a.reqJoinCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqJoinCompetition = Read(obj.reqJoinCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1406:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resJoinCompetition = Read(a.resJoinCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resJoinCompetition = Read(obj.resJoinCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1407:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqEditCompetitionComment = Read(a.reqEditCompetitionComment, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqEditCompetitionComment = Read(obj.reqEditCompetitionComment, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1408:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resEditCompetitionComment = Read(a.resEditCompetitionComment, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resEditCompetitionComment = Read(obj.resEditCompetitionComment, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1409:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqLeaveCompetitionRoom = Read(a.reqLeaveCompetitionRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqLeaveCompetitionRoom = Read(obj.reqLeaveCompetitionRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1410:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resLeaveCompetitionRoom = Read(a.resLeaveCompetitionRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resLeaveCompetitionRoom = Read(obj.resLeaveCompetitionRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1411:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetCompetitionList = Read(a.reqGetCompetitionList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetCompetitionList = Read(obj.reqGetCompetitionList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1412:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetCompetitionList = Read(a.resGetCompetitionList, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetCompetitionList = Read(obj.resGetCompetitionList, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1413:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetCompetitionInfo = Read(a.reqGetCompetitionInfo, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetCompetitionInfo = Read(obj.reqGetCompetitionInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1414:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetCompetitionInfo = Read(a.resGetCompetitionInfo, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetCompetitionInfo = Read(obj.resGetCompetitionInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1415:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqCheckCompetitionPassword = Read(a.reqCheckCompetitionPassword, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqCheckCompetitionPassword = Read(obj.reqCheckCompetitionPassword, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1416:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resCheckCompetitionPassword = Read(a.resCheckCompetitionPassword, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resCheckCompetitionPassword = Read(obj.resCheckCompetitionPassword, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1417:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetJoinCompetition = Read(a.reqGetJoinCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetJoinCompetition = Read(obj.reqGetJoinCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1418:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetJoinCompetition = Read(a.resGetJoinCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetJoinCompetition = Read(obj.resGetJoinCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1419:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqJoinCancelCompetition = Read(a.reqJoinCancelCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqJoinCancelCompetition = Read(obj.reqJoinCancelCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1420:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resJoinCancelCompetition = Read(a.resJoinCancelCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resJoinCancelCompetition = Read(obj.resJoinCancelCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1421:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqEntryCompeBattle = Read(a.reqEntryCompeBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqEntryCompeBattle = Read(obj.reqEntryCompeBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1422:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resEntryCompeBattle = Read(a.resEntryCompeBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resEntryCompeBattle = Read(obj.resEntryCompeBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1423:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqLeaveCompeBattle = Read(a.reqLeaveCompeBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqLeaveCompeBattle = Read(obj.reqLeaveCompeBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1424:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resLeaveCompeBattle = Read(a.resLeaveCompeBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resLeaveCompeBattle = Read(obj.resLeaveCompeBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1425:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetCompetitionResult = Read(a.reqGetCompetitionResult, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetCompetitionResult = Read(obj.reqGetCompetitionResult, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1426:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetCompetitionResult = Read(a.resGetCompetitionResult, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetCompetitionResult = Read(obj.resGetCompetitionResult, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1427:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqDissolveCompetition = Read(a.reqDissolveCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqDissolveCompetition = Read(obj.reqDissolveCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1428:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resDissolveCompetition = Read(a.resDissolveCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resDissolveCompetition = Read(obj.resDissolveCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1429:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqSearchCompetition = Read(a.reqSearchCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqSearchCompetition = Read(obj.reqSearchCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1430:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resSearchCompetition = Read(a.resSearchCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resSearchCompetition = Read(obj.resSearchCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1431:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqEntryCompeBattleAsAudience = Read(a.reqEntryCompeBattleAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqEntryCompeBattleAsAudience = Read(obj.reqEntryCompeBattleAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1432:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resEntryCompeBattleAsAudience = Read(a.resEntryCompeBattleAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resEntryCompeBattleAsAudience = Read(obj.resEntryCompeBattleAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1433:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqLeaveEntryCompeBattleAsAudience = Read(a.reqLeaveEntryCompeBattleAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqLeaveEntryCompeBattleAsAudience = Read(obj.reqLeaveEntryCompeBattleAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1434:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resLeaveEntryCompeBattleAsAudience = Read(a.resLeaveEntryCompeBattleAsAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resLeaveEntryCompeBattleAsAudience = Read(obj.resLeaveEntryCompeBattleAsAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1435:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqGetCompeBattleAudience = Read(a.reqGetCompeBattleAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqGetCompeBattleAudience = Read(obj.reqGetCompeBattleAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1436:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resGetCompeBattleAudience = Read(a.resGetCompeBattleAudience, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resGetCompeBattleAudience = Read(obj.resGetCompeBattleAudience, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1437:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqInsertCompeComment = Read(a.reqInsertCompeComment, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqInsertCompeComment = Read(obj.reqInsertCompeComment, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1438:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resInsertCompeComment = Read(a.resInsertCompeComment, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resInsertCompeComment = Read(obj.resInsertCompeComment, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1501:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqStartLiveBroadcasting = Read(a.reqStartLiveBroadcasting, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqStartLiveBroadcasting = Read(obj.reqStartLiveBroadcasting, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1502:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resStartLiveBroadcasting = Read(a.resStartLiveBroadcasting, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resStartLiveBroadcasting = Read(obj.resStartLiveBroadcasting, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1503:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reqFinishLiveBroadcasting = Read(a.reqFinishLiveBroadcasting, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reqFinishLiveBroadcasting = Read(obj.reqFinishLiveBroadcasting, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 1504:
-                    token = ProtoReader.StartSubItem(b);
-                    a.resFinishLiveBroadcasting = Read(a.resFinishLiveBroadcasting, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.resFinishLiveBroadcasting = Read(obj.resFinishLiveBroadcasting, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90101:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqRankChange = Read(a.dbgReqRankChange, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqRankChange = Read(obj.dbgReqRankChange, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90102:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResRankChange = Read(a.dbgResRankChange, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResRankChange = Read(obj.dbgResRankChange, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90103:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqGetEventLogs = Read(a.dbgReqGetEventLogs, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqGetEventLogs = Read(obj.dbgReqGetEventLogs, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90104:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResGetEventLogs = Read(a.dbgResGetEventLogs, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResGetEventLogs = Read(obj.dbgResGetEventLogs, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90105:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqGetReplayInfoByBattleId = Read(a.dbgReqGetReplayInfoByBattleId, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqGetReplayInfoByBattleId = Read(obj.dbgReqGetReplayInfoByBattleId, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90106:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResGetReplayInfoByBattleId = Read(a.dbgResGetReplayInfoByBattleId, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResGetReplayInfoByBattleId = Read(obj.dbgResGetReplayInfoByBattleId, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90107:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqClearTutorial = Read(a.dbgReqClearTutorial, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqClearTutorial = Read(obj.dbgReqClearTutorial, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90108:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResClearTutorial = Read(a.dbgResClearTutorial, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResClearTutorial = Read(obj.dbgResClearTutorial, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90109:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqUnlockAllHero = Read(a.dbgReqUnlockAllHero, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqUnlockAllHero = Read(obj.dbgReqUnlockAllHero, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90110:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResUnlockAllHero = Read(a.dbgResUnlockAllHero, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResUnlockAllHero = Read(obj.dbgResUnlockAllHero, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90111:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqUnlockAllCard = Read(a.dbgReqUnlockAllCard, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqUnlockAllCard = Read(obj.dbgReqUnlockAllCard, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90112:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResUnlockAllCard = Read(a.dbgResUnlockAllCard, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResUnlockAllCard = Read(obj.dbgResUnlockAllCard, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90113:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqFinishBattle = Read(a.dbgReqFinishBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqFinishBattle = Read(obj.dbgReqFinishBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90114:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResFinishBattle = Read(a.dbgResFinishBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResFinishBattle = Read(obj.dbgResFinishBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90115:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqCardLvMax = Read(a.dbgReqCardLvMax, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqCardLvMax = Read(obj.dbgReqCardLvMax, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90116:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResCardLvMax = Read(a.dbgResCardLvMax, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResCardLvMax = Read(obj.dbgResCardLvMax, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90117:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqAddCardEnergy = Read(a.dbgReqAddCardEnergy, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqAddCardEnergy = Read(obj.dbgReqAddCardEnergy, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90118:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResAddCardEnergy = Read(a.dbgResAddCardEnergy, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResAddCardEnergy = Read(obj.dbgResAddCardEnergy, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90119:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqCardRankMax = Read(a.dbgReqCardRankMax, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqCardRankMax = Read(obj.dbgReqCardRankMax, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90120:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResCardRankMax = Read(a.dbgResCardRankMax, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResCardRankMax = Read(obj.dbgResCardRankMax, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90121:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqGetHighlight = Read(a.dbgReqGetHighlight, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqGetHighlight = Read(obj.dbgReqGetHighlight, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90122:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResGetHighlight = Read(a.dbgResGetHighlight, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResGetHighlight = Read(obj.dbgResGetHighlight, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90123:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqTweet = Read(a.dbgReqTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqTweet = Read(obj.dbgReqTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90124:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResTweet = Read(a.dbgResTweet, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResTweet = Read(obj.dbgResTweet, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90125:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqCreateRoom = Read(a.dbgReqCreateRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqCreateRoom = Read(obj.dbgReqCreateRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90126:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResCreateRoom = Read(a.dbgResCreateRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResCreateRoom = Read(obj.dbgResCreateRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90127:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqSetAllUserMedal = Read(a.dbgReqSetAllUserMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqSetAllUserMedal = Read(obj.dbgReqSetAllUserMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90128:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResSetAllUserMedal = Read(a.dbgResSetAllUserMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResSetAllUserMedal = Read(obj.dbgResSetAllUserMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90129:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqClearAllUserMedal = Read(a.dbgReqClearAllUserMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqClearAllUserMedal = Read(obj.dbgReqClearAllUserMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90130:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResClearAllUserMedal = Read(a.dbgResClearAllUserMedal, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResClearAllUserMedal = Read(obj.dbgResClearAllUserMedal, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90131:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqJoinCompetitionRoom = Read(a.dbgReqJoinCompetitionRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqJoinCompetitionRoom = Read(obj.dbgReqJoinCompetitionRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90132:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResJoinCompetitionRoom = Read(a.dbgResJoinCompetitionRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResJoinCompetitionRoom = Read(obj.dbgResJoinCompetitionRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90133:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqTerminateCompetitionMatching = Read(a.dbgReqTerminateCompetitionMatching, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqTerminateCompetitionMatching = Read(obj.dbgReqTerminateCompetitionMatching, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90134:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResTerminateCompetitionMatching = Read(a.dbgResTerminateCompetitionMatching, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResTerminateCompetitionMatching = Read(obj.dbgResTerminateCompetitionMatching, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90135:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgReqAggregateCompetition = Read(a.dbgReqAggregateCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgReqAggregateCompetition = Read(obj.dbgReqAggregateCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 90136:
-                    token = ProtoReader.StartSubItem(b);
-                    a.dbgResAggregateCompetition = Read(a.dbgResAggregateCompetition, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.dbgResAggregateCompetition = Read(obj.dbgResAggregateCompetition, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10000001:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshAnnounce = Read(a.pshAnnounce, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshAnnounce = Read(obj.pshAnnounce, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10000002:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshLobbyRoom = Read(a.pshLobbyRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshLobbyRoom = Read(obj.pshLobbyRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10000003:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshArenaRoom = Read(a.pshArenaRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshArenaRoom = Read(obj.pshArenaRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10000004:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshRankMatch = Read(a.pshRankMatch, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshRankMatch = Read(obj.pshRankMatch, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10000005:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshCustomRoom = Read(a.pshCustomRoom, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshCustomRoom = Read(obj.pshCustomRoom, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10001001:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshSendChat = Read(a.pshSendChat, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshSendChat = Read(obj.pshSendChat, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10001002:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshMemberListUpdate = Read(a.pshMemberListUpdate, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshMemberListUpdate = Read(obj.pshMemberListUpdate, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10001003:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshCompeBattle = Read(a.pshCompeBattle, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshCompeBattle = Read(obj.pshCompeBattle, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10001004:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshCompeBattleLogUpdate = Read(a.pshCompeBattleLogUpdate, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshCompeBattleLogUpdate = Read(obj.pshCompeBattleLogUpdate, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10001005:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshCompeCommentUpdate = Read(a.pshCompeCommentUpdate, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshCompeCommentUpdate = Read(obj.pshCompeCommentUpdate, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10001006:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshTopPlayer = Read(a.pshTopPlayer, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshTopPlayer = Read(obj.pshTopPlayer, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10001007:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshCompeBattleStart = Read(a.pshCompeBattleStart, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshCompeBattleStart = Read(obj.pshCompeBattleStart, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10002001:
-                    token = ProtoReader.StartSubItem(b);
-                    a.pshDbgCompeServerRestart = Read(a.pshDbgCompeServerRestart, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.pshDbgCompeServerRestart = Read(obj.pshDbgCompeServerRestart, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new packet.Rpc(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new packet.Rpc(), reader);
+        return obj;
     }
 
-    private static void Write(packet.Session a, ProtoWriter b)
+    private static void Write(packet.Session obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(packet.Session))
-            TypeModel.ThrowUnexpectedSubtype(typeof(packet.Session), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(packet.Session))
+            TypeModel.ThrowUnexpectedSubtype(typeof(packet.Session), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static packet.Session Read(packet.Session a, ProtoReader b)
+    private static packet.Session Read(packet.Session obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new packet.Session(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new packet.Session(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new packet.Session(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new packet.Session(), reader);
+        return obj;
     }
 }

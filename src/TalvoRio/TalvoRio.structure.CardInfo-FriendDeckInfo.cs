@@ -5,558 +5,558 @@ using structure;
 
 public sealed partial class TalvoRio : TypeModel
 {
-    private static void Write(CardInfo a, ProtoWriter b)
+    private static void Write(CardInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(CardInfo))
+        if (obj.GetType() != typeof(CardInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CardInfo), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CardInfo), obj.GetType());
         }
-        int num1 = a.cardId;
-        if (num1 != 0)
+        int cardId = obj.cardId;
+        if (cardId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(cardId, writer);
         }
-        int num2 = a.exp;
-        if (num2 != 0)
+        int exp = obj.exp;
+        if (exp != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(exp, writer);
         }
-        int num3 = a.count;
-        if (num3 != 0)
+        int count = obj.count;
+        if (count != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(count, writer);
         }
-        int num4 = a.limitBreak;
-        if (num4 != 0)
+        int limitBreak = obj.limitBreak;
+        if (limitBreak != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(limitBreak, writer);
         }
-        int num5 = a.acquisitionDate;
-        if (num5 != 0)
+        int acquisitionDate = obj.acquisitionDate;
+        if (acquisitionDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(acquisitionDate, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static CardInfo Read(CardInfo a, ProtoReader b)
+    private static CardInfo Read(CardInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new CardInfo(), b);
-                    a.cardId = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new CardInfo(), reader);
+                    obj.cardId = reader.ReadInt32();
                     break;
                 case 2:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new CardInfo(), b);
-                    a.exp = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new CardInfo(), reader);
+                    obj.exp = reader.ReadInt32();
                     break;
                 case 3:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new CardInfo(), b);
-                    a.count = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new CardInfo(), reader);
+                    obj.count = reader.ReadInt32();
                     break;
                 case 4:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new CardInfo(), b);
-                    a.limitBreak = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new CardInfo(), reader);
+                    obj.limitBreak = reader.ReadInt32();
                     break;
                 case 5:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new CardInfo(), b);
-                    a.acquisitionDate = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new CardInfo(), reader);
+                    obj.acquisitionDate = reader.ReadInt32();
                     break;
                 default:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new CardInfo(), b);
-                    b.AppendExtensionData(a);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new CardInfo(), reader);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new CardInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new CardInfo(), reader);
+        return obj;
     }
 
-    private static void Write(DeckInfo a, ProtoWriter b)
+    private static void Write(DeckInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(DeckInfo))
+        if (obj.GetType() != typeof(DeckInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DeckInfo), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(DeckInfo), obj.GetType());
         }
-        int num1 = a.index;
-        if (num1 != 0)
+        int index = obj.index;
+        if (index != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(index, writer);
         }
-        bool flag = a.isLock;
-        if (flag)
+        bool isLock = obj.isLock;
+        if (isLock)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(flag, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isLock, writer);
         }
-        int num2 = a.iconNo;
-        if (num2 != 0)
+        int iconNo = obj.iconNo;
+        if (iconNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(iconNo, writer);
         }
-        int num3 = a.card1;
-        if (num3 != 0)
+        int card1 = obj.card1;
+        if (card1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(card1, writer);
         }
-        int num4 = a.card2;
-        if (num4 != 0)
+        int card2 = obj.card2;
+        if (card2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(card2, writer);
         }
-        int num5 = a.card3;
-        if (num5 != 0)
+        int card3 = obj.card3;
+        if (card3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(card3, writer);
         }
-        int num6 = a.card4;
-        if (num6 != 0)
+        int card4 = obj.card4;
+        if (card4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(card4, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static DeckInfo Read(DeckInfo a, ProtoReader b)
+    private static DeckInfo Read(DeckInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new DeckInfo(), b);
-                    a.index = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new DeckInfo(), reader);
+                    obj.index = reader.ReadInt32();
                     break;
                 case 2:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new DeckInfo(), b);
-                    a.isLock = b.ReadBoolean();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new DeckInfo(), reader);
+                    obj.isLock = reader.ReadBoolean();
                     break;
                 case 3:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new DeckInfo(), b);
-                    a.iconNo = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new DeckInfo(), reader);
+                    obj.iconNo = reader.ReadInt32();
                     break;
                 case 11:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new DeckInfo(), b);
-                    a.card1 = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new DeckInfo(), reader);
+                    obj.card1 = reader.ReadInt32();
                     break;
                 case 12:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new DeckInfo(), b);
-                    a.card2 = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new DeckInfo(), reader);
+                    obj.card2 = reader.ReadInt32();
                     break;
                 case 13:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new DeckInfo(), b);
-                    a.card3 = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new DeckInfo(), reader);
+                    obj.card3 = reader.ReadInt32();
                     break;
                 case 14:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new DeckInfo(), b);
-                    a.card4 = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new DeckInfo(), reader);
+                    obj.card4 = reader.ReadInt32();
                     break;
                 default:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new DeckInfo(), b);
-                    b.AppendExtensionData(a);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new DeckInfo(), reader);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new DeckInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new DeckInfo(), reader);
+        return obj;
     }
 
-    private static void Write(EagleStatus a, ProtoWriter b)
+    private static void Write(EagleStatus obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(EagleStatus))
+        if (obj.GetType() != typeof(EagleStatus))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EagleStatus), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EagleStatus), obj.GetType());
         }
-        int num1 = a.id;
-        if (num1 != 0)
+        int id = obj.id;
+        if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
-        Position position = a.position;
+        Position position = obj.position;
         if (position != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(position, b);
-            Write(position, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(position, writer);
+            Write(position, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        float num2 = a.rotationY;
-        if ((double)num2 != 0.0)
+        float rotationY = obj.rotationY;
+        if ((double)rotationY != 0.0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num2, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(rotationY, writer);
         }
-        Target target = a.target;
+        Target target = obj.target;
         if (target != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(target, b);
-            Write(target, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(target, writer);
+            Write(target, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        Position skillPosition = a.specialSkillPosition;
+        Position skillPosition = obj.specialSkillPosition;
         if (skillPosition != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(skillPosition, b);
-            Write(skillPosition, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(skillPosition, writer);
+            Write(skillPosition, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        Target skillTarget = a.specialSkillTarget;
+        Target skillTarget = obj.specialSkillTarget;
         if (skillTarget != null)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(skillTarget, b);
-            Write(skillTarget, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(skillTarget, writer);
+            Write(skillTarget, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        Target targetAsOfSpecialSkill = a.targetAsOfSpecialSkill;
+        Target targetAsOfSpecialSkill = obj.targetAsOfSpecialSkill;
         if (targetAsOfSpecialSkill != null)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(targetAsOfSpecialSkill, b);
-            Write(targetAsOfSpecialSkill, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(targetAsOfSpecialSkill, writer);
+            Write(targetAsOfSpecialSkill, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static EagleStatus Read(EagleStatus a, ProtoReader b)
+    private static EagleStatus Read(EagleStatus obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             SubItemToken token;
             switch (num)
             {
                 case 1:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EagleStatus(), b);
-                    a.id = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EagleStatus(), reader);
+                    obj.id = reader.ReadInt32();
                     break;
                 case 2:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EagleStatus(), b);
-                    Position position1 = a.position;
-                    token = ProtoReader.StartSubItem(b);
-                    Position position2 = Read(position1, b);
-                    ProtoReader.EndSubItem(token, b);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EagleStatus(), reader);
+                    Position position1 = obj.position;
+                    token = ProtoReader.StartSubItem(reader);
+                    Position position2 = Read(position1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     Position position3 = position2;
                     if (position3 != null)
                     {
-                        a.position = position3;
+                        obj.position = position3;
                         break;
                     }
                     break;
                 case 3:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EagleStatus(), b);
-                    a.rotationY = b.ReadSingle();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EagleStatus(), reader);
+                    obj.rotationY = reader.ReadSingle();
                     break;
                 case 4:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EagleStatus(), b);
-                    Target target1 = a.target;
-                    token = ProtoReader.StartSubItem(b);
-                    Target target2 = Read(target1, b);
-                    ProtoReader.EndSubItem(token, b);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EagleStatus(), reader);
+                    Target target1 = obj.target;
+                    token = ProtoReader.StartSubItem(reader);
+                    Target target2 = Read(target1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     Target target3 = target2;
                     if (target3 != null)
                     {
-                        a.target = target3;
+                        obj.target = target3;
                         break;
                     }
                     break;
                 case 5:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EagleStatus(), b);
-                    Position skillPosition1 = a.specialSkillPosition;
-                    token = ProtoReader.StartSubItem(b);
-                    Position skillPosition2 = Read(skillPosition1, b);
-                    ProtoReader.EndSubItem(token, b);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EagleStatus(), reader);
+                    Position skillPosition1 = obj.specialSkillPosition;
+                    token = ProtoReader.StartSubItem(reader);
+                    Position skillPosition2 = Read(skillPosition1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     Position skillPosition3 = skillPosition2;
                     if (skillPosition3 != null)
                     {
-                        a.specialSkillPosition = skillPosition3;
+                        obj.specialSkillPosition = skillPosition3;
                         break;
                     }
                     break;
                 case 6:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EagleStatus(), b);
-                    Target skillTarget1 = a.specialSkillTarget;
-                    token = ProtoReader.StartSubItem(b);
-                    Target skillTarget2 = Read(skillTarget1, b);
-                    ProtoReader.EndSubItem(token, b);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EagleStatus(), reader);
+                    Target skillTarget1 = obj.specialSkillTarget;
+                    token = ProtoReader.StartSubItem(reader);
+                    Target skillTarget2 = Read(skillTarget1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     Target skillTarget3 = skillTarget2;
                     if (skillTarget3 != null)
                     {
-                        a.specialSkillTarget = skillTarget3;
+                        obj.specialSkillTarget = skillTarget3;
                         break;
                     }
                     break;
                 case 7:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EagleStatus(), b);
-                    Target targetAsOfSpecialSkill1 = a.targetAsOfSpecialSkill;
-                    token = ProtoReader.StartSubItem(b);
-                    Target targetAsOfSpecialSkill2 = Read(targetAsOfSpecialSkill1, b);
-                    ProtoReader.EndSubItem(token, b);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EagleStatus(), reader);
+                    Target targetAsOfSpecialSkill1 = obj.targetAsOfSpecialSkill;
+                    token = ProtoReader.StartSubItem(reader);
+                    Target targetAsOfSpecialSkill2 = Read(targetAsOfSpecialSkill1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     Target targetAsOfSpecialSkill3 = targetAsOfSpecialSkill2;
                     if (targetAsOfSpecialSkill3 != null)
                     {
-                        a.targetAsOfSpecialSkill = targetAsOfSpecialSkill3;
+                        obj.targetAsOfSpecialSkill = targetAsOfSpecialSkill3;
                         break;
                     }
                     break;
                 default:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EagleStatus(), b);
-                    b.AppendExtensionData(a);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EagleStatus(), reader);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new EagleStatus(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new EagleStatus(), reader);
+        return obj;
     }
 
-    private static void Write(ErrorReport a, ProtoWriter b)
+    private static void Write(ErrorReport obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ErrorReport))
+        if (obj.GetType() != typeof(ErrorReport))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ErrorReport), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ErrorReport), obj.GetType());
         }
-        string text = a.text;
+        string text = obj.text;
         if (text != null && text != "")
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(text, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(text, writer);
         }
-        string str1 = a.os;
-        if (str1 != null && str1 != "")
+        string os = obj.os;
+        if (os != null && os != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(str1, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(os, writer);
         }
-        long num1 = a.monoHeapSize;
-        if (num1 != 0L)
+        long monoHeapSize = obj.monoHeapSize;
+        if (monoHeapSize != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num1, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(monoHeapSize, writer);
         }
-        long num2 = a.monoUsedSize;
-        if (num2 != 0L)
+        long monoUsedSize = obj.monoUsedSize;
+        if (monoUsedSize != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num2, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(monoUsedSize, writer);
         }
-        long num3 = a.totalAllocatedMemory;
-        if (num3 != 0L)
+        long totalAllocatedMemory = obj.totalAllocatedMemory;
+        if (totalAllocatedMemory != 0L)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num3, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(totalAllocatedMemory, writer);
         }
-        long num4 = a.totalReservedMemory;
-        if (num4 != 0L)
+        long totalReservedMemory = obj.totalReservedMemory;
+        if (totalReservedMemory != 0L)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num4, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(totalReservedMemory, writer);
         }
-        long num5 = a.date;
-        if (num5 != 0L)
+        long date = obj.date;
+        if (date != 0L)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num5, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(date, writer);
         }
-        string str2 = a.version;
-        if (str2 != null && str2 != "")
+        string version = obj.version;
+        if (version != null && version != "")
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-            ProtoWriter.WriteString(str2, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+            ProtoWriter.WriteString(version, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static ErrorReport Read(ErrorReport a, ProtoReader b)
+    private static ErrorReport Read(ErrorReport obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             string text;
             switch (num)
             {
                 case 1:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new ErrorReport(), b);
-                    text = b.ReadString();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+                    text = reader.ReadString();
                     if (text != null)
                     {
-                        a.text = text;
+                        obj.text = text;
                         break;
                     }
                     break;
                 case 2:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new ErrorReport(), b);
-                    text = b.ReadString();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+                    text = reader.ReadString();
                     if (text != null)
                     {
-                        a.os = text;
+                        obj.os = text;
                         break;
                     }
                     break;
                 case 3:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new ErrorReport(), b);
-                    a.monoHeapSize = b.ReadInt64();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+                    obj.monoHeapSize = reader.ReadInt64();
                     break;
                 case 4:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new ErrorReport(), b);
-                    a.monoUsedSize = b.ReadInt64();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+                    obj.monoUsedSize = reader.ReadInt64();
                     break;
                 case 5:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new ErrorReport(), b);
-                    a.totalAllocatedMemory = b.ReadInt64();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+                    obj.totalAllocatedMemory = reader.ReadInt64();
                     break;
                 case 6:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new ErrorReport(), b);
-                    a.totalReservedMemory = b.ReadInt64();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+                    obj.totalReservedMemory = reader.ReadInt64();
                     break;
                 case 7:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new ErrorReport(), b);
-                    a.date = b.ReadInt64();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+                    obj.date = reader.ReadInt64();
                     break;
                 case 8:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new ErrorReport(), b);
-                    text = b.ReadString();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+                    text = reader.ReadString();
                     if (text != null)
                     {
-                        a.version = text;
+                        obj.version = text;
                         break;
                     }
                     break;
                 default:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new ErrorReport(), b);
-                    b.AppendExtensionData(a);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new ErrorReport(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new ErrorReport(), reader);
+        return obj;
     }
 
-    private static void Write(EventLog a, ProtoWriter b)
+    private static void Write(EventLog obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(EventLog))
+        if (obj.GetType() != typeof(EventLog))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EventLog), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EventLog), obj.GetType());
         }
-        long num1 = a.id;
-        if (num1 != 0L)
+        long id = obj.id;
+        if (id != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(id, writer);
         }
-        EventLog.Type type = a.type;
+        EventLog.Type type = obj.type;
         if (type != EventLog.Type.BATTLE)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             switch (type)
             {
                 case EventLog.Type.BATTLE:
-                    ProtoWriter.WriteInt32(0, b);
+                    ProtoWriter.WriteInt32(0, writer);
                     break;
                 case EventLog.Type.MISSION:
-                    ProtoWriter.WriteInt32(1, b);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
                 case EventLog.Type.LAB_QUERY:
-                    ProtoWriter.WriteInt32(2, b);
+                    ProtoWriter.WriteInt32(2, writer);
                     break;
                 default:
-                    ProtoWriter.ThrowEnumException(b, type);
+                    ProtoWriter.ThrowEnumException(writer, type);
                     break;
             }
         }
-        int num2 = a.userId;
-        if (num2 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        long num3 = a.timeMilliseconds;
-        if (num3 != 0L)
+        long timeMilliseconds = obj.timeMilliseconds;
+        if (timeMilliseconds != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num3, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(timeMilliseconds, writer);
         }
-        BattleEvent battleEvent = a.battleEvent;
+        BattleEvent battleEvent = obj.battleEvent;
         if (battleEvent != null)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(battleEvent, b);
-            Write(battleEvent, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(battleEvent, writer);
+            Write(battleEvent, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static EventLog Read(EventLog a, ProtoReader b)
+    private static EventLog Read(EventLog obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLog(), b);
-                    a.id = b.ReadInt64();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLog(), reader);
+                    obj.id = reader.ReadInt64();
                     break;
                 case 2:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLog(), b);
-                    int num1 = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLog(), reader);
+                    int num1 = reader.ReadInt32();
                     EventLog.Type type2;
                     switch (num1)
                     {
@@ -570,73 +570,73 @@ public sealed partial class TalvoRio : TypeModel
                             type2 = EventLog.Type.LAB_QUERY;
                             break;
                         default:
-                            b.ThrowEnumException(typeof(EventLog.Type), num1);
+                            reader.ThrowEnumException(typeof(EventLog.Type), num1);
                             type2 = EventLog.Type.BATTLE;
                             break;
                     }
                     EventLog.Type type3 = type2;
-                    a.type = type3;
+                    obj.type = type3;
                     break;
                 case 3:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLog(), b);
-                    a.userId = b.ReadInt32();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLog(), reader);
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 4:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLog(), b);
-                    a.timeMilliseconds = b.ReadInt64();
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLog(), reader);
+                    obj.timeMilliseconds = reader.ReadInt64();
                     break;
                 case 10:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLog(), b);
-                    BattleEvent battleEvent1 = a.battleEvent;
-                    SubItemToken token = ProtoReader.StartSubItem(b);
-                    BattleEvent battleEvent2 = Read(battleEvent1, b);
-                    ProtoReader.EndSubItem(token, b);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLog(), reader);
+                    BattleEvent battleEvent1 = obj.battleEvent;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    BattleEvent battleEvent2 = Read(battleEvent1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     BattleEvent battleEvent3 = battleEvent2;
                     if (battleEvent3 != null)
                     {
-                        a.battleEvent = battleEvent3;
+                        obj.battleEvent = battleEvent3;
                         break;
                     }
                     break;
                 default:
-                    if (a == null)
-                        ProtoReader.NoteObject(a = new EventLog(), b);
-                    b.AppendExtensionData(a);
+                    if (obj == null)
+                        ProtoReader.NoteObject(obj = new EventLog(), reader);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new EventLog(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new EventLog(), reader);
+        return obj;
     }
 
-    private static void Write(EventLog.Type a, ProtoWriter b)
+    private static void Write(EventLog.Type value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        switch (a)
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch (value)
         {
             case EventLog.Type.BATTLE:
-                ProtoWriter.WriteInt32(0, b);
+                ProtoWriter.WriteInt32(0, writer);
                 break;
             case EventLog.Type.MISSION:
-                ProtoWriter.WriteInt32(1, b);
+                ProtoWriter.WriteInt32(1, writer);
                 break;
             case EventLog.Type.LAB_QUERY:
-                ProtoWriter.WriteInt32(2, b);
+                ProtoWriter.WriteInt32(2, writer);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(b, a);
+                ProtoWriter.ThrowEnumException(writer, value);
                 break;
         }
     }
 
-    private static EventLog.Type Read(EventLog.Type a, ProtoReader b)
+    private static EventLog.Type Read(EventLog.Type value, ProtoReader reader)
     {
         EventLog.Type type;
-        int num = b.ReadInt32();
+        int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
@@ -649,51 +649,51 @@ public sealed partial class TalvoRio : TypeModel
                 type = EventLog.Type.LAB_QUERY;
                 break;
             default:
-                b.ThrowEnumException(typeof(EventLog.Type), num);
+                reader.ThrowEnumException(typeof(EventLog.Type), num);
                 type = EventLog.Type.BATTLE;
                 break;
         }
         return type;
     }
 
-    private static void Write(FriendDeckInfo a, ProtoWriter b)
+    private static void Write(FriendDeckInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(FriendDeckInfo))
+        if (obj.GetType() != typeof(FriendDeckInfo))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FriendDeckInfo), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(FriendDeckInfo), obj.GetType());
         }
-        User user = a.user;
+        User user = obj.user;
         if (user != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(user, b);
-            Write(user, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(user, writer);
+            Write(user, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        HeroInfo heroInfo = a.heroInfo;
+        HeroInfo heroInfo = obj.heroInfo;
         if (heroInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(heroInfo, b);
-            Write(heroInfo, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(heroInfo, writer);
+            Write(heroInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        BattleDeckInfo deckInfo = a.deckInfo;
+        BattleDeckInfo deckInfo = obj.deckInfo;
         if (deckInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(deckInfo, b);
-            Write(deckInfo, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(deckInfo, writer);
+            Write(deckInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        Profile profile = a.profile;
+        Profile profile = obj.profile;
         if (profile != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(profile, b);
-            Write(profile, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(profile, writer);
+            Write(profile, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

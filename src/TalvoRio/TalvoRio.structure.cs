@@ -3,6068 +3,6068 @@ using ProtoBuf.Meta;
 
 public sealed partial class TalvoRio : TypeModel
 {
-    private static void Write(structure.ArenaType a, ProtoWriter b)
+    private static void Write(structure.ArenaType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.ArenaType Read(structure.ArenaType a, ProtoReader b)
-    {
-        int num1;
-        switch (num1 = b.ReadInt32())
-        {
-            case 0: a = structure.ArenaType.ARENA_TYPE_RANK; break;
-            case 1: a = structure.ArenaType.AtShortVersion; break;
-            case 2: a = structure.ArenaType.AtSecond; break;
-            default: b.ThrowEnumException(typeof(structure.ArenaType), num1); break;
-        }
-        return a;
-    }
-
-    private static void Write(structure.AssetBundleCRCCache a, ProtoWriter b)
-    {
-        if (a.GetType() != typeof(structure.AssetBundleCRCCache))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCache), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
-    }
-
-    private static structure.AssetBundleCRCCache Read(structure.AssetBundleCRCCache a, ProtoReader b)
-    {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
-        {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.AssetBundleCRCCache(), b);
-            switch (num)
-            {
-                default:
-                    b.AppendExtensionData(a);
-                    break;
-            }
-        }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.AssetBundleCRCCache(), b);
-        return a;
-    }
-
-    private static void Write(structure.AssetBundleCRCCacheStorage a, ProtoWriter b)
-    {
-        if (a.GetType() != typeof(structure.AssetBundleCRCCacheStorage))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCacheStorage), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
-    }
-
-    private static structure.AssetBundleCRCCacheStorage Read(structure.AssetBundleCRCCacheStorage a, ProtoReader b)
-    {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
-        {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.AssetBundleCRCCacheStorage(), b);
-            switch (num)
-            {
-                default:
-                    b.AppendExtensionData(a);
-                    break;
-            }
-        }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.AssetBundleCRCCacheStorage(), b);
-        return a;
-    }
-
-    private static void Write(structure.AssetBundleMetadata a, ProtoWriter b)
-    {
-        if (a.GetType() != typeof(structure.AssetBundleMetadata))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadata), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
-    }
-
-    private static structure.AssetBundleMetadata Read(structure.AssetBundleMetadata a, ProtoReader b)
-    {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
-        {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.AssetBundleMetadata(), b);
-            switch (num)
-            {
-                default:
-                    b.AppendExtensionData(a);
-                    break;
-            }
-        }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.AssetBundleMetadata(), b);
-        return a;
-    }
-
-    private static void Write(structure.AssetBundleMetadataStorage a, ProtoWriter b)
-    {
-        if (a.GetType() != typeof(structure.AssetBundleMetadataStorage))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadataStorage), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
-    }
-
-    private static structure.AssetBundleMetadataStorage Read(structure.AssetBundleMetadataStorage a, ProtoReader b)
-    {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
-        {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.AssetBundleMetadataStorage(), b);
-            switch (num)
-            {
-                default:
-                    b.AppendExtensionData(a);
-                    break;
-            }
-        }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.AssetBundleMetadataStorage(), b);
-        return a;
-    }
-
-    private static void Write(structure.AttributeType a, ProtoWriter b)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
-    }
-
-    private static structure.AttributeType Read(structure.AttributeType a, ProtoReader b)
+    private static structure.ArenaType Read(structure.ArenaType value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.AttributeType.ATTRIBUTE_TYPE_NONE; break;
-            default: b.ThrowEnumException(typeof(structure.AttributeType), num1); break;
+            case 0: value = structure.ArenaType.ARENA_TYPE_RANK; break;
+            case 1: value = structure.ArenaType.AtShortVersion; break;
+            case 2: value = structure.ArenaType.AtSecond; break;
+            default: reader.ThrowEnumException(typeof(structure.ArenaType), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.BattleAttackParam a, ProtoWriter b)
+    private static void Write(structure.AssetBundleCRCCache obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleAttackParam))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleAttackParam), a.GetType());
-        structure.Target num1 = a.owner;
-        if (num1 != null)
-        {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        structure.Target num2 = a.sender;
-        if (num2 != null)
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
-        }
-        float num3 = a.attr_ratio;
-        if (num3 != 0f)
-        {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num3, b);
-        }
-        int num4 = a.attr;
-        if (num4 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
-        }
-        int num5 = a.power;
-        if (num5 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
-        }
-        int num6 = a.cardId;
-        if (num6 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
-        }
-        if (a.paramList != null)
-            foreach (float item in a.paramList)
-            {
-                ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, b);
-                ProtoWriter.WriteSingle(item, b);
-            }
-        int num8 = a.attr2;
-        if (num8 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
-        }
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.AssetBundleCRCCache))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCache), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleAttackParam Read(structure.BattleAttackParam a, ProtoReader b)
+    private static structure.AssetBundleCRCCache Read(structure.AssetBundleCRCCache obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.AssetBundleCRCCache(), reader);
+            switch (num)
+            {
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.AssetBundleCRCCache(), reader);
+        return obj;
+    }
+
+    private static void Write(structure.AssetBundleCRCCacheStorage obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.AssetBundleCRCCacheStorage))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleCRCCacheStorage), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.AssetBundleCRCCacheStorage Read(structure.AssetBundleCRCCacheStorage obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.AssetBundleCRCCacheStorage(), reader);
+            switch (num)
+            {
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.AssetBundleCRCCacheStorage(), reader);
+        return obj;
+    }
+
+    private static void Write(structure.AssetBundleMetadata obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.AssetBundleMetadata))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadata), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.AssetBundleMetadata Read(structure.AssetBundleMetadata obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.AssetBundleMetadata(), reader);
+            switch (num)
+            {
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.AssetBundleMetadata(), reader);
+        return obj;
+    }
+
+    private static void Write(structure.AssetBundleMetadataStorage obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.AssetBundleMetadataStorage))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.AssetBundleMetadataStorage), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.AssetBundleMetadataStorage Read(structure.AssetBundleMetadataStorage obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.AssetBundleMetadataStorage(), reader);
+            switch (num)
+            {
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.AssetBundleMetadataStorage(), reader);
+        return obj;
+    }
+
+    private static void Write(structure.AttributeType value, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
+    }
+
+    private static structure.AttributeType Read(structure.AttributeType value, ProtoReader reader)
+    {
+        int num1;
+        switch (num1 = reader.ReadInt32())
+        {
+            case 0: value = structure.AttributeType.ATTRIBUTE_TYPE_NONE; break;
+            default: reader.ThrowEnumException(typeof(structure.AttributeType), num1); break;
+        }
+        return value;
+    }
+
+    private static void Write(structure.BattleAttackParam obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.BattleAttackParam))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleAttackParam), obj.GetType());
+        structure.Target owner = obj.owner;
+        if (owner != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(owner, writer);
+            Write(owner, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        structure.Target sender = obj.sender;
+        if (sender != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(sender, writer);
+            Write(sender, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        float attr_ratio = obj.attr_ratio;
+        if (attr_ratio != 0f)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(attr_ratio, writer);
+        }
+        int attr = obj.attr;
+        if (attr != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(attr, writer);
+        }
+        int power = obj.power;
+        if (power != 0)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(power, writer);
+        }
+        int cardId = obj.cardId;
+        if (cardId != 0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(cardId, writer);
+        }
+        if (obj.paramList != null)
+            foreach (float item in obj.paramList)
+            {
+                ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, writer);
+                ProtoWriter.WriteSingle(item, writer);
+            }
+        int attr2 = obj.attr2;
+        if (attr2 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(attr2, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.BattleAttackParam Read(structure.BattleAttackParam obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleAttackParam(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleAttackParam(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.owner = Read(a.owner, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.owner = Read(obj.owner, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.sender = Read(a.sender, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.sender = Read(obj.sender, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 3:
-                    a.attr_ratio = b.ReadSingle();
+                    obj.attr_ratio = reader.ReadSingle();
                     break;
                 case 4:
-                    a.attr = b.ReadInt32();
+                    obj.attr = reader.ReadInt32();
                     break;
                 case 5:
-                    a.power = b.ReadInt32();
+                    obj.power = reader.ReadInt32();
                     break;
                 case 6:
-                    a.cardId = b.ReadInt32();
+                    obj.cardId = reader.ReadInt32();
                     break;
                 case 7:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Fixed32, b))
-                            a.paramList.Add(b.ReadSingle());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Fixed32, reader))
+                            obj.paramList.Add(reader.ReadSingle());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.paramList.Add(b.ReadSingle());
+                        obj.paramList.Add(reader.ReadSingle());
                     break;
                 case 8:
-                    a.attr2 = b.ReadInt32();
+                    obj.attr2 = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleAttackParam(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleAttackParam(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleBuffParam a, ProtoWriter b)
+    private static void Write(structure.BattleBuffParam obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleBuffParam))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleBuffParam), a.GetType());
-        int num1 = a.id;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.BattleBuffParam))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleBuffParam), obj.GetType());
+        int id = obj.id;
+        if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
-        float num2 = a.lastTime;
-        if (num2 != 0f)
+        float lastTime = obj.lastTime;
+        if (lastTime != 0f)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(lastTime, writer);
         }
-        float num3 = a.outsideDelay;
-        if (num3 != 0f)
+        float outsideDelay = obj.outsideDelay;
+        if (outsideDelay != 0f)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(outsideDelay, writer);
         }
-        bool num4 = a.isEnable;
-        if (num4)
+        bool isEnable = obj.isEnable;
+        if (isEnable)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isEnable, writer);
         }
-        int num5 = a.userId;
-        if (num5 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        structure.BattleBuffParam.AreaType num6 = a.area;
-        if (num6 != structure.BattleBuffParam.AreaType.None)
+        structure.BattleBuffParam.AreaType area = obj.area;
+        if (area != structure.BattleBuffParam.AreaType.None)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            WriteValue(num6, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            WriteValue(area, writer);
         }
-        structure.BattleSkillParam num7 = a.skillParam;
-        if (num7 != null)
+        structure.BattleSkillParam skillParam = obj.skillParam;
+        if (skillParam != null)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num7, b);
-            Write(num7, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(skillParam, writer);
+            Write(skillParam, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int num8 = a.skillType;
-        if (num8 != 0)
+        int skillType = obj.skillType;
+        if (skillType != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(skillType, writer);
         }
-        float num9 = a.param;
-        if (num9 != 0f)
+        float param = obj.param;
+        if (param != 0f)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num9, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(param, writer);
         }
-        float num10 = a.param1;
-        if (num10 != 0f)
+        float param1 = obj.param1;
+        if (param1 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num10, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(param1, writer);
         }
-        float num11 = a.param2;
-        if (num11 != 0f)
+        float param2 = obj.param2;
+        if (param2 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num11, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(param2, writer);
         }
-        float num12 = a.param3;
-        if (num12 != 0f)
+        float param3 = obj.param3;
+        if (param3 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num12, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(param3, writer);
         }
-        float num13 = a.param4;
-        if (num13 != 0f)
+        float param4 = obj.param4;
+        if (param4 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num13, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(param4, writer);
         }
-        structure.BattleAttackParam num14 = a.additionalAttackParam;
-        if (num14 != null)
+        structure.BattleAttackParam additionalAttackParam = obj.additionalAttackParam;
+        if (additionalAttackParam != null)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num14, b);
-            Write(num14, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(additionalAttackParam, writer);
+            Write(additionalAttackParam, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int num15 = a.sourceType;
-        if (num15 != 0)
+        int sourceType = obj.sourceType;
+        if (sourceType != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num15, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(sourceType, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleBuffParam Read(structure.BattleBuffParam a, ProtoReader b)
+    private static structure.BattleBuffParam Read(structure.BattleBuffParam obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleBuffParam(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleBuffParam(), reader);
             switch (num)
             {
                 case 1:
-                    a.id = b.ReadInt32();
+                    obj.id = reader.ReadInt32();
                     break;
                 case 2:
-                    a.lastTime = b.ReadSingle();
+                    obj.lastTime = reader.ReadSingle();
                     break;
                 case 3:
-                    a.outsideDelay = b.ReadSingle();
+                    obj.outsideDelay = reader.ReadSingle();
                     break;
                 case 4:
-                    a.isEnable = b.ReadBoolean();
+                    obj.isEnable = reader.ReadBoolean();
                     break;
                 case 10:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 11:
-                    a.area = Read(a.area, b);
+                    obj.area = Read(obj.area, reader);
                     break;
                 case 12:
-                    token = ProtoReader.StartSubItem(b);
-                    a.skillParam = Read(a.skillParam, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.skillParam = Read(obj.skillParam, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 13:
-                    a.skillType = b.ReadInt32();
+                    obj.skillType = reader.ReadInt32();
                     break;
                 case 14:
-                    a.param = b.ReadSingle();
+                    obj.param = reader.ReadSingle();
                     break;
                 case 15:
-                    a.param1 = b.ReadSingle();
+                    obj.param1 = reader.ReadSingle();
                     break;
                 case 16:
-                    a.param2 = b.ReadSingle();
+                    obj.param2 = reader.ReadSingle();
                     break;
                 case 17:
-                    a.param3 = b.ReadSingle();
+                    obj.param3 = reader.ReadSingle();
                     break;
                 case 18:
-                    a.param4 = b.ReadSingle();
+                    obj.param4 = reader.ReadSingle();
                     break;
                 case 20:
-                    token = ProtoReader.StartSubItem(b);
-                    a.additionalAttackParam = Read(a.additionalAttackParam, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.additionalAttackParam = Read(obj.additionalAttackParam, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 21:
-                    a.sourceType = b.ReadInt32();
+                    obj.sourceType = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleBuffParam(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleBuffParam(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleBuffParam.AreaType a, ProtoWriter b)
+    private static void Write(structure.BattleBuffParam.AreaType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.BattleBuffParam.AreaType Read(structure.BattleBuffParam.AreaType a, ProtoReader b)
+    private static structure.BattleBuffParam.AreaType Read(structure.BattleBuffParam.AreaType value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.BattleBuffParam.AreaType.None; break;
-            case 1: a = structure.BattleBuffParam.AreaType.Personal; break;
-            case 2: a = structure.BattleBuffParam.AreaType.PersonalPermanent; break;
-            case 3: a = structure.BattleBuffParam.AreaType.Land; break;
-            case 4: a = structure.BattleBuffParam.AreaType.Obj; break;
-            default: b.ThrowEnumException(typeof(structure.BattleBuffParam.AreaType), num1); break;
+            case 0: value = structure.BattleBuffParam.AreaType.None; break;
+            case 1: value = structure.BattleBuffParam.AreaType.Personal; break;
+            case 2: value = structure.BattleBuffParam.AreaType.PersonalPermanent; break;
+            case 3: value = structure.BattleBuffParam.AreaType.Land; break;
+            case 4: value = structure.BattleBuffParam.AreaType.Obj; break;
+            default: reader.ThrowEnumException(typeof(structure.BattleBuffParam.AreaType), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.BattleDeckInfo a, ProtoWriter b)
+    private static void Write(structure.BattleDeckInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleDeckInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleDeckInfo), a.GetType());
-        structure.CardInfo num1 = a.card1;
-        if (num1 != null)
+        if (obj.GetType() != typeof(structure.BattleDeckInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleDeckInfo), obj.GetType());
+        structure.CardInfo card1 = obj.card1;
+        if (card1 != null)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(card1, writer);
+            Write(card1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        structure.CardInfo num2 = a.card2;
-        if (num2 != null)
+        structure.CardInfo card2 = obj.card2;
+        if (card2 != null)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(card2, writer);
+            Write(card2, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        structure.CardInfo num3 = a.card3;
-        if (num3 != null)
+        structure.CardInfo card3 = obj.card3;
+        if (card3 != null)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num3, b);
-            Write(num3, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(card3, writer);
+            Write(card3, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        structure.CardInfo num4 = a.card4;
-        if (num4 != null)
+        structure.CardInfo card4 = obj.card4;
+        if (card4 != null)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num4, b);
-            Write(num4, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(card4, writer);
+            Write(card4, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleDeckInfo Read(structure.BattleDeckInfo a, ProtoReader b)
+    private static structure.BattleDeckInfo Read(structure.BattleDeckInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleDeckInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleDeckInfo(), reader);
             switch (num)
             {
                 case 11:
-                    token = ProtoReader.StartSubItem(b);
-                    a.card1 = Read(a.card1, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.card1 = Read(obj.card1, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 12:
-                    token = ProtoReader.StartSubItem(b);
-                    a.card2 = Read(a.card2, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.card2 = Read(obj.card2, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 13:
-                    token = ProtoReader.StartSubItem(b);
-                    a.card3 = Read(a.card3, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.card3 = Read(obj.card3, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 14:
-                    token = ProtoReader.StartSubItem(b);
-                    a.card4 = Read(a.card4, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.card4 = Read(obj.card4, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleDeckInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleDeckInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleEvent a, ProtoWriter b)
+    private static void Write(structure.BattleEvent obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleEvent))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.BattleEvent))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleEvent Read(structure.BattleEvent a, ProtoReader b)
+    private static structure.BattleEvent Read(structure.BattleEvent obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleEvent(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleEvent(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleEvent(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleEvent(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleEvent.Header a, ProtoWriter b)
+    private static void Write(structure.BattleEvent.Header obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleEvent.Header))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent.Header), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.BattleEvent.Header))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent.Header), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleEvent.Header Read(structure.BattleEvent.Header a, ProtoReader b)
+    private static structure.BattleEvent.Header Read(structure.BattleEvent.Header obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleEvent.Header(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleEvent.Header(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleEvent.Header(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleEvent.Header(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleEvent.Type a, ProtoWriter b)
+    private static void Write(structure.BattleEvent.Type obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleEvent.Type))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent.Type), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.BattleEvent.Type))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleEvent.Type), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleEvent.Type Read(structure.BattleEvent.Type a, ProtoReader b)
+    private static structure.BattleEvent.Type Read(structure.BattleEvent.Type obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleEvent.Type(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleEvent.Type(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleEvent.Type(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleEvent.Type(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleHeroInfo a, ProtoWriter b)
+    private static void Write(structure.BattleHeroInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleHeroInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleHeroInfo), a.GetType());
-        int num1 = a.heroId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.BattleHeroInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleHeroInfo), obj.GetType());
+        int heroId = obj.heroId;
+        if (heroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        int num2 = a.costumeNo;
-        if (num2 != 0)
+        int costumeNo = obj.costumeNo;
+        if (costumeNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(costumeNo, writer);
         }
-        if (a.challengeList != null)
-            foreach (int item in a.challengeList)
+        if (obj.challengeList != null)
+            foreach (int item in obj.challengeList)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleHeroInfo Read(structure.BattleHeroInfo a, ProtoReader b)
+    private static structure.BattleHeroInfo Read(structure.BattleHeroInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleHeroInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleHeroInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.heroId = b.ReadInt32();
+                    obj.heroId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.costumeNo = b.ReadInt32();
+                    obj.costumeNo = reader.ReadInt32();
                     break;
                 case 3:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.challengeList.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.challengeList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.challengeList.Add(b.ReadInt32());
+                        obj.challengeList.Add(reader.ReadInt32());
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleHeroInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleHeroInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattlePlayerStatus a, ProtoWriter b)
+    private static void Write(structure.BattlePlayerStatus obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattlePlayerStatus))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattlePlayerStatus), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.BattlePlayerStatus))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattlePlayerStatus), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattlePlayerStatus Read(structure.BattlePlayerStatus a, ProtoReader b)
+    private static structure.BattlePlayerStatus Read(structure.BattlePlayerStatus obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattlePlayerStatus(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattlePlayerStatus(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattlePlayerStatus(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattlePlayerStatus(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleRank a, ProtoWriter b)
+    private static void Write(structure.BattleRank value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.BattleRank Read(structure.BattleRank a, ProtoReader b)
+    private static structure.BattleRank Read(structure.BattleRank value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.BattleRank.BATTLE_RANK_F; break;
-            case 1: a = structure.BattleRank.BATTLE_RANK_E; break;
-            case 2: a = structure.BattleRank.BATTLE_RANK_D; break;
-            case 3: a = structure.BattleRank.BATTLE_RANK_C; break;
-            case 4: a = structure.BattleRank.BATTLE_RANK_B; break;
-            case 5: a = structure.BattleRank.BATTLE_RANK_A; break;
-            case 6: a = structure.BattleRank.BATTLE_RANK_S; break;
-            case 7: a = structure.BattleRank.BATTLE_RANK_S2; break;
-            case 8: a = structure.BattleRank.BATTLE_RANK_S3; break;
-            case 9: a = structure.BattleRank.BATTLE_RANK_S4; break;
-            case 10: a = structure.BattleRank.BATTLE_RANK_S5; break;
-            case 11: a = structure.BattleRank.BATTLE_RANK_S6; break;
-            case 12: a = structure.BattleRank.BATTLE_RANK_S7; break;
-            case 13: a = structure.BattleRank.BATTLE_RANK_S8; break;
-            case 14: a = structure.BattleRank.BATTLE_RANK_S9; break;
-            default: b.ThrowEnumException(typeof(structure.BattleRank), num1); break;
+            case 0: value = structure.BattleRank.BATTLE_RANK_F; break;
+            case 1: value = structure.BattleRank.BATTLE_RANK_E; break;
+            case 2: value = structure.BattleRank.BATTLE_RANK_D; break;
+            case 3: value = structure.BattleRank.BATTLE_RANK_C; break;
+            case 4: value = structure.BattleRank.BATTLE_RANK_B; break;
+            case 5: value = structure.BattleRank.BATTLE_RANK_A; break;
+            case 6: value = structure.BattleRank.BATTLE_RANK_S; break;
+            case 7: value = structure.BattleRank.BATTLE_RANK_S2; break;
+            case 8: value = structure.BattleRank.BATTLE_RANK_S3; break;
+            case 9: value = structure.BattleRank.BATTLE_RANK_S4; break;
+            case 10: value = structure.BattleRank.BATTLE_RANK_S5; break;
+            case 11: value = structure.BattleRank.BATTLE_RANK_S6; break;
+            case 12: value = structure.BattleRank.BATTLE_RANK_S7; break;
+            case 13: value = structure.BattleRank.BATTLE_RANK_S8; break;
+            case 14: value = structure.BattleRank.BATTLE_RANK_S9; break;
+            default: reader.ThrowEnumException(typeof(structure.BattleRank), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.BattleReplayData a, ProtoWriter b)
+    private static void Write(structure.BattleReplayData obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleReplayData))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayData), a.GetType());
-        structure.BattleReplayHeader num1 = a.header;
-        if (num1 != null)
+        if (obj.GetType() != typeof(structure.BattleReplayData))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayData), obj.GetType());
+        structure.BattleReplayHeader header = obj.header;
+        if (header != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(header, writer);
+            Write(header, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        byte[] num2 = a.packets;
+        byte[] num2 = obj.packets;
         if (num2 != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteBytes(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteBytes(num2, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleReplayData Read(structure.BattleReplayData a, ProtoReader b)
+    private static structure.BattleReplayData Read(structure.BattleReplayData obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleReplayData(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleReplayData(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.header = Read(a.header, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.header = Read(obj.header, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    a.packets = ProtoReader.AppendBytes(a.packets, b);
+                    obj.packets = ProtoReader.AppendBytes(obj.packets, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleReplayData(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleReplayData(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleReplayDataList a, ProtoWriter b)
+    private static void Write(structure.BattleReplayDataList obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleReplayDataList))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayDataList), a.GetType());
-        if (a.list != null)
-            foreach (structure.BattleReplayData item in a.list)
+        if (obj.GetType() != typeof(structure.BattleReplayDataList))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayDataList), obj.GetType());
+        if (obj.list != null)
+            foreach (structure.BattleReplayData item in obj.list)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleReplayDataList Read(structure.BattleReplayDataList a, ProtoReader b)
+    private static structure.BattleReplayDataList Read(structure.BattleReplayDataList obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleReplayDataList(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleReplayDataList(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.list.Add(Read((structure.BattleReplayData)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.list.Add(Read((structure.BattleReplayData)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleReplayDataList(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleReplayDataList(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleReplayHeader a, ProtoWriter b)
+    private static void Write(structure.BattleReplayHeader obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleReplayHeader))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayHeader), a.GetType());
-        int num1 = a.timeDiff;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.BattleReplayHeader))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayHeader), obj.GetType());
+        int timeDiff = obj.timeDiff;
+        if (timeDiff != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(timeDiff, writer);
         }
-        int num2 = a.userId;
-        if (num2 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        int num3 = a.packetId;
-        if (num3 != 0)
+        int packetId = obj.packetId;
+        if (packetId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(packetId, writer);
         }
-        int num4 = a.toId;
-        if (num4 != 0)
+        int toId = obj.toId;
+        if (toId != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(toId, writer);
         }
-        bool num5 = a.isGuarantee;
-        if (num5)
+        bool isGuarantee = obj.isGuarantee;
+        if (isGuarantee)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isGuarantee, writer);
         }
-        int num6 = a.senderId;
-        if (num6 != 0)
+        int senderId = obj.senderId;
+        if (senderId != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(senderId, writer);
         }
-        structure.BattleReplayHeader.PublishStatus num7 = a.publishStatus;
-        if (num7 != structure.BattleReplayHeader.PublishStatus.Published)
+        structure.BattleReplayHeader.PublishStatus publishStatus = obj.publishStatus;
+        if (publishStatus != structure.BattleReplayHeader.PublishStatus.Published)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            WriteValue(num7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            WriteValue(publishStatus, writer);
         }
-        int num8 = a.localHostId;
-        if (num8 != 0)
+        int localHostId = obj.localHostId;
+        if (localHostId != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(localHostId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleReplayPlayer Read(structure.BattleReplayPlayer a, ProtoReader b)
+    private static structure.BattleReplayPlayer Read(structure.BattleReplayPlayer obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleReplayPlayer(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleReplayPlayer(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.groupId = b.ReadInt32();
+                    obj.groupId = reader.ReadInt32();
                     break;
                 case 3:
-                    a.heroId = b.ReadInt32();
+                    obj.heroId = reader.ReadInt32();
                     break;
                 case 4:
-                    a.costumeNo = b.ReadInt32();
+                    obj.costumeNo = reader.ReadInt32();
                     break;
                 case 5:
-                    a.isCpu = b.ReadBoolean();
+                    obj.isCpu = reader.ReadBoolean();
                     break;
                 case 6:
-                    token = ProtoReader.StartSubItem(b);
-                    a.deckInfo = Read(a.deckInfo, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.deckInfo = Read(obj.deckInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 7:
-                    a.battleRank = Read(a.battleRank, b);
+                    obj.battleRank = Read(obj.battleRank, reader);
                     break;
                 case 8:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 9:
-                    a.iconId = b.ReadInt32();
+                    obj.iconId = reader.ReadInt32();
                     break;
                 case 10:
-                    a.isPrime = b.ReadBoolean();
+                    obj.isPrime = reader.ReadBoolean();
                     break;
                 case 11:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.challengeList.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.challengeList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.challengeList.Add(b.ReadInt32());
+                        obj.challengeList.Add(reader.ReadInt32());
                     break;
                 case 21:
-                    token = ProtoReader.StartSubItem(b);
-                    a.medalList.Add(Read((structure.HeroMedalInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.medalList.Add(Read((structure.HeroMedalInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 22:
-                    a.playerIndex = b.ReadInt32();
+                    obj.playerIndex = reader.ReadInt32();
                     break;
                 case 23:
-                    a.groupIndex = b.ReadInt32();
+                    obj.groupIndex = reader.ReadInt32();
                     break;
                 case 24:
-                    a.battlePoint = b.ReadInt32();
+                    obj.battlePoint = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleReplayPlayer(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleReplayPlayer(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleRoomAudience a, ProtoWriter b)
+    private static void Write(structure.BattleRoomAudience obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleRoomAudience))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomAudience), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.BattleRoomAudience))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomAudience), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleRoomAudience Read(structure.BattleRoomAudience a, ProtoReader b)
+    private static structure.BattleRoomAudience Read(structure.BattleRoomAudience obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleRoomAudience(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleRoomAudience(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleRoomAudience(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleRoomAudience(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleRoomPlayer a, ProtoWriter b)
+    private static void Write(structure.BattleRoomPlayer obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleRoomPlayer))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomPlayer), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.BattleRoomPlayer))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomPlayer), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleRoomPlayer Read(structure.BattleRoomPlayer a, ProtoReader b)
+    private static structure.BattleRoomPlayer Read(structure.BattleRoomPlayer obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleRoomPlayer(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleRoomPlayer(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleRoomPlayer(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleRoomPlayer(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleRoomStatus a, ProtoWriter b)
+    private static void Write(structure.BattleRoomStatus obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleRoomStatus))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomStatus), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.BattleRoomStatus))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomStatus), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleRoomStatus Read(structure.BattleRoomStatus a, ProtoReader b)
+    private static structure.BattleRoomStatus Read(structure.BattleRoomStatus obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleRoomStatus(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleRoomStatus(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleRoomStatus(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleRoomStatus.RoomStatus a, ProtoWriter b)
+    private static void Write(structure.BattleRoomStatus.RoomStatus obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleRoomStatus.RoomStatus))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomStatus.RoomStatus), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.BattleRoomStatus.RoomStatus))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleRoomStatus.RoomStatus), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleRoomStatus.RoomStatus Read(structure.BattleRoomStatus.RoomStatus a, ProtoReader b)
+    private static structure.BattleRoomStatus.RoomStatus Read(structure.BattleRoomStatus.RoomStatus obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleRoomStatus.RoomStatus(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleRoomStatus.RoomStatus(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleRoomStatus.RoomStatus(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleRoomStatus.RoomStatus(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleScoreInfo a, ProtoWriter b)
+    private static void Write(structure.BattleScoreInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleScoreInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreInfo), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.BattleScoreInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreInfo), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        common.BattleScore num2 = a.score;
-        if (num2 != null)
+        common.BattleScore score = obj.score;
+        if (score != null)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num2, b);
-            Write(num2, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(score, writer);
+            Write(score, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleScoreInfo Read(structure.BattleScoreInfo a, ProtoReader b)
+    private static structure.BattleScoreInfo Read(structure.BattleScoreInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleScoreInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleScoreInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.score = Read(a.score, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.score = Read(obj.score, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleScoreInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleScoreInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleScoreSystem a, ProtoWriter b)
+    private static void Write(structure.BattleScoreSystem obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleScoreSystem))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreSystem), a.GetType());
-        int num1 = a.heroId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.BattleScoreSystem))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreSystem), obj.GetType());
+        int heroId = obj.heroId;
+        if (heroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        long num2 = a.battleCount;
-        if (num2 != 0L)
+        long battleCount = obj.battleCount;
+        if (battleCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(battleCount, writer);
         }
-        long num3 = a.winCount;
-        if (num3 != 0L)
+        long winCount = obj.winCount;
+        if (winCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(winCount, writer);
         }
-        long num4 = a.loseCount;
-        if (num4 != 0L)
+        long loseCount = obj.loseCount;
+        if (loseCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(loseCount, writer);
         }
-        long num5 = a.killCount;
-        if (num5 != 0L)
+        long killCount = obj.killCount;
+        if (killCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num5, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(killCount, writer);
         }
-        long num6 = a.deathCount;
-        if (num6 != 0L)
+        long deathCount = obj.deathCount;
+        if (deathCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num6, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(deathCount, writer);
         }
-        long num7 = a.assistCount;
-        if (num7 != 0L)
+        long assistCount = obj.assistCount;
+        if (assistCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num7, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(assistCount, writer);
         }
-        long num8 = a.battleScore;
-        if (num8 != 0L)
+        long battleScore = obj.battleScore;
+        if (battleScore != 0L)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num8, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(battleScore, writer);
         }
-        long num9 = a.captureCount;
-        if (num9 != 0L)
+        long captureCount = obj.captureCount;
+        if (captureCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num9, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(captureCount, writer);
         }
-        long num10 = a.sentDamage;
-        if (num10 != 0L)
+        long sentDamage = obj.sentDamage;
+        if (sentDamage != 0L)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num10, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(sentDamage, writer);
         }
-        long num11 = a.receivedDamage;
-        if (num11 != 0L)
+        long receivedDamage = obj.receivedDamage;
+        if (receivedDamage != 0L)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num11, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(receivedDamage, writer);
         }
-        long num12 = a.heal;
-        if (num12 != 0L)
+        long heal = obj.heal;
+        if (heal != 0L)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num12, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(heal, writer);
         }
-        float num13 = a.movingDistance;
-        if (num13 != 0f)
+        float movingDistance = obj.movingDistance;
+        if (movingDistance != 0f)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num13, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(movingDistance, writer);
         }
-        long num14 = a.cardSkillCount;
-        if (num14 != 0L)
+        long cardSkillCount = obj.cardSkillCount;
+        if (cardSkillCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num14, b);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(cardSkillCount, writer);
         }
-        long num15 = a.specialSkillCount;
-        if (num15 != 0L)
+        long specialSkillCount = obj.specialSkillCount;
+        if (specialSkillCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num15, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(specialSkillCount, writer);
         }
-        float num16 = a.expandingAreaTimeSeconds;
-        if (num16 != 0f)
+        float expandingAreaTimeSeconds = obj.expandingAreaTimeSeconds;
+        if (expandingAreaTimeSeconds != 0f)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num16, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(expandingAreaTimeSeconds, writer);
         }
-        long num17 = a.killAssistCount;
-        if (num17 != 0L)
+        long killAssistCount = obj.killAssistCount;
+        if (killAssistCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num17, b);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(killAssistCount, writer);
         }
-        long num18 = a.cardHealCount;
-        if (num18 != 0L)
+        long cardHealCount = obj.cardHealCount;
+        if (cardHealCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num18, b);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(cardHealCount, writer);
         }
-        long num19 = a.actionHealCount;
-        if (num19 != 0L)
+        long actionHealCount = obj.actionHealCount;
+        if (actionHealCount != 0L)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num19, b);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(actionHealCount, writer);
         }
-        int num20 = a.heroSkillHealCount;
-        if (num20 != 0)
+        int heroSkillHealCount = obj.heroSkillHealCount;
+        if (heroSkillHealCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num20, b);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroSkillHealCount, writer);
         }
-        long num21 = a.sentDamageRaw;
-        if (num21 != 0L)
+        long sentDamageRaw = obj.sentDamageRaw;
+        if (sentDamageRaw != 0L)
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num21, b);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(sentDamageRaw, writer);
         }
-        long num22 = a.receivedDamageRaw;
-        if (num22 != 0L)
+        long receivedDamageRaw = obj.receivedDamageRaw;
+        if (receivedDamageRaw != 0L)
         {
-            ProtoWriter.WriteFieldHeader(27, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num22, b);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(receivedDamageRaw, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleScoreSystem Read(structure.BattleScoreSystem a, ProtoReader b)
+    private static structure.BattleScoreSystem Read(structure.BattleScoreSystem obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleScoreSystem(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), reader);
             switch (num)
             {
                 case 1:
-                    a.heroId = b.ReadInt32();
+                    obj.heroId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.battleCount = b.ReadInt64();
+                    obj.battleCount = reader.ReadInt64();
                     break;
                 case 3:
-                    a.winCount = b.ReadInt64();
+                    obj.winCount = reader.ReadInt64();
                     break;
                 case 4:
-                    a.loseCount = b.ReadInt64();
+                    obj.loseCount = reader.ReadInt64();
                     break;
                 case 10:
-                    a.killCount = b.ReadInt64();
+                    obj.killCount = reader.ReadInt64();
                     break;
                 case 11:
-                    a.deathCount = b.ReadInt64();
+                    obj.deathCount = reader.ReadInt64();
                     break;
                 case 12:
-                    a.assistCount = b.ReadInt64();
+                    obj.assistCount = reader.ReadInt64();
                     break;
                 case 13:
-                    a.battleScore = b.ReadInt64();
+                    obj.battleScore = reader.ReadInt64();
                     break;
                 case 14:
-                    a.captureCount = b.ReadInt64();
+                    obj.captureCount = reader.ReadInt64();
                     break;
                 case 15:
-                    a.sentDamage = b.ReadInt64();
+                    obj.sentDamage = reader.ReadInt64();
                     break;
                 case 16:
-                    a.receivedDamage = b.ReadInt64();
+                    obj.receivedDamage = reader.ReadInt64();
                     break;
                 case 17:
-                    a.heal = b.ReadInt64();
+                    obj.heal = reader.ReadInt64();
                     break;
                 case 18:
-                    a.movingDistance = b.ReadSingle();
+                    obj.movingDistance = reader.ReadSingle();
                     break;
                 case 19:
-                    a.cardSkillCount = b.ReadInt64();
+                    obj.cardSkillCount = reader.ReadInt64();
                     break;
                 case 20:
-                    a.specialSkillCount = b.ReadInt64();
+                    obj.specialSkillCount = reader.ReadInt64();
                     break;
                 case 21:
-                    a.expandingAreaTimeSeconds = b.ReadSingle();
+                    obj.expandingAreaTimeSeconds = reader.ReadSingle();
                     break;
                 case 22:
-                    a.killAssistCount = b.ReadInt64();
+                    obj.killAssistCount = reader.ReadInt64();
                     break;
                 case 23:
-                    a.cardHealCount = b.ReadInt64();
+                    obj.cardHealCount = reader.ReadInt64();
                     break;
                 case 24:
-                    a.actionHealCount = b.ReadInt64();
+                    obj.actionHealCount = reader.ReadInt64();
                     break;
                 case 25:
-                    a.heroSkillHealCount = b.ReadInt32();
+                    obj.heroSkillHealCount = reader.ReadInt32();
                     break;
                 case 26:
-                    a.sentDamageRaw = b.ReadInt64();
+                    obj.sentDamageRaw = reader.ReadInt64();
                     break;
                 case 27:
-                    a.receivedDamageRaw = b.ReadInt64();
+                    obj.receivedDamageRaw = reader.ReadInt64();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleScoreSystem(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleScoreSystem(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleScoreTotal a, ProtoWriter b)
+    private static void Write(structure.BattleScoreTotal obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleScoreTotal))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreTotal), a.GetType());
-        int num1 = a.heroId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.BattleScoreTotal))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleScoreTotal), obj.GetType());
+        int heroId = obj.heroId;
+        if (heroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        int num2 = a.battleCount;
-        if (num2 != 0)
+        int battleCount = obj.battleCount;
+        if (battleCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battleCount, writer);
         }
-        int num3 = a.winCount;
-        if (num3 != 0)
+        int winCount = obj.winCount;
+        if (winCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(winCount, writer);
         }
-        int num4 = a.loseCount;
-        if (num4 != 0)
+        int loseCount = obj.loseCount;
+        if (loseCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(loseCount, writer);
         }
-        int num5 = a.bestPlayerCount;
-        if (num5 != 0)
+        int bestPlayerCount = obj.bestPlayerCount;
+        if (bestPlayerCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(bestPlayerCount, writer);
         }
-        int num6 = a.killCount;
-        if (num6 != 0)
+        int killCount = obj.killCount;
+        if (killCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(killCount, writer);
         }
-        int num7 = a.deathCount;
-        if (num7 != 0)
+        int deathCount = obj.deathCount;
+        if (deathCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(deathCount, writer);
         }
-        int num8 = a.assistCount;
-        if (num8 != 0)
+        int assistCount = obj.assistCount;
+        if (assistCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(assistCount, writer);
         }
-        int num9 = a.battleScore;
-        if (num9 != 0)
+        int battleScore = obj.battleScore;
+        if (battleScore != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num9, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battleScore, writer);
         }
-        int num10 = a.captureCount;
-        if (num10 != 0)
+        int captureCount = obj.captureCount;
+        if (captureCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num10, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(captureCount, writer);
         }
-        long num11 = a.sentDamage;
-        if (num11 != 0L)
+        long sentDamage = obj.sentDamage;
+        if (sentDamage != 0L)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num11, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(sentDamage, writer);
         }
-        long num12 = a.receivedDamage;
-        if (num12 != 0L)
+        long receivedDamage = obj.receivedDamage;
+        if (receivedDamage != 0L)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num12, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(receivedDamage, writer);
         }
-        long num13 = a.heal;
-        if (num13 != 0L)
+        long heal = obj.heal;
+        if (heal != 0L)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num13, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(heal, writer);
         }
-        float num14 = a.movingDistance;
-        if (num14 != 0f)
+        float movingDistance = obj.movingDistance;
+        if (movingDistance != 0f)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num14, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(movingDistance, writer);
         }
-        int num15 = a.cardSkillCount;
-        if (num15 != 0)
+        int cardSkillCount = obj.cardSkillCount;
+        if (cardSkillCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num15, b);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(cardSkillCount, writer);
         }
-        int num16 = a.specialSkillCount;
-        if (num16 != 0)
+        int specialSkillCount = obj.specialSkillCount;
+        if (specialSkillCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num16, b);
+            ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(specialSkillCount, writer);
         }
-        float num17 = a.expandingAreaTimeSeconds;
-        if (num17 != 0f)
+        float expandingAreaTimeSeconds = obj.expandingAreaTimeSeconds;
+        if (expandingAreaTimeSeconds != 0f)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num17, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(expandingAreaTimeSeconds, writer);
         }
-        int num18 = a.killAssistCount;
-        if (num18 != 0)
+        int killAssistCount = obj.killAssistCount;
+        if (killAssistCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num18, b);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(killAssistCount, writer);
         }
-        int num19 = a.cardHealCount;
-        if (num19 != 0)
+        int cardHealCount = obj.cardHealCount;
+        if (cardHealCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num19, b);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(cardHealCount, writer);
         }
-        int num20 = a.actionHealCount;
-        if (num20 != 0)
+        int actionHealCount = obj.actionHealCount;
+        if (actionHealCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(24, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num20, b);
+            ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(actionHealCount, writer);
         }
-        int num21 = a.heroSkillHealCount;
-        if (num21 != 0)
+        int heroSkillHealCount = obj.heroSkillHealCount;
+        if (heroSkillHealCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(25, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num21, b);
+            ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroSkillHealCount, writer);
         }
-        long num22 = a.sentDamageRaw;
-        if (num22 != 0L)
+        long sentDamageRaw = obj.sentDamageRaw;
+        if (sentDamageRaw != 0L)
         {
-            ProtoWriter.WriteFieldHeader(26, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num22, b);
+            ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(sentDamageRaw, writer);
         }
-        long num23 = a.receivedDamageRaw;
-        if (num23 != 0L)
+        long receivedDamageRaw = obj.receivedDamageRaw;
+        if (receivedDamageRaw != 0L)
         {
-            ProtoWriter.WriteFieldHeader(27, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num23, b);
+            ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(receivedDamageRaw, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleScoreTotal Read(structure.BattleScoreTotal a, ProtoReader b)
+    private static structure.BattleScoreTotal Read(structure.BattleScoreTotal obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleScoreTotal(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleScoreTotal(), reader);
             switch (num)
             {
                 case 1:
-                    a.heroId = b.ReadInt32();
+                    obj.heroId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.battleCount = b.ReadInt32();
+                    obj.battleCount = reader.ReadInt32();
                     break;
                 case 3:
-                    a.winCount = b.ReadInt32();
+                    obj.winCount = reader.ReadInt32();
                     break;
                 case 4:
-                    a.loseCount = b.ReadInt32();
+                    obj.loseCount = reader.ReadInt32();
                     break;
                 case 5:
-                    a.bestPlayerCount = b.ReadInt32();
+                    obj.bestPlayerCount = reader.ReadInt32();
                     break;
                 case 10:
-                    a.killCount = b.ReadInt32();
+                    obj.killCount = reader.ReadInt32();
                     break;
                 case 11:
-                    a.deathCount = b.ReadInt32();
+                    obj.deathCount = reader.ReadInt32();
                     break;
                 case 12:
-                    a.assistCount = b.ReadInt32();
+                    obj.assistCount = reader.ReadInt32();
                     break;
                 case 13:
-                    a.battleScore = b.ReadInt32();
+                    obj.battleScore = reader.ReadInt32();
                     break;
                 case 14:
-                    a.captureCount = b.ReadInt32();
+                    obj.captureCount = reader.ReadInt32();
                     break;
                 case 15:
-                    a.sentDamage = b.ReadInt64();
+                    obj.sentDamage = reader.ReadInt64();
                     break;
                 case 16:
-                    a.receivedDamage = b.ReadInt64();
+                    obj.receivedDamage = reader.ReadInt64();
                     break;
                 case 17:
-                    a.heal = b.ReadInt64();
+                    obj.heal = reader.ReadInt64();
                     break;
                 case 18:
-                    a.movingDistance = b.ReadSingle();
+                    obj.movingDistance = reader.ReadSingle();
                     break;
                 case 19:
-                    a.cardSkillCount = b.ReadInt32();
+                    obj.cardSkillCount = reader.ReadInt32();
                     break;
                 case 20:
-                    a.specialSkillCount = b.ReadInt32();
+                    obj.specialSkillCount = reader.ReadInt32();
                     break;
                 case 21:
-                    a.expandingAreaTimeSeconds = b.ReadSingle();
+                    obj.expandingAreaTimeSeconds = reader.ReadSingle();
                     break;
                 case 22:
-                    a.killAssistCount = b.ReadInt32();
+                    obj.killAssistCount = reader.ReadInt32();
                     break;
                 case 23:
-                    a.cardHealCount = b.ReadInt32();
+                    obj.cardHealCount = reader.ReadInt32();
                     break;
                 case 24:
-                    a.actionHealCount = b.ReadInt32();
+                    obj.actionHealCount = reader.ReadInt32();
                     break;
                 case 25:
-                    a.heroSkillHealCount = b.ReadInt32();
+                    obj.heroSkillHealCount = reader.ReadInt32();
                     break;
                 case 26:
-                    a.sentDamageRaw = b.ReadInt64();
+                    obj.sentDamageRaw = reader.ReadInt64();
                     break;
                 case 27:
-                    a.receivedDamageRaw = b.ReadInt64();
+                    obj.receivedDamageRaw = reader.ReadInt64();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleScoreTotal(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleScoreTotal(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleSkillParam a, ProtoWriter b)
+    private static void Write(structure.BattleSkillParam obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleSkillParam))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParam), a.GetType());
-        structure.BattleSkillParam.Type num1 = a.type;
-        if (num1 != structure.BattleSkillParam.Type.None)
+        if (obj.GetType() != typeof(structure.BattleSkillParam))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParam), obj.GetType());
+        structure.BattleSkillParam.Type type = obj.type;
+        if (type != structure.BattleSkillParam.Type.None)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            WriteValue(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            WriteValue(type, writer);
         }
-        int num2 = a.user_id;
-        if (num2 != 0)
+        int user_id = obj.user_id;
+        if (user_id != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(user_id, writer);
         }
-        int num3 = a.data_id;
-        if (num3 != 0)
+        int data_id = obj.data_id;
+        if (data_id != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(data_id, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleSkillParam Read(structure.BattleSkillParam a, ProtoReader b)
+    private static structure.BattleSkillParam Read(structure.BattleSkillParam obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleSkillParam(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleSkillParam(), reader);
             switch (num)
             {
                 case 1:
-                    a.type = Read(a.type, b);
+                    obj.type = Read(obj.type, reader);
                     break;
                 case 2:
-                    a.user_id = b.ReadInt32();
+                    obj.user_id = reader.ReadInt32();
                     break;
                 case 3:
-                    a.data_id = b.ReadInt32();
+                    obj.data_id = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleSkillParam(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleSkillParam(), reader);
+        return obj;
     }
 
-    private static void Write(structure.BattleSkillParam.Type a, ProtoWriter b)
+    private static void Write(structure.BattleSkillParam.Type value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.BattleSkillParam.Type Read(structure.BattleSkillParam.Type a, ProtoReader b)
+    private static structure.BattleSkillParam.Type Read(structure.BattleSkillParam.Type value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.BattleSkillParam.Type.None; break;
-            case 1: a = structure.BattleSkillParam.Type.Card; break;
-            case 2: a = structure.BattleSkillParam.Type.Skill; break;
-            case 3: a = structure.BattleSkillParam.Type.HeroSkill; break;
-            case 4: a = structure.BattleSkillParam.Type.HeroPassive; break;
-            case 5: a = structure.BattleSkillParam.Type.HeroAction; break;
-            default: b.ThrowEnumException(typeof(structure.BattleSkillParam.Type), num1); break;
+            case 0: value = structure.BattleSkillParam.Type.None; break;
+            case 1: value = structure.BattleSkillParam.Type.Card; break;
+            case 2: value = structure.BattleSkillParam.Type.Skill; break;
+            case 3: value = structure.BattleSkillParam.Type.HeroSkill; break;
+            case 4: value = structure.BattleSkillParam.Type.HeroPassive; break;
+            case 5: value = structure.BattleSkillParam.Type.HeroAction; break;
+            default: reader.ThrowEnumException(typeof(structure.BattleSkillParam.Type), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.BattleSkillParamParameter a, ProtoWriter b)
+    private static void Write(structure.BattleSkillParamParameter obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.BattleSkillParamParameter))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParamParameter), a.GetType());
-        int num1 = a.skillType;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.BattleSkillParamParameter))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleSkillParamParameter), obj.GetType());
+        int skillType = obj.skillType;
+        if (skillType != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(skillType, writer);
         }
-        float num2 = a.param1;
-        if (num2 != 0f)
+        float param1 = obj.param1;
+        if (param1 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(param1, writer);
         }
-        float num3 = a.param2;
-        if (num3 != 0f)
+        float param2 = obj.param2;
+        if (param2 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(param2, writer);
         }
-        float num4 = a.param3;
-        if (num4 != 0f)
+        float param3 = obj.param3;
+        if (param3 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(param3, writer);
         }
-        float num5 = a.param4;
-        if (num5 != 0f)
+        float param4 = obj.param4;
+        if (param4 != 0f)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(param4, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.BattleSkillParamParameter Read(structure.BattleSkillParamParameter a, ProtoReader b)
+    private static structure.BattleSkillParamParameter Read(structure.BattleSkillParamParameter obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.BattleSkillParamParameter(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.BattleSkillParamParameter(), reader);
             switch (num)
             {
                 case 1:
-                    a.skillType = b.ReadInt32();
+                    obj.skillType = reader.ReadInt32();
                     break;
                 case 2:
-                    a.param1 = b.ReadSingle();
+                    obj.param1 = reader.ReadSingle();
                     break;
                 case 3:
-                    a.param2 = b.ReadSingle();
+                    obj.param2 = reader.ReadSingle();
                     break;
                 case 4:
-                    a.param3 = b.ReadSingle();
+                    obj.param3 = reader.ReadSingle();
                     break;
                 case 5:
-                    a.param4 = b.ReadSingle();
+                    obj.param4 = reader.ReadSingle();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.BattleSkillParamParameter(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.BattleSkillParamParameter(), reader);
+        return obj;
     }
 
-    private static void Write(structure.CardGacha a, ProtoWriter b)
+    private static void Write(structure.CardGacha obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.CardGacha))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.CardGacha), a.GetType());
-        int num1 = a.gachaId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.CardGacha))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.CardGacha), obj.GetType());
+        int gachaId = obj.gachaId;
+        if (gachaId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(gachaId, writer);
         }
-        int num2 = a.current_count;
-        if (num2 != 0)
+        int current_count = obj.current_count;
+        if (current_count != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(current_count, writer);
         }
-        int num3 = a.total_count;
-        if (num3 != 0)
+        int total_count = obj.total_count;
+        if (total_count != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(total_count, writer);
         }
-        int num4 = a.last_play_date;
-        if (num4 != 0)
+        int last_play_date = obj.last_play_date;
+        if (last_play_date != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(last_play_date, writer);
         }
-        int num5 = a.current_count2;
-        if (num5 != 0)
+        int current_count2 = obj.current_count2;
+        if (current_count2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(current_count2, writer);
         }
-        if (a.discountList != null)
-            foreach (int item in a.discountList)
+        if (obj.discountList != null)
+            foreach (int item in obj.discountList)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.CardGacha Read(structure.CardGacha a, ProtoReader b)
+    private static structure.CardGacha Read(structure.CardGacha obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.CardGacha(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.CardGacha(), reader);
             switch (num)
             {
                 case 1:
-                    a.gachaId = b.ReadInt32();
+                    obj.gachaId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.current_count = b.ReadInt32();
+                    obj.current_count = reader.ReadInt32();
                     break;
                 case 3:
-                    a.total_count = b.ReadInt32();
+                    obj.total_count = reader.ReadInt32();
                     break;
                 case 4:
-                    a.last_play_date = b.ReadInt32();
+                    obj.last_play_date = reader.ReadInt32();
                     break;
                 case 5:
-                    a.current_count2 = b.ReadInt32();
+                    obj.current_count2 = reader.ReadInt32();
                     break;
                 case 11:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.discountList.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.discountList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.discountList.Add(b.ReadInt32());
+                        obj.discountList.Add(reader.ReadInt32());
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.CardGacha(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.CardGacha(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Guild a, ProtoWriter b)
+    private static void Write(structure.Guild obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.Guild))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Guild), a.GetType());
-        int num1 = a.guildId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.Guild))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Guild), obj.GetType());
+        int guildId = obj.guildId;
+        if (guildId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(guildId, writer);
         }
-        string num2 = a.uniqueId;
-        if (num2 != null && num2 != "")
+        string uniqueId = obj.uniqueId;
+        if (uniqueId != null && uniqueId != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(uniqueId, writer);
         }
-        string num3 = a.name;
-        if (num3 != null && num3 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        string num4 = a.shortName;
-        if (num4 != null && num4 != "")
+        string shortName = obj.shortName;
+        if (shortName != null && shortName != "")
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(shortName, writer);
         }
-        string num5 = a.description;
-        if (num5 != null && num5 != "")
+        string description = obj.description;
+        if (description != null && description != "")
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            ProtoWriter.WriteString(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoWriter.WriteString(description, writer);
         }
-        string num6 = a.notice;
-        if (num6 != null && num6 != "")
+        string notice = obj.notice;
+        if (notice != null && notice != "")
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            ProtoWriter.WriteString(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            ProtoWriter.WriteString(notice, writer);
         }
-        structure.Profile num7 = a.guildMaster;
-        if (num7 != null)
+        structure.Profile guildMaster = obj.guildMaster;
+        if (guildMaster != null)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num7, b);
-            Write(num7, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(guildMaster, writer);
+            Write(guildMaster, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        if (a.members != null)
-            foreach (structure.Profile item in a.members)
+        if (obj.members != null)
+            foreach (structure.Profile item in obj.members)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        structure.Guild.JoinType num9 = a.joinType;
-        if (num9 != structure.Guild.JoinType.APPROVAL)
+        structure.Guild.JoinType joinType = obj.joinType;
+        if (joinType != structure.Guild.JoinType.APPROVAL)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            WriteValue(num9, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            WriteValue(joinType, writer);
         }
-        int num10 = a.iconId;
-        if (num10 != 0)
+        int iconId = obj.iconId;
+        if (iconId != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num10, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(iconId, writer);
         }
-        bool num11 = a.isMainGuild;
-        if (num11)
+        bool isMainGuild = obj.isMainGuild;
+        if (isMainGuild)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num11, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isMainGuild, writer);
         }
-        int num12 = a.openDate;
-        if (num12 != 0)
+        int openDate = obj.openDate;
+        if (openDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num12, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(openDate, writer);
         }
-        if (a.iconList != null)
-            foreach (int item in a.iconList)
+        if (obj.iconList != null)
+            foreach (int item in obj.iconList)
             {
-                ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        int num14 = a.memberCapacity;
-        if (num14 != 0)
+        int memberCapacity = obj.memberCapacity;
+        if (memberCapacity != 0)
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num14, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(memberCapacity, writer);
         }
-        bool num15 = a.isQueueRequest;
-        if (num15)
+        bool isQueueRequest = obj.isQueueRequest;
+        if (isQueueRequest)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num15, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isQueueRequest, writer);
         }
-        int num16 = a.joinRank;
-        if (num16 != 0)
+        int joinRank = obj.joinRank;
+        if (joinRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num16, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(joinRank, writer);
         }
-        structure.Guild.JoinStatus num17 = a.joinStatus;
-        if (num17 != structure.Guild.JoinStatus.NONE)
+        structure.Guild.JoinStatus joinStatus = obj.joinStatus;
+        if (joinStatus != structure.Guild.JoinStatus.NONE)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-            WriteValue(num17, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+            WriteValue(joinStatus, writer);
         }
-        int num18 = a.memberNum;
-        if (num18 != 0)
+        int memberNum = obj.memberNum;
+        if (memberNum != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num18, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(memberNum, writer);
         }
-        if (a.guildUserMessage != null)
-            foreach (structure.GuildUserMessage item in a.guildUserMessage)
+        if (obj.guildUserMessage != null)
+            foreach (structure.GuildUserMessage item in obj.guildUserMessage)
             {
-                ProtoWriter.WriteFieldHeader(22, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        bool num20 = a.isHideMember;
-        if (num20)
+        bool isHideMember = obj.isHideMember;
+        if (isHideMember)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num20, b);
+            ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isHideMember, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.Guild Read(structure.Guild a, ProtoReader b)
+    private static structure.Guild Read(structure.Guild obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Guild(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Guild(), reader);
             switch (num)
             {
                 case 1:
-                    a.guildId = b.ReadInt32();
+                    obj.guildId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.uniqueId = b.ReadString();
+                    obj.uniqueId = reader.ReadString();
                     break;
                 case 3:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 4:
-                    a.shortName = b.ReadString();
+                    obj.shortName = reader.ReadString();
                     break;
                 case 5:
-                    a.description = b.ReadString();
+                    obj.description = reader.ReadString();
                     break;
                 case 6:
-                    a.notice = b.ReadString();
+                    obj.notice = reader.ReadString();
                     break;
                 case 7:
-                    token = ProtoReader.StartSubItem(b);
-                    a.guildMaster = Read(a.guildMaster, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.guildMaster = Read(obj.guildMaster, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 8:
-                    token = ProtoReader.StartSubItem(b);
-                    a.members.Add(Read((structure.Profile)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.members.Add(Read((structure.Profile)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 9:
-                    a.joinType = Read(a.joinType, b);
+                    obj.joinType = Read(obj.joinType, reader);
                     break;
                 case 10:
-                    a.iconId = b.ReadInt32();
+                    obj.iconId = reader.ReadInt32();
                     break;
                 case 11:
-                    a.isMainGuild = b.ReadBoolean();
+                    obj.isMainGuild = reader.ReadBoolean();
                     break;
                 case 12:
-                    a.openDate = b.ReadInt32();
+                    obj.openDate = reader.ReadInt32();
                     break;
                 case 13:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.iconList.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.iconList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.iconList.Add(b.ReadInt32());
+                        obj.iconList.Add(reader.ReadInt32());
                     break;
                 case 14:
-                    a.memberCapacity = b.ReadInt32();
+                    obj.memberCapacity = reader.ReadInt32();
                     break;
                 case 15:
-                    a.isQueueRequest = b.ReadBoolean();
+                    obj.isQueueRequest = reader.ReadBoolean();
                     break;
                 case 16:
-                    a.joinRank = b.ReadInt32();
+                    obj.joinRank = reader.ReadInt32();
                     break;
                 case 17:
-                    a.joinStatus = Read(a.joinStatus, b);
+                    obj.joinStatus = Read(obj.joinStatus, reader);
                     break;
                 case 21:
-                    a.memberNum = b.ReadInt32();
+                    obj.memberNum = reader.ReadInt32();
                     break;
                 case 22:
-                    token = ProtoReader.StartSubItem(b);
-                    a.guildUserMessage.Add(Read((structure.GuildUserMessage)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.guildUserMessage.Add(Read((structure.GuildUserMessage)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 23:
-                    a.isHideMember = b.ReadBoolean();
+                    obj.isHideMember = reader.ReadBoolean();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Guild(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Guild(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Guild.JoinStatus a, ProtoWriter b)
+    private static void Write(structure.Guild.JoinStatus value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.Guild.JoinStatus Read(structure.Guild.JoinStatus a, ProtoReader b)
-    {
-        int num1;
-        switch (num1 = b.ReadInt32())
-        {
-            case 0: a = structure.Guild.JoinStatus.NONE; break;
-            case 1: a = structure.Guild.JoinStatus.JOIN_REQUEST; break;
-            case 2: a = structure.Guild.JoinStatus.JOINED; break;
-            case 3: a = structure.Guild.JoinStatus.LEAVE; break;
-            case 4: a = structure.Guild.JoinStatus.FORCE_LEAVE; break;
-            case 5: a = structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL; break;
-            case 6: a = structure.Guild.JoinStatus.JOIN_REQUEST_FOR_BLOCKUSER; break;
-            default: b.ThrowEnumException(typeof(structure.Guild.JoinStatus), num1); break;
-        }
-        return a;
-    }
-
-    private static void Write(structure.Guild.JoinType a, ProtoWriter b)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
-    }
-
-    private static structure.Guild.JoinType Read(structure.Guild.JoinType a, ProtoReader b)
+    private static structure.Guild.JoinStatus Read(structure.Guild.JoinStatus value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 1: a = structure.Guild.JoinType.APPROVAL; break;
-            case 2: a = structure.Guild.JoinType.FREE; break;
-            case 3: a = structure.Guild.JoinType.STOP; break;
-            default: b.ThrowEnumException(typeof(structure.Guild.JoinType), num1); break;
+            case 0: value = structure.Guild.JoinStatus.NONE; break;
+            case 1: value = structure.Guild.JoinStatus.JOIN_REQUEST; break;
+            case 2: value = structure.Guild.JoinStatus.JOINED; break;
+            case 3: value = structure.Guild.JoinStatus.LEAVE; break;
+            case 4: value = structure.Guild.JoinStatus.FORCE_LEAVE; break;
+            case 5: value = structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL; break;
+            case 6: value = structure.Guild.JoinStatus.JOIN_REQUEST_FOR_BLOCKUSER; break;
+            default: reader.ThrowEnumException(typeof(structure.Guild.JoinStatus), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.GuildTweetInfo a, ProtoWriter b)
+    private static void Write(structure.Guild.JoinType value, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.GuildTweetInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo), a.GetType());
-        int num1 = a.guildId;
-        if (num1 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
-        }
-        long num2 = a.seq;
-        if (num2 != 0L)
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num2, b);
-        }
-        int num3 = a.userId;
-        if (num3 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
-        }
-        int num4 = a.date;
-        if (num4 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
-        }
-        int num5 = a.icon;
-        if (num5 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
-        }
-        string num6 = a.name;
-        if (num6 != null && num6 != "")
-        {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            ProtoWriter.WriteString(num6, b);
-        }
-        string num7 = a.message;
-        if (num7 != null && num7 != "")
-        {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-            ProtoWriter.WriteString(num7, b);
-        }
-        if (a.reply != null)
-            foreach (structure.GuildTweetInfo.GuildTweetReply item in a.reply)
-            {
-                ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
-            }
-        if (a.arenaRoom != null)
-            foreach (structure.RoomInfo item in a.arenaRoom)
-            {
-                ProtoWriter.WriteFieldHeader(11, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
-            }
-        if (a.custonRoom != null)
-            foreach (structure.RoomInfo item in a.custonRoom)
-            {
-                ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
-            }
-        common.OfficialPlayer num11 = a.official;
-        if (num11 != common.OfficialPlayer.NONE)
-        {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            WriteValue(num11, b);
-        }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.GuildTweetInfo Read(structure.GuildTweetInfo a, ProtoReader b)
+    private static structure.Guild.JoinType Read(structure.Guild.JoinType value, ProtoReader reader)
+    {
+        int num1;
+        switch (num1 = reader.ReadInt32())
+        {
+            case 1: value = structure.Guild.JoinType.APPROVAL; break;
+            case 2: value = structure.Guild.JoinType.FREE; break;
+            case 3: value = structure.Guild.JoinType.STOP; break;
+            default: reader.ThrowEnumException(typeof(structure.Guild.JoinType), num1); break;
+        }
+        return value;
+    }
+
+    private static void Write(structure.GuildTweetInfo obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.GuildTweetInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo), obj.GetType());
+        int guildId = obj.guildId;
+        if (guildId != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(guildId, writer);
+        }
+        long seq = obj.seq;
+        if (seq != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(seq, writer);
+        }
+        int userId = obj.userId;
+        if (userId != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
+        }
+        int date = obj.date;
+        if (date != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(date, writer);
+        }
+        int icon = obj.icon;
+        if (icon != 0)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(icon, writer);
+        }
+        string name = obj.name;
+        if (name != null && name != "")
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
+        }
+        string message = obj.message;
+        if (message != null && message != "")
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            ProtoWriter.WriteString(message, writer);
+        }
+        if (obj.reply != null)
+            foreach (structure.GuildTweetInfo.GuildTweetReply item in obj.reply)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        if (obj.arenaRoom != null)
+            foreach (structure.RoomInfo item in obj.arenaRoom)
+            {
+                ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        if (obj.custonRoom != null)
+            foreach (structure.RoomInfo item in obj.custonRoom)
+            {
+                ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        common.OfficialPlayer official = obj.official;
+        if (official != common.OfficialPlayer.NONE)
+        {
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            WriteValue(official, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.GuildTweetInfo Read(structure.GuildTweetInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.GuildTweetInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.GuildTweetInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.guildId = b.ReadInt32();
+                    obj.guildId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.seq = b.ReadInt64();
+                    obj.seq = reader.ReadInt64();
                     break;
                 case 3:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 4:
-                    a.date = b.ReadInt32();
+                    obj.date = reader.ReadInt32();
                     break;
                 case 5:
-                    a.icon = b.ReadInt32();
+                    obj.icon = reader.ReadInt32();
                     break;
                 case 6:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 7:
-                    a.message = b.ReadString();
+                    obj.message = reader.ReadString();
                     break;
                 case 8:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reply.Add(Read((structure.GuildTweetInfo.GuildTweetReply)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reply.Add(Read((structure.GuildTweetInfo.GuildTweetReply)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 11:
-                    token = ProtoReader.StartSubItem(b);
-                    a.arenaRoom.Add(Read((structure.RoomInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.arenaRoom.Add(Read((structure.RoomInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 12:
-                    token = ProtoReader.StartSubItem(b);
-                    a.custonRoom.Add(Read((structure.RoomInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.custonRoom.Add(Read((structure.RoomInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 13:
-                    a.official = Read(a.official, b);
+                    obj.official = Read(obj.official, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.GuildTweetInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.GuildTweetInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.GuildTweetInfo.GuildTweetReply a, ProtoWriter b)
+    private static void Write(structure.GuildTweetInfo.GuildTweetReply obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.GuildTweetInfo.GuildTweetReply))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo.GuildTweetReply), a.GetType());
-        int num1 = a.guildId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.GuildTweetInfo.GuildTweetReply))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildTweetInfo.GuildTweetReply), obj.GetType());
+        int guildId = obj.guildId;
+        if (guildId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(guildId, writer);
         }
-        long num2 = a.replySeq;
-        if (num2 != 0L)
+        long replySeq = obj.replySeq;
+        if (replySeq != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(replySeq, writer);
         }
-        int num3 = a.userId;
-        if (num3 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        long num4 = a.tweetSeq;
-        if (num4 != 0L)
+        long tweetSeq = obj.tweetSeq;
+        if (tweetSeq != 0L)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(tweetSeq, writer);
         }
-        string num5 = a.message;
-        if (num5 != null && num5 != "")
+        string message = obj.message;
+        if (message != null && message != "")
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-            ProtoWriter.WriteString(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            ProtoWriter.WriteString(message, writer);
         }
-        string num6 = a.name;
-        if (num6 != null && num6 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-            ProtoWriter.WriteString(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        int num7 = a.icon;
-        if (num7 != 0)
+        int icon = obj.icon;
+        if (icon != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(icon, writer);
         }
-        int num8 = a.date;
-        if (num8 != 0)
+        int date = obj.date;
+        if (date != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(date, writer);
         }
-        common.OfficialPlayer num9 = a.official;
-        if (num9 != common.OfficialPlayer.NONE)
+        common.OfficialPlayer official = obj.official;
+        if (official != common.OfficialPlayer.NONE)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            WriteValue(num9, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            WriteValue(official, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.GuildTweetInfo.GuildTweetReply Read(structure.GuildTweetInfo.GuildTweetReply a, ProtoReader b)
+    private static structure.GuildTweetInfo.GuildTweetReply Read(structure.GuildTweetInfo.GuildTweetReply obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.GuildTweetInfo.GuildTweetReply(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.GuildTweetInfo.GuildTweetReply(), reader);
             switch (num)
             {
                 case 1:
-                    a.guildId = b.ReadInt32();
+                    obj.guildId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.replySeq = b.ReadInt64();
+                    obj.replySeq = reader.ReadInt64();
                     break;
                 case 3:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 4:
-                    a.tweetSeq = b.ReadInt64();
+                    obj.tweetSeq = reader.ReadInt64();
                     break;
                 case 5:
-                    a.message = b.ReadString();
+                    obj.message = reader.ReadString();
                     break;
                 case 6:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 7:
-                    a.icon = b.ReadInt32();
+                    obj.icon = reader.ReadInt32();
                     break;
                 case 8:
-                    a.date = b.ReadInt32();
+                    obj.date = reader.ReadInt32();
                     break;
                 case 9:
-                    a.official = Read(a.official, b);
+                    obj.official = Read(obj.official, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.GuildTweetInfo.GuildTweetReply(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.GuildTweetInfo.GuildTweetReply(), reader);
+        return obj;
     }
 
-    private static void Write(structure.GuildUserJoinInfo a, ProtoWriter b)
+    private static void Write(structure.GuildUserJoinInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.GuildUserJoinInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildUserJoinInfo), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.GuildUserJoinInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildUserJoinInfo), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        string num2 = a.name;
-        if (num2 != null && num2 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        int num3 = a.last_join_date;
-        if (num3 != 0)
+        int last_join_date = obj.last_join_date;
+        if (last_join_date != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(last_join_date, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.GuildUserJoinInfo Read(structure.GuildUserJoinInfo a, ProtoReader b)
+    private static structure.GuildUserJoinInfo Read(structure.GuildUserJoinInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.GuildUserJoinInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.GuildUserJoinInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 3:
-                    a.last_join_date = b.ReadInt32();
+                    obj.last_join_date = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.GuildUserJoinInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.GuildUserJoinInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.GuildUserMessage a, ProtoWriter b)
+    private static void Write(structure.GuildUserMessage obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.GuildUserMessage))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildUserMessage), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.GuildUserMessage))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.GuildUserMessage), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        string num2 = a.message;
-        if (num2 != null && num2 != "")
+        string message = obj.message;
+        if (message != null && message != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(message, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.GuildUserMessage Read(structure.GuildUserMessage a, ProtoReader b)
+    private static structure.GuildUserMessage Read(structure.GuildUserMessage obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.GuildUserMessage(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.GuildUserMessage(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.message = b.ReadString();
+                    obj.message = reader.ReadString();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.GuildUserMessage(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.GuildUserMessage(), reader);
+        return obj;
     }
 
-    private static void Write(structure.HeaderPlayerState a, ProtoWriter b)
+    private static void Write(structure.HeaderPlayerState value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.HeaderPlayerState Read(structure.HeaderPlayerState a, ProtoReader b)
+    private static structure.HeaderPlayerState Read(structure.HeaderPlayerState value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.HeaderPlayerState.UNKNOWN; break;
-            default: b.ThrowEnumException(typeof(structure.HeaderPlayerState), num1); break;
+            case 0: value = structure.HeaderPlayerState.UNKNOWN; break;
+            default: reader.ThrowEnumException(typeof(structure.HeaderPlayerState), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.HeroGacha a, ProtoWriter b)
+    private static void Write(structure.HeroGacha obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.HeroGacha))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.HeroGacha), a.GetType());
-        int num1 = a.gachaId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.HeroGacha))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.HeroGacha), obj.GetType());
+        int gachaId = obj.gachaId;
+        if (gachaId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(gachaId, writer);
         }
-        int num2 = a.current_count;
-        if (num2 != 0)
+        int current_count = obj.current_count;
+        if (current_count != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(current_count, writer);
         }
-        int num3 = a.total_count;
-        if (num3 != 0)
+        int total_count = obj.total_count;
+        if (total_count != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(total_count, writer);
         }
-        int num4 = a.last_play_date;
-        if (num4 != 0)
+        int last_play_date = obj.last_play_date;
+        if (last_play_date != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(last_play_date, writer);
         }
-        if (a.discountList != null)
-            foreach (int item in a.discountList)
+        if (obj.discountList != null)
+            foreach (int item in obj.discountList)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.HeroGacha Read(structure.HeroGacha a, ProtoReader b)
+    private static structure.HeroGacha Read(structure.HeroGacha obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.HeroGacha(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.HeroGacha(), reader);
             switch (num)
             {
                 case 1:
-                    a.gachaId = b.ReadInt32();
+                    obj.gachaId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.current_count = b.ReadInt32();
+                    obj.current_count = reader.ReadInt32();
                     break;
                 case 3:
-                    a.total_count = b.ReadInt32();
+                    obj.total_count = reader.ReadInt32();
                     break;
                 case 4:
-                    a.last_play_date = b.ReadInt32();
+                    obj.last_play_date = reader.ReadInt32();
                     break;
                 case 11:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.discountList.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.discountList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.discountList.Add(b.ReadInt32());
+                        obj.discountList.Add(reader.ReadInt32());
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.HeroGacha(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.HeroGacha(), reader);
+        return obj;
     }
 
-    private static void Write(structure.HeroInfo a, ProtoWriter b)
+    private static void Write(structure.HeroInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.HeroInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.HeroInfo), a.GetType());
-        int num1 = a.heroId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.HeroInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.HeroInfo), obj.GetType());
+        int heroId = obj.heroId;
+        if (heroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        int num2 = a.costumeNo;
-        if (num2 != 0)
+        int costumeNo = obj.costumeNo;
+        if (costumeNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(costumeNo, writer);
         }
-        if (a.costumeList != null)
-            foreach (int item in a.costumeList)
+        if (obj.costumeList != null)
+            foreach (int item in obj.costumeList)
             {
-                ProtoWriter.WriteFieldHeader(51, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(51, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        if (a.challengeList != null)
-            foreach (int item in a.challengeList)
+        if (obj.challengeList != null)
+            foreach (int item in obj.challengeList)
             {
-                ProtoWriter.WriteFieldHeader(61, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(61, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        if (a.medalList != null)
-            foreach (structure.HeroMedalInfo item in a.medalList)
+        if (obj.medalList != null)
+            foreach (structure.HeroMedalInfo item in obj.medalList)
             {
-                ProtoWriter.WriteFieldHeader(71, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(71, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.HeroInfo Read(structure.HeroInfo a, ProtoReader b)
+    private static structure.HeroInfo Read(structure.HeroInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.HeroInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.HeroInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.heroId = b.ReadInt32();
+                    obj.heroId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.costumeNo = b.ReadInt32();
+                    obj.costumeNo = reader.ReadInt32();
                     break;
                 case 51:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.costumeList.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.costumeList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.costumeList.Add(b.ReadInt32());
+                        obj.costumeList.Add(reader.ReadInt32());
                     break;
                 case 61:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.challengeList.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.challengeList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.challengeList.Add(b.ReadInt32());
+                        obj.challengeList.Add(reader.ReadInt32());
                     break;
                 case 71:
-                    token = ProtoReader.StartSubItem(b);
-                    a.medalList.Add(Read((structure.HeroMedalInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.medalList.Add(Read((structure.HeroMedalInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.HeroInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.HeroInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.HeroMedalInfo a, ProtoWriter b)
+    private static void Write(structure.HeroMedalInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.HeroMedalInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.HeroMedalInfo), a.GetType());
-        int num1 = a.heroId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.HeroMedalInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.HeroMedalInfo), obj.GetType());
+        int heroId = obj.heroId;
+        if (heroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        int num2 = a.costumeNo;
-        if (num2 != 0)
+        int costumeNo = obj.costumeNo;
+        if (costumeNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(costumeNo, writer);
         }
-        int num3 = a.medalIndex;
-        if (num3 != 0)
+        int medalIndex = obj.medalIndex;
+        if (medalIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(medalIndex, writer);
         }
-        structure.HeroMedalInfo.Color num4 = a.medalColor;
-        if (num4 != structure.HeroMedalInfo.Color.NONE)
+        structure.HeroMedalInfo.Color medalColor = obj.medalColor;
+        if (medalColor != structure.HeroMedalInfo.Color.NONE)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            WriteValue(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            WriteValue(medalColor, writer);
         }
-        int num5 = a.medalId;
-        if (num5 != 0)
+        int medalId = obj.medalId;
+        if (medalId != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(medalId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.HeroMedalInfo Read(structure.HeroMedalInfo a, ProtoReader b)
+    private static structure.HeroMedalInfo Read(structure.HeroMedalInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.HeroMedalInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.HeroMedalInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.heroId = b.ReadInt32();
+                    obj.heroId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.costumeNo = b.ReadInt32();
+                    obj.costumeNo = reader.ReadInt32();
                     break;
                 case 3:
-                    a.medalIndex = b.ReadInt32();
+                    obj.medalIndex = reader.ReadInt32();
                     break;
                 case 4:
-                    a.medalColor = Read(a.medalColor, b);
+                    obj.medalColor = Read(obj.medalColor, reader);
                     break;
                 case 5:
-                    a.medalId = b.ReadInt32();
+                    obj.medalId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.HeroMedalInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.HeroMedalInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.HeroMedalInfo.Color a, ProtoWriter b)
+    private static void Write(structure.HeroMedalInfo.Color value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.HeroMedalInfo.Color Read(structure.HeroMedalInfo.Color a, ProtoReader b)
+    private static structure.HeroMedalInfo.Color Read(structure.HeroMedalInfo.Color value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.HeroMedalInfo.Color.NONE; break;
-            case 1: a = structure.HeroMedalInfo.Color.BLUE; break;
-            case 2: a = structure.HeroMedalInfo.Color.PURPLE; break;
-            case 3: a = structure.HeroMedalInfo.Color.YELLOW; break;
-            case 4: a = structure.HeroMedalInfo.Color.GREEN; break;
-            default: b.ThrowEnumException(typeof(structure.HeroMedalInfo.Color), num1); break;
+            case 0: value = structure.HeroMedalInfo.Color.NONE; break;
+            case 1: value = structure.HeroMedalInfo.Color.BLUE; break;
+            case 2: value = structure.HeroMedalInfo.Color.PURPLE; break;
+            case 3: value = structure.HeroMedalInfo.Color.YELLOW; break;
+            case 4: value = structure.HeroMedalInfo.Color.GREEN; break;
+            default: reader.ThrowEnumException(typeof(structure.HeroMedalInfo.Color), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.LandInfo a, ProtoWriter b)
+    private static void Write(structure.LandInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.LandInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.LandInfo), a.GetType());
-        int num1 = a.landId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.LandInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.LandInfo), obj.GetType());
+        int landId = obj.landId;
+        if (landId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(landId, writer);
         }
-        int num2 = a.groupId;
-        if (num2 != 0)
+        int groupId = obj.groupId;
+        if (groupId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(groupId, writer);
         }
-        bool num3 = a.isCapturing;
-        if (num3)
+        bool isCapturing = obj.isCapturing;
+        if (isCapturing)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isCapturing, writer);
         }
-        int num4 = a.capturingId;
-        if (num4 != 0)
+        int capturingId = obj.capturingId;
+        if (capturingId != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(capturingId, writer);
         }
-        bool num5 = a.isGuarding;
-        if (num5)
+        bool isGuarding = obj.isGuarding;
+        if (isGuarding)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isGuarding, writer);
         }
-        float num6 = a.areaSize;
-        if (num6 != 0f)
+        float areaSize = obj.areaSize;
+        if (areaSize != 0f)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(areaSize, writer);
         }
-        float num7 = a.timer;
-        if (num7 != 0f)
+        float timer = obj.timer;
+        if (timer != 0f)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(timer, writer);
         }
-        int num8 = a.completeGroupId;
-        if (num8 != 0)
+        int completeGroupId = obj.completeGroupId;
+        if (completeGroupId != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(completeGroupId, writer);
         }
-        int num9 = a.guardingCount;
-        if (num9 != 0)
+        int guardingCount = obj.guardingCount;
+        if (guardingCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num9, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(guardingCount, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.LandInfo Read(structure.LandInfo a, ProtoReader b)
+    private static structure.LandInfo Read(structure.LandInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.LandInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.LandInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.landId = b.ReadInt32();
+                    obj.landId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.groupId = b.ReadInt32();
+                    obj.groupId = reader.ReadInt32();
                     break;
                 case 3:
-                    a.isCapturing = b.ReadBoolean();
+                    obj.isCapturing = reader.ReadBoolean();
                     break;
                 case 4:
-                    a.capturingId = b.ReadInt32();
+                    obj.capturingId = reader.ReadInt32();
                     break;
                 case 5:
-                    a.isGuarding = b.ReadBoolean();
+                    obj.isGuarding = reader.ReadBoolean();
                     break;
                 case 6:
-                    a.areaSize = b.ReadSingle();
+                    obj.areaSize = reader.ReadSingle();
                     break;
                 case 7:
-                    a.timer = b.ReadSingle();
+                    obj.timer = reader.ReadSingle();
                     break;
                 case 9:
-                    a.completeGroupId = b.ReadInt32();
+                    obj.completeGroupId = reader.ReadInt32();
                     break;
                 case 10:
-                    a.guardingCount = b.ReadInt32();
+                    obj.guardingCount = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.LandInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.LandInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.LimitedPurchase a, ProtoWriter b)
+    private static void Write(structure.LimitedPurchase obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.LimitedPurchase))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.LimitedPurchase), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.LimitedPurchase))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.LimitedPurchase), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        string num2 = a.itemId;
-        if (num2 != null && num2 != "")
+        string itemId = obj.itemId;
+        if (itemId != null && itemId != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(itemId, writer);
         }
-        int num3 = a.count;
-        if (num3 != 0)
+        int count = obj.count;
+        if (count != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(count, writer);
         }
-        int num4 = a.purchaseId;
-        if (num4 != 0)
+        int purchaseId = obj.purchaseId;
+        if (purchaseId != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(purchaseId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.LimitedPurchase Read(structure.LimitedPurchase a, ProtoReader b)
+    private static structure.LimitedPurchase Read(structure.LimitedPurchase obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.LimitedPurchase(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.LimitedPurchase(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.itemId = b.ReadString();
+                    obj.itemId = reader.ReadString();
                     break;
                 case 3:
-                    a.count = b.ReadInt32();
+                    obj.count = reader.ReadInt32();
                     break;
                 case 4:
-                    a.purchaseId = b.ReadInt32();
+                    obj.purchaseId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.LimitedPurchase(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.LimitedPurchase(), reader);
+        return obj;
     }
 
-    private static void Write(structure.LobbyRoomEventType a, ProtoWriter b)
+    private static void Write(structure.LobbyRoomEventType obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.LobbyRoomEventType))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.LobbyRoomEventType), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.LobbyRoomEventType))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.LobbyRoomEventType), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.LobbyRoomEventType Read(structure.LobbyRoomEventType a, ProtoReader b)
+    private static structure.LobbyRoomEventType Read(structure.LobbyRoomEventType obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.LobbyRoomEventType(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.LobbyRoomEventType(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.LobbyRoomEventType(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.LobbyRoomEventType(), reader);
+        return obj;
     }
 
-    private static void Write(structure.MaintenanceData a, ProtoWriter b)
+    private static void Write(structure.MaintenanceData obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.MaintenanceData))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.MaintenanceData), a.GetType());
-        int num1 = a.maintenanceStartTime;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.MaintenanceData))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.MaintenanceData), obj.GetType());
+        int maintenanceStartTime = obj.maintenanceStartTime;
+        if (maintenanceStartTime != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(maintenanceStartTime, writer);
         }
-        int num2 = a.maintenanceEndTime;
-        if (num2 != 0)
+        int maintenanceEndTime = obj.maintenanceEndTime;
+        if (maintenanceEndTime != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(maintenanceEndTime, writer);
         }
-        int num3 = a.maintenanceFlg;
-        if (num3 != 0)
+        int maintenanceFlg = obj.maintenanceFlg;
+        if (maintenanceFlg != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(maintenanceFlg, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.MaintenanceData Read(structure.MaintenanceData a, ProtoReader b)
-    {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
-        {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.MaintenanceData(), b);
-            switch (num)
-            {
-                case 1:
-                    a.maintenanceStartTime = b.ReadInt32();
-                    break;
-                case 2:
-                    a.maintenanceEndTime = b.ReadInt32();
-                    break;
-                case 3:
-                    a.maintenanceFlg = b.ReadInt32();
-                    break;
-                default:
-                    b.AppendExtensionData(a);
-                    break;
-            }
-        }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.MaintenanceData(), b);
-        return a;
-    }
-
-    private static void Write(structure.MedalColorBonus a, ProtoWriter b)
-    {
-        if (a.GetType() != typeof(structure.MedalColorBonus))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.MedalColorBonus), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
-    }
-
-    private static structure.MedalColorBonus Read(structure.MedalColorBonus a, ProtoReader b)
+    private static structure.MaintenanceData Read(structure.MaintenanceData obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.MedalColorBonus(), b);
-            switch (num)
-            {
-                default:
-                    b.AppendExtensionData(a);
-                    break;
-            }
-        }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.MedalColorBonus(), b);
-        return a;
-    }
-
-    private static void Write(structure.Mission a, ProtoWriter b)
-    {
-        if (a.GetType() != typeof(structure.Mission))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Mission), a.GetType());
-        int num1 = a.targetId;
-        if (num1 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
-        }
-        structure.Mission.Type num2 = a.missionType;
-        if (num2 != structure.Mission.Type.PERSONAL)
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            WriteValue(num2, b);
-        }
-        int num3 = a.missionId;
-        if (num3 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
-        }
-        int num4 = a.accept_date;
-        if (num4 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
-        }
-        bool num5 = a.isReceived;
-        if (num5)
-        {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num5, b);
-        }
-        bool num6 = a.isCompleted;
-        if (num6)
-        {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num6, b);
-        }
-        structure.Mission.State num7 = a.state;
-        if (num7 != structure.Mission.State.ACCEPT)
-        {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            WriteValue(num7, b);
-        }
-        int num8 = a.total;
-        if (num8 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
-        }
-        int num9 = a.add;
-        if (num9 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num9, b);
-        }
-        long num10 = a.missionSeq;
-        if (num10 != 0L)
-        {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num10, b);
-        }
-        int num11 = a.clearLimitDt;
-        if (num11 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num11, b);
-        }
-        structure.Mission.TabType num12 = a.missionTabType;
-        if (num12 != structure.Mission.TabType.NORMAL)
-        {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            WriteValue(num12, b);
-        }
-        bool num13 = a.isNew;
-        if (num13)
-        {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num13, b);
-        }
-        ProtoWriter.AppendExtensionData(a, b);
-    }
-
-    private static structure.Mission Read(structure.Mission a, ProtoReader b)
-    {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
-        {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Mission(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.MaintenanceData(), reader);
             switch (num)
             {
                 case 1:
-                    a.targetId = b.ReadInt32();
+                    obj.maintenanceStartTime = reader.ReadInt32();
                     break;
                 case 2:
-                    a.missionType = Read(a.missionType, b);
+                    obj.maintenanceEndTime = reader.ReadInt32();
                     break;
                 case 3:
-                    a.missionId = b.ReadInt32();
+                    obj.maintenanceFlg = reader.ReadInt32();
+                    break;
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.MaintenanceData(), reader);
+        return obj;
+    }
+
+    private static void Write(structure.MedalColorBonus obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.MedalColorBonus))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.MedalColorBonus), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.MedalColorBonus Read(structure.MedalColorBonus obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.MedalColorBonus(), reader);
+            switch (num)
+            {
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.MedalColorBonus(), reader);
+        return obj;
+    }
+
+    private static void Write(structure.Mission obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.Mission))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Mission), obj.GetType());
+        int targetId = obj.targetId;
+        if (targetId != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(targetId, writer);
+        }
+        structure.Mission.Type missionType = obj.missionType;
+        if (missionType != structure.Mission.Type.PERSONAL)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            WriteValue(missionType, writer);
+        }
+        int missionId = obj.missionId;
+        if (missionId != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(missionId, writer);
+        }
+        int accept_date = obj.accept_date;
+        if (accept_date != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(accept_date, writer);
+        }
+        bool isReceived = obj.isReceived;
+        if (isReceived)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isReceived, writer);
+        }
+        bool isCompleted = obj.isCompleted;
+        if (isCompleted)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isCompleted, writer);
+        }
+        structure.Mission.State state = obj.state;
+        if (state != structure.Mission.State.ACCEPT)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            WriteValue(state, writer);
+        }
+        int total = obj.total;
+        if (total != 0)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(total, writer);
+        }
+        int add = obj.add;
+        if (add != 0)
+        {
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(add, writer);
+        }
+        long missionSeq = obj.missionSeq;
+        if (missionSeq != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(missionSeq, writer);
+        }
+        int clearLimitDt = obj.clearLimitDt;
+        if (clearLimitDt != 0)
+        {
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(clearLimitDt, writer);
+        }
+        structure.Mission.TabType missionTabType = obj.missionTabType;
+        if (missionTabType != structure.Mission.TabType.NORMAL)
+        {
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            WriteValue(missionTabType, writer);
+        }
+        bool isNew = obj.isNew;
+        if (isNew)
+        {
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isNew, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.Mission Read(structure.Mission obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Mission(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.targetId = reader.ReadInt32();
+                    break;
+                case 2:
+                    obj.missionType = Read(obj.missionType, reader);
+                    break;
+                case 3:
+                    obj.missionId = reader.ReadInt32();
                     break;
                 case 4:
-                    a.accept_date = b.ReadInt32();
+                    obj.accept_date = reader.ReadInt32();
                     break;
                 case 5:
-                    a.isReceived = b.ReadBoolean();
+                    obj.isReceived = reader.ReadBoolean();
                     break;
                 case 6:
-                    a.isCompleted = b.ReadBoolean();
+                    obj.isCompleted = reader.ReadBoolean();
                     break;
                 case 7:
-                    a.state = Read(a.state, b);
+                    obj.state = Read(obj.state, reader);
                     break;
                 case 8:
-                    a.total = b.ReadInt32();
+                    obj.total = reader.ReadInt32();
                     break;
                 case 9:
-                    a.add = b.ReadInt32();
+                    obj.add = reader.ReadInt32();
                     break;
                 case 10:
-                    a.missionSeq = b.ReadInt64();
+                    obj.missionSeq = reader.ReadInt64();
                     break;
                 case 11:
-                    a.clearLimitDt = b.ReadInt32();
+                    obj.clearLimitDt = reader.ReadInt32();
                     break;
                 case 12:
-                    a.missionTabType = Read(a.missionTabType, b);
+                    obj.missionTabType = Read(obj.missionTabType, reader);
                     break;
                 case 13:
-                    a.isNew = b.ReadBoolean();
+                    obj.isNew = reader.ReadBoolean();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Mission(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Mission(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Mission.State a, ProtoWriter b)
+    private static void Write(structure.Mission.State value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.Mission.State Read(structure.Mission.State a, ProtoReader b)
-    {
-        int num1;
-        switch (num1 = b.ReadInt32())
-        {
-            case 1: a = structure.Mission.State.ACCEPT; break;
-            case 2: a = structure.Mission.State.RUNNING; break;
-            case 3: a = structure.Mission.State.COMPLETE; break;
-            case 4: a = structure.Mission.State.EXPIRE; break;
-            case 5: a = structure.Mission.State.RECV_WAIT; break;
-            default: b.ThrowEnumException(typeof(structure.Mission.State), num1); break;
-        }
-        return a;
-    }
-
-    private static void Write(structure.Mission.TabType a, ProtoWriter b)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
-    }
-
-    private static structure.Mission.TabType Read(structure.Mission.TabType a, ProtoReader b)
+    private static structure.Mission.State Read(structure.Mission.State value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 1: a = structure.Mission.TabType.NORMAL; break;
-            case 2: a = structure.Mission.TabType.DAILY; break;
-            case 3: a = structure.Mission.TabType.EVENT; break;
-            case 4: a = structure.Mission.TabType.WEEKLY; break;
-            default: b.ThrowEnumException(typeof(structure.Mission.TabType), num1); break;
+            case 1: value = structure.Mission.State.ACCEPT; break;
+            case 2: value = structure.Mission.State.RUNNING; break;
+            case 3: value = structure.Mission.State.COMPLETE; break;
+            case 4: value = structure.Mission.State.EXPIRE; break;
+            case 5: value = structure.Mission.State.RECV_WAIT; break;
+            default: reader.ThrowEnumException(typeof(structure.Mission.State), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.Mission.Type a, ProtoWriter b)
+    private static void Write(structure.Mission.TabType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.Mission.Type Read(structure.Mission.Type a, ProtoReader b)
+    private static structure.Mission.TabType Read(structure.Mission.TabType value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 1: a = structure.Mission.Type.PERSONAL; break;
-            case 2: a = structure.Mission.Type.GUILD; break;
-            case 3: a = structure.Mission.Type.ALL; break;
-            case 4: a = structure.Mission.Type.RANDOM; break;
-            default: b.ThrowEnumException(typeof(structure.Mission.Type), num1); break;
+            case 1: value = structure.Mission.TabType.NORMAL; break;
+            case 2: value = structure.Mission.TabType.DAILY; break;
+            case 3: value = structure.Mission.TabType.EVENT; break;
+            case 4: value = structure.Mission.TabType.WEEKLY; break;
+            default: reader.ThrowEnumException(typeof(structure.Mission.TabType), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.P2P a, ProtoWriter b)
+    private static void Write(structure.Mission.Type value, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.P2P))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.P2P), a.GetType());
-        long num1 = a.ip;
-        if (num1 != 0L)
-        {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num1, b);
-        }
-        int num2 = a.port;
-        if (num2 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
-        }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.P2P Read(structure.P2P a, ProtoReader b)
+    private static structure.Mission.Type Read(structure.Mission.Type value, ProtoReader reader)
+    {
+        int num1;
+        switch (num1 = reader.ReadInt32())
+        {
+            case 1: value = structure.Mission.Type.PERSONAL; break;
+            case 2: value = structure.Mission.Type.GUILD; break;
+            case 3: value = structure.Mission.Type.ALL; break;
+            case 4: value = structure.Mission.Type.RANDOM; break;
+            default: reader.ThrowEnumException(typeof(structure.Mission.Type), num1); break;
+        }
+        return value;
+    }
+
+    private static void Write(structure.P2P obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.P2P))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.P2P), obj.GetType());
+        long ip = obj.ip;
+        if (ip != 0L)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(ip, writer);
+        }
+        int port = obj.port;
+        if (port != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(port, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.P2P Read(structure.P2P obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.P2P(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.P2P(), reader);
             switch (num)
             {
                 case 1:
-                    a.ip = b.ReadInt64();
+                    obj.ip = reader.ReadInt64();
                     break;
                 case 2:
-                    a.port = b.ReadInt32();
+                    obj.port = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.P2P(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.P2P(), reader);
+        return obj;
     }
 
-    private static void Write(structure.PacketArrivalTimeReport a, ProtoWriter b)
+    private static void Write(structure.PacketArrivalTimeReport obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.PacketArrivalTimeReport))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.PacketArrivalTimeReport), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.PacketArrivalTimeReport))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.PacketArrivalTimeReport), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        string num2 = a.os_info;
-        if (num2 != null && num2 != "")
+        string os_info = obj.os_info;
+        if (os_info != null && os_info != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(os_info, writer);
         }
-        string num3 = a.app_version;
-        if (num3 != null && num3 != "")
+        string app_version = obj.app_version;
+        if (app_version != null && app_version != "")
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(app_version, writer);
         }
-        int num4 = a.receiveCount;
-        if (num4 != 0)
+        int receiveCount = obj.receiveCount;
+        if (receiveCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(receiveCount, writer);
         }
-        int num5 = a.responseCount;
-        if (num5 != 0)
+        int responseCount = obj.responseCount;
+        if (responseCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(responseCount, writer);
         }
-        float num6 = a.arrivalTimeAverage;
-        if (num6 != 0f)
+        float arrivalTimeAverage = obj.arrivalTimeAverage;
+        if (arrivalTimeAverage != 0f)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num6, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(arrivalTimeAverage, writer);
         }
-        float num7 = a.arrivalTimeMin;
-        if (num7 != 0f)
+        float arrivalTimeMin = obj.arrivalTimeMin;
+        if (arrivalTimeMin != 0f)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num7, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(arrivalTimeMin, writer);
         }
-        float num8 = a.arrivalTimeMax;
-        if (num8 != 0f)
+        float arrivalTimeMax = obj.arrivalTimeMax;
+        if (arrivalTimeMax != 0f)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num8, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(arrivalTimeMax, writer);
         }
-        float num9 = a.processTimeAverage;
-        if (num9 != 0f)
+        float processTimeAverage = obj.processTimeAverage;
+        if (processTimeAverage != 0f)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num9, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(processTimeAverage, writer);
         }
-        float num10 = a.processTimeMin;
-        if (num10 != 0f)
+        float processTimeMin = obj.processTimeMin;
+        if (processTimeMin != 0f)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num10, b);
+            ProtoWriter.WriteFieldHeader(22, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(processTimeMin, writer);
         }
-        float num11 = a.processTimeMax;
-        if (num11 != 0f)
+        float processTimeMax = obj.processTimeMax;
+        if (processTimeMax != 0f)
         {
-            ProtoWriter.WriteFieldHeader(23, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num11, b);
+            ProtoWriter.WriteFieldHeader(23, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(processTimeMax, writer);
         }
-        float num12 = a.relayTimeAverage;
-        if (num12 != 0f)
+        float relayTimeAverage = obj.relayTimeAverage;
+        if (relayTimeAverage != 0f)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num12, b);
+            ProtoWriter.WriteFieldHeader(31, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(relayTimeAverage, writer);
         }
-        float num13 = a.relayTimeMin;
-        if (num13 != 0f)
+        float relayTimeMin = obj.relayTimeMin;
+        if (relayTimeMin != 0f)
         {
-            ProtoWriter.WriteFieldHeader(32, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num13, b);
+            ProtoWriter.WriteFieldHeader(32, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(relayTimeMin, writer);
         }
-        float num14 = a.relayTimeMax;
-        if (num14 != 0f)
+        float relayTimeMax = obj.relayTimeMax;
+        if (relayTimeMax != 0f)
         {
-            ProtoWriter.WriteFieldHeader(33, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num14, b);
+            ProtoWriter.WriteFieldHeader(33, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(relayTimeMax, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.PacketArrivalTimeReport Read(structure.PacketArrivalTimeReport a, ProtoReader b)
+    private static structure.PacketArrivalTimeReport Read(structure.PacketArrivalTimeReport obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.PacketArrivalTimeReport(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.PacketArrivalTimeReport(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.os_info = b.ReadString();
+                    obj.os_info = reader.ReadString();
                     break;
                 case 3:
-                    a.app_version = b.ReadString();
+                    obj.app_version = reader.ReadString();
                     break;
                 case 4:
-                    a.receiveCount = b.ReadInt32();
+                    obj.receiveCount = reader.ReadInt32();
                     break;
                 case 5:
-                    a.responseCount = b.ReadInt32();
+                    obj.responseCount = reader.ReadInt32();
                     break;
                 case 11:
-                    a.arrivalTimeAverage = b.ReadSingle();
+                    obj.arrivalTimeAverage = reader.ReadSingle();
                     break;
                 case 12:
-                    a.arrivalTimeMin = b.ReadSingle();
+                    obj.arrivalTimeMin = reader.ReadSingle();
                     break;
                 case 13:
-                    a.arrivalTimeMax = b.ReadSingle();
+                    obj.arrivalTimeMax = reader.ReadSingle();
                     break;
                 case 21:
-                    a.processTimeAverage = b.ReadSingle();
+                    obj.processTimeAverage = reader.ReadSingle();
                     break;
                 case 22:
-                    a.processTimeMin = b.ReadSingle();
+                    obj.processTimeMin = reader.ReadSingle();
                     break;
                 case 23:
-                    a.processTimeMax = b.ReadSingle();
+                    obj.processTimeMax = reader.ReadSingle();
                     break;
                 case 31:
-                    a.relayTimeAverage = b.ReadSingle();
+                    obj.relayTimeAverage = reader.ReadSingle();
                     break;
                 case 32:
-                    a.relayTimeMin = b.ReadSingle();
+                    obj.relayTimeMin = reader.ReadSingle();
                     break;
                 case 33:
-                    a.relayTimeMax = b.ReadSingle();
+                    obj.relayTimeMax = reader.ReadSingle();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.PacketArrivalTimeReport(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.PacketArrivalTimeReport(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Player a, ProtoWriter b)
+    private static void Write(structure.Player obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.Player))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Player), a.GetType());
-        structure.User num1 = a.user;
-        if (num1 != null)
+        if (obj.GetType() != typeof(structure.Player))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Player), obj.GetType());
+        structure.User user = obj.user;
+        if (user != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(user, writer);
+            Write(user, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int num2 = a.playerIndex;
-        if (num2 != 0)
+        int playerIndex = obj.playerIndex;
+        if (playerIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(playerIndex, writer);
         }
-        int num3 = a.groupId;
-        if (num3 != 0)
+        int groupId = obj.groupId;
+        if (groupId != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(groupId, writer);
         }
-        int num4 = a.groupIndex;
-        if (num4 != 0)
+        int groupIndex = obj.groupIndex;
+        if (groupIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(groupIndex, writer);
         }
-        int num5 = a.deckId;
-        if (num5 != 0)
+        int deckId = obj.deckId;
+        if (deckId != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(deckId, writer);
         }
-        structure.P2P num6 = a.p2p;
-        if (num6 != null)
+        structure.P2P p2p = obj.p2p;
+        if (p2p != null)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num6, b);
-            Write(num6, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(p2p, writer);
+            Write(p2p, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        structure.BattleDeckInfo num7 = a.battleDeckInfo;
-        if (num7 != null)
+        structure.BattleDeckInfo battleDeckInfo = obj.battleDeckInfo;
+        if (battleDeckInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num7, b);
-            Write(num7, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(battleDeckInfo, writer);
+            Write(battleDeckInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        bool num8 = a.isBot;
-        if (num8)
+        bool isBot = obj.isBot;
+        if (isBot)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num8, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isBot, writer);
         }
-        int num9 = a.cpuLevel;
-        if (num9 != 0)
+        int cpuLevel = obj.cpuLevel;
+        if (cpuLevel != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num9, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(cpuLevel, writer);
         }
-        structure.HeroInfo num10 = a.heroInfo;
-        if (num10 != null)
+        structure.HeroInfo heroInfo = obj.heroInfo;
+        if (heroInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num10, b);
-            Write(num10, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(heroInfo, writer);
+            Write(heroInfo, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int num11 = a.teamIndex;
-        if (num11 != 0)
+        int teamIndex = obj.teamIndex;
+        if (teamIndex != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num11, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(teamIndex, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.Player Read(structure.Player a, ProtoReader b)
+    private static structure.Player Read(structure.Player obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Player(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Player(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.user = Read(a.user, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.user = Read(obj.user, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    a.playerIndex = b.ReadInt32();
+                    obj.playerIndex = reader.ReadInt32();
                     break;
                 case 4:
-                    a.groupId = b.ReadInt32();
+                    obj.groupId = reader.ReadInt32();
                     break;
                 case 5:
-                    a.groupIndex = b.ReadInt32();
+                    obj.groupIndex = reader.ReadInt32();
                     break;
                 case 6:
-                    a.deckId = b.ReadInt32();
+                    obj.deckId = reader.ReadInt32();
                     break;
                 case 7:
-                    token = ProtoReader.StartSubItem(b);
-                    a.p2p = Read(a.p2p, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.p2p = Read(obj.p2p, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 9:
-                    token = ProtoReader.StartSubItem(b);
-                    a.battleDeckInfo = Read(a.battleDeckInfo, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.battleDeckInfo = Read(obj.battleDeckInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 10:
-                    a.isBot = b.ReadBoolean();
+                    obj.isBot = reader.ReadBoolean();
                     break;
                 case 11:
-                    a.cpuLevel = b.ReadInt32();
+                    obj.cpuLevel = reader.ReadInt32();
                     break;
                 case 12:
-                    token = ProtoReader.StartSubItem(b);
-                    a.heroInfo = Read(a.heroInfo, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.heroInfo = Read(obj.heroInfo, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 13:
-                    a.teamIndex = b.ReadInt32();
+                    obj.teamIndex = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Player(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Player(), reader);
+        return obj;
     }
 
-    private static void Write(structure.PlayMode a, ProtoWriter b)
+    private static void Write(structure.PlayMode obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.PlayMode))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.PlayMode), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.PlayMode))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.PlayMode), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.PlayMode Read(structure.PlayMode a, ProtoReader b)
+    private static structure.PlayMode Read(structure.PlayMode obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.PlayMode(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.PlayMode(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.PlayMode(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.PlayMode(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Position a, ProtoWriter b)
+    private static void Write(structure.Position obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.Position))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Position), a.GetType());
-        float num1 = a.x;
-        if (num1 != 0f)
+        if (obj.GetType() != typeof(structure.Position))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Position), obj.GetType());
+        float x = obj.x;
+        if (x != 0f)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(x, writer);
         }
-        float num2 = a.y;
-        if (num2 != 0f)
+        float y = obj.y;
+        if (y != 0f)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(y, writer);
         }
-        float num3 = a.z;
-        if (num3 != 0f)
+        float z = obj.z;
+        if (z != 0f)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(z, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.Position Read(structure.Position a, ProtoReader b)
-    {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0)
-        {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Position(), b);
-            switch (num)
-            {
-                case 1:
-                    a.x = b.ReadSingle();
-                    break;
-                case 2:
-                    a.y = b.ReadSingle();
-                    break;
-                case 3:
-                    a.z = b.ReadSingle();
-                    break;
-                default:
-                    b.AppendExtensionData(a);
-                    break;
-            }
-        }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Position(), b);
-        return a;
-    }
-
-    private static void Write(structure.Profile a, ProtoWriter b)
-    {
-        if (a.GetType() != typeof(structure.Profile))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Profile), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
-        }
-        string num2 = a.name;
-        if (num2 != null && num2 != "")
-        {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
-        }
-        int num3 = a.iconNo;
-        if (num3 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
-        }
-        int num4 = a.lastLogin;
-        if (num4 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
-        }
-        int num5 = a.level;
-        if (num5 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
-        }
-        int num6 = a.exp;
-        if (num6 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
-        }
-        bool num7 = a.isPrime;
-        if (num7)
-        {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num7, b);
-        }
-        common.OfficialPlayer num8 = a.official;
-        if (num8 != common.OfficialPlayer.NONE)
-        {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            WriteValue(num8, b);
-        }
-        int num9 = a.followNum;
-        if (num9 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num9, b);
-        }
-        int num10 = a.followerNum;
-        if (num10 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num10, b);
-        }
-        int num11 = a.battlePoint;
-        if (num11 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(31, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num11, b);
-        }
-        structure.BattleRank num12 = a.battleRank;
-        if (num12 != structure.BattleRank.BATTLE_RANK_F)
-        {
-            ProtoWriter.WriteFieldHeader(32, WireType.Variant, b);
-            WriteValue(num12, b);
-        }
-        structure.BattleRank num13 = a.mostBattleRank;
-        if (num13 != structure.BattleRank.BATTLE_RANK_F)
-        {
-            ProtoWriter.WriteFieldHeader(33, WireType.Variant, b);
-            WriteValue(num13, b);
-        }
-        int num14 = a.mainHeroId;
-        if (num14 != 0)
-        {
-            ProtoWriter.WriteFieldHeader(41, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num14, b);
-        }
-        ProtoWriter.AppendExtensionData(a, b);
-    }
-
-    private static structure.Profile Read(structure.Profile a, ProtoReader b)
+    private static structure.Position Read(structure.Position obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Profile(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Position(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.x = reader.ReadSingle();
                     break;
                 case 2:
-                    a.name = b.ReadString();
+                    obj.y = reader.ReadSingle();
                     break;
                 case 3:
-                    a.iconNo = b.ReadInt32();
+                    obj.z = reader.ReadSingle();
+                    break;
+                default:
+                    reader.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Position(), reader);
+        return obj;
+    }
+
+    private static void Write(structure.Profile obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.Profile))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Profile), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
+        }
+        string name = obj.name;
+        if (name != null && name != "")
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
+        }
+        int iconNo = obj.iconNo;
+        if (iconNo != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(iconNo, writer);
+        }
+        int lastLogin = obj.lastLogin;
+        if (lastLogin != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(lastLogin, writer);
+        }
+        int level = obj.level;
+        if (level != 0)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(level, writer);
+        }
+        int exp = obj.exp;
+        if (exp != 0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(exp, writer);
+        }
+        bool isPrime = obj.isPrime;
+        if (isPrime)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isPrime, writer);
+        }
+        common.OfficialPlayer official = obj.official;
+        if (official != common.OfficialPlayer.NONE)
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            WriteValue(official, writer);
+        }
+        int followNum = obj.followNum;
+        if (followNum != 0)
+        {
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(followNum, writer);
+        }
+        int followerNum = obj.followerNum;
+        if (followerNum != 0)
+        {
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(followerNum, writer);
+        }
+        int battlePoint = obj.battlePoint;
+        if (battlePoint != 0)
+        {
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battlePoint, writer);
+        }
+        structure.BattleRank battleRank = obj.battleRank;
+        if (battleRank != structure.BattleRank.BATTLE_RANK_F)
+        {
+            ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
+            WriteValue(battleRank, writer);
+        }
+        structure.BattleRank mostBattleRank = obj.mostBattleRank;
+        if (mostBattleRank != structure.BattleRank.BATTLE_RANK_F)
+        {
+            ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
+            WriteValue(mostBattleRank, writer);
+        }
+        int mainHeroId = obj.mainHeroId;
+        if (mainHeroId != 0)
+        {
+            ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(mainHeroId, writer);
+        }
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.Profile Read(structure.Profile obj, ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Profile(), reader);
+            switch (num)
+            {
+                case 1:
+                    obj.userId = reader.ReadInt32();
+                    break;
+                case 2:
+                    obj.name = reader.ReadString();
+                    break;
+                case 3:
+                    obj.iconNo = reader.ReadInt32();
                     break;
                 case 4:
-                    a.lastLogin = b.ReadInt32();
+                    obj.lastLogin = reader.ReadInt32();
                     break;
                 case 5:
-                    a.level = b.ReadInt32();
+                    obj.level = reader.ReadInt32();
                     break;
                 case 6:
-                    a.exp = b.ReadInt32();
+                    obj.exp = reader.ReadInt32();
                     break;
                 case 7:
-                    a.isPrime = b.ReadBoolean();
+                    obj.isPrime = reader.ReadBoolean();
                     break;
                 case 8:
-                    a.official = Read(a.official, b);
+                    obj.official = Read(obj.official, reader);
                     break;
                 case 21:
-                    a.followNum = b.ReadInt32();
+                    obj.followNum = reader.ReadInt32();
                     break;
                 case 22:
-                    a.followerNum = b.ReadInt32();
+                    obj.followerNum = reader.ReadInt32();
                     break;
                 case 31:
-                    a.battlePoint = b.ReadInt32();
+                    obj.battlePoint = reader.ReadInt32();
                     break;
                 case 32:
-                    a.battleRank = Read(a.battleRank, b);
+                    obj.battleRank = Read(obj.battleRank, reader);
                     break;
                 case 33:
-                    a.mostBattleRank = Read(a.mostBattleRank, b);
+                    obj.mostBattleRank = Read(obj.mostBattleRank, reader);
                     break;
                 case 41:
-                    a.mainHeroId = b.ReadInt32();
+                    obj.mainHeroId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Profile(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Profile(), reader);
+        return obj;
     }
 
-    private static void Write(structure.RachelStatus a, ProtoWriter b)
+    private static void Write(structure.RachelStatus obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.RachelStatus))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RachelStatus), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.RachelStatus))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RachelStatus), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.RachelStatus Read(structure.RachelStatus a, ProtoReader b)
+    private static structure.RachelStatus Read(structure.RachelStatus obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.RachelStatus(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.RachelStatus(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.RachelStatus(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.RachelStatus(), reader);
+        return obj;
     }
 
-    private static void Write(structure.RankingInfo a, ProtoWriter b)
+    private static void Write(structure.RankingInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.RankingInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RankingInfo), a.GetType());
-        int num1 = a.ranking;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.RankingInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RankingInfo), obj.GetType());
+        int ranking = obj.ranking;
+        if (ranking != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(ranking, writer);
         }
-        int num2 = a.point;
-        if (num2 != 0)
+        int point = obj.point;
+        if (point != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(point, writer);
         }
-        structure.Profile num3 = a.profile;
-        if (num3 != null)
+        structure.Profile profile = obj.profile;
+        if (profile != null)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num3, b);
-            Write(num3, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(profile, writer);
+            Write(profile, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int num4 = a.rankValue;
-        if (num4 != 0)
+        int rankValue = obj.rankValue;
+        if (rankValue != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rankValue, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.RankingInfo Read(structure.RankingInfo a, ProtoReader b)
+    private static structure.RankingInfo Read(structure.RankingInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.RankingInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.RankingInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.ranking = b.ReadInt32();
+                    obj.ranking = reader.ReadInt32();
                     break;
                 case 2:
-                    a.point = b.ReadInt32();
+                    obj.point = reader.ReadInt32();
                     break;
                 case 3:
-                    token = ProtoReader.StartSubItem(b);
-                    a.profile = Read(a.profile, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.profile = Read(obj.profile, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 4:
-                    a.rankValue = b.ReadInt32();
+                    obj.rankValue = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.RankingInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.RankingInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.RewardBox a, ProtoWriter b)
+    private static void Write(structure.RewardBox obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.RewardBox))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardBox), a.GetType());
-        long num1 = a.id;
-        if (num1 != 0L)
+        if (obj.GetType() != typeof(structure.RewardBox))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardBox), obj.GetType());
+        long id = obj.id;
+        if (id != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(id, writer);
         }
-        int num2 = a.rewardId;
-        if (num2 != 0)
+        int rewardId = obj.rewardId;
+        if (rewardId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rewardId, writer);
         }
-        bool num3 = a.isNew;
-        if (num3)
+        bool isNew = obj.isNew;
+        if (isNew)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isNew, writer);
         }
-        int num4 = a.limitDate;
-        if (num4 != 0)
+        int limitDate = obj.limitDate;
+        if (limitDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(limitDate, writer);
         }
-        int num5 = a.sentDate;
-        if (num5 != 0)
+        int sentDate = obj.sentDate;
+        if (sentDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(sentDate, writer);
         }
-        bool num6 = a.collected;
-        if (num6)
+        bool collected = obj.collected;
+        if (collected)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num6, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(collected, writer);
         }
-        int num7 = a.collectDate;
-        if (num7 != 0)
+        int collectDate = obj.collectDate;
+        if (collectDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(collectDate, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.RewardBox Read(structure.RewardBox a, ProtoReader b)
+    private static structure.RewardBox Read(structure.RewardBox obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.RewardBox(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.RewardBox(), reader);
             switch (num)
             {
                 case 1:
-                    a.id = b.ReadInt64();
+                    obj.id = reader.ReadInt64();
                     break;
                 case 2:
-                    a.rewardId = b.ReadInt32();
+                    obj.rewardId = reader.ReadInt32();
                     break;
                 case 3:
-                    a.isNew = b.ReadBoolean();
+                    obj.isNew = reader.ReadBoolean();
                     break;
                 case 4:
-                    a.limitDate = b.ReadInt32();
+                    obj.limitDate = reader.ReadInt32();
                     break;
                 case 11:
-                    a.sentDate = b.ReadInt32();
+                    obj.sentDate = reader.ReadInt32();
                     break;
                 case 12:
-                    a.collected = b.ReadBoolean();
+                    obj.collected = reader.ReadBoolean();
                     break;
                 case 13:
-                    a.collectDate = b.ReadInt32();
+                    obj.collectDate = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.RewardBox(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.RewardBox(), reader);
+        return obj;
     }
 
-    private static void Write(structure.RewardLogin a, ProtoWriter b)
+    private static void Write(structure.RewardLogin obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.RewardLogin))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardLogin), a.GetType());
-        int num1 = a.rewardLoginId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.RewardLogin))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardLogin), obj.GetType());
+        int rewardLoginId = obj.rewardLoginId;
+        if (rewardLoginId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rewardLoginId, writer);
         }
-        int num2 = a.lastDate;
-        if (num2 != 0)
+        int lastDate = obj.lastDate;
+        if (lastDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(lastDate, writer);
         }
-        int num3 = a.count;
-        if (num3 != 0)
+        int count = obj.count;
+        if (count != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(count, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.RewardLogin Read(structure.RewardLogin a, ProtoReader b)
+    private static structure.RewardLogin Read(structure.RewardLogin obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.RewardLogin(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.RewardLogin(), reader);
             switch (num)
             {
                 case 1:
-                    a.rewardLoginId = b.ReadInt32();
+                    obj.rewardLoginId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.lastDate = b.ReadInt32();
+                    obj.lastDate = reader.ReadInt32();
                     break;
                 case 10:
-                    a.count = b.ReadInt32();
+                    obj.count = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.RewardLogin(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.RewardLogin(), reader);
+        return obj;
     }
 
-    private static void Write(structure.RewardLoginStraight a, ProtoWriter b)
+    private static void Write(structure.RewardLoginStraight obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.RewardLoginStraight))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardLoginStraight), a.GetType());
-        int num1 = a.rewardLoginStraightId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.RewardLoginStraight))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardLoginStraight), obj.GetType());
+        int rewardLoginStraightId = obj.rewardLoginStraightId;
+        if (rewardLoginStraightId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rewardLoginStraightId, writer);
         }
-        int num2 = a.lastDate;
-        if (num2 != 0)
+        int lastDate = obj.lastDate;
+        if (lastDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(lastDate, writer);
         }
-        int num3 = a.reserveRewardId;
-        if (num3 != 0)
+        int reserveRewardId = obj.reserveRewardId;
+        if (reserveRewardId != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(reserveRewardId, writer);
         }
-        int num4 = a.reserveDate;
-        if (num4 != 0)
+        int reserveDate = obj.reserveDate;
+        if (reserveDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(reserveDate, writer);
         }
-        bool num5 = a.isToday;
-        if (num5)
+        bool isToday = obj.isToday;
+        if (isToday)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isToday, writer);
         }
-        int num6 = a.count;
-        if (num6 != 0)
+        int count = obj.count;
+        if (count != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(count, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.RewardLoginStraight Read(structure.RewardLoginStraight a, ProtoReader b)
+    private static structure.RewardLoginStraight Read(structure.RewardLoginStraight obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.RewardLoginStraight(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.RewardLoginStraight(), reader);
             switch (num)
             {
                 case 1:
-                    a.rewardLoginStraightId = b.ReadInt32();
+                    obj.rewardLoginStraightId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.lastDate = b.ReadInt32();
+                    obj.lastDate = reader.ReadInt32();
                     break;
                 case 3:
-                    a.reserveRewardId = b.ReadInt32();
+                    obj.reserveRewardId = reader.ReadInt32();
                     break;
                 case 4:
-                    a.reserveDate = b.ReadInt32();
+                    obj.reserveDate = reader.ReadInt32();
                     break;
                 case 5:
-                    a.isToday = b.ReadBoolean();
+                    obj.isToday = reader.ReadBoolean();
                     break;
                 case 10:
-                    a.count = b.ReadInt32();
+                    obj.count = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.RewardLoginStraight(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.RewardLoginStraight(), reader);
+        return obj;
     }
 
-    private static void Write(structure.RewardOverwrite a, ProtoWriter b)
+    private static void Write(structure.RewardOverwrite obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.RewardOverwrite))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardOverwrite), a.GetType());
-        structure.User num1 = a.user;
-        if (num1 != null)
+        if (obj.GetType() != typeof(structure.RewardOverwrite))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RewardOverwrite), obj.GetType());
+        structure.User user = obj.user;
+        if (user != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(user, writer);
+            Write(user, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        if (a.cardInfo != null)
-            foreach (structure.CardInfo item in a.cardInfo)
+        if (obj.cardInfo != null)
+            foreach (structure.CardInfo item in obj.cardInfo)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        if (a.heroInfo != null)
-            foreach (structure.HeroInfo item in a.heroInfo)
+        if (obj.heroInfo != null)
+            foreach (structure.HeroInfo item in obj.heroInfo)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        if (a.timeReward != null)
-            foreach (structure.TimeReward item in a.timeReward)
+        if (obj.timeReward != null)
+            foreach (structure.TimeReward item in obj.timeReward)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        if (a.iconIdList != null)
-            foreach (int item in a.iconIdList)
+        if (obj.iconIdList != null)
+            foreach (int item in obj.iconIdList)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        if (a.phraseIdList != null)
-            foreach (int item in a.phraseIdList)
+        if (obj.phraseIdList != null)
+            foreach (int item in obj.phraseIdList)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        if (a.heroGachaTicketInfo != null)
-            foreach (structure.TicketInfo item in a.heroGachaTicketInfo)
+        if (obj.heroGachaTicketInfo != null)
+            foreach (structure.TicketInfo item in obj.heroGachaTicketInfo)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        if (a.userMedalInfo != null)
-            foreach (structure.UserMedalInfo item in a.userMedalInfo)
+        if (obj.userMedalInfo != null)
+            foreach (structure.UserMedalInfo item in obj.userMedalInfo)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.RewardOverwrite Read(structure.RewardOverwrite a, ProtoReader b)
+    private static structure.RewardOverwrite Read(structure.RewardOverwrite obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.RewardOverwrite(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.RewardOverwrite(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.user = Read(a.user, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.user = Read(obj.user, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.cardInfo.Add(Read((structure.CardInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.cardInfo.Add(Read((structure.CardInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 3:
-                    token = ProtoReader.StartSubItem(b);
-                    a.heroInfo.Add(Read((structure.HeroInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.heroInfo.Add(Read((structure.HeroInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 4:
-                    token = ProtoReader.StartSubItem(b);
-                    a.timeReward.Add(Read((structure.TimeReward)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.timeReward.Add(Read((structure.TimeReward)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 5:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.iconIdList.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.iconIdList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.iconIdList.Add(b.ReadInt32());
+                        obj.iconIdList.Add(reader.ReadInt32());
                     break;
                 case 6:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.phraseIdList.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.phraseIdList.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.phraseIdList.Add(b.ReadInt32());
+                        obj.phraseIdList.Add(reader.ReadInt32());
                     break;
                 case 7:
-                    token = ProtoReader.StartSubItem(b);
-                    a.heroGachaTicketInfo.Add(Read((structure.TicketInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.heroGachaTicketInfo.Add(Read((structure.TicketInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 8:
-                    token = ProtoReader.StartSubItem(b);
-                    a.userMedalInfo.Add(Read((structure.UserMedalInfo)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.userMedalInfo.Add(Read((structure.UserMedalInfo)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.RewardOverwrite(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.RewardOverwrite(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Room a, ProtoWriter b)
+    private static void Write(structure.Room obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.Room))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Room), a.GetType());
-        string num1 = a.roomId;
-        if (num1 != null && num1 != "")
+        if (obj.GetType() != typeof(structure.Room))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Room), obj.GetType());
+        string roomId = obj.roomId;
+        if (roomId != null && roomId != "")
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            ProtoWriter.WriteString(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(roomId, writer);
         }
-        int num2 = a.hostId;
-        if (num2 != 0)
+        int hostId = obj.hostId;
+        if (hostId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(hostId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.Room Read(structure.Room a, ProtoReader b)
+    private static structure.Room Read(structure.Room obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Room(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Room(), reader);
             switch (num)
             {
                 case 1:
-                    a.roomId = b.ReadString();
+                    obj.roomId = reader.ReadString();
                     break;
                 case 2:
-                    a.hostId = b.ReadInt32();
+                    obj.hostId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Room(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Room(), reader);
+        return obj;
     }
 
-    private static void Write(structure.RoomChangeType a, ProtoWriter b)
+    private static void Write(structure.RoomChangeType obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.RoomChangeType))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RoomChangeType), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.RoomChangeType))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RoomChangeType), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.RoomChangeType Read(structure.RoomChangeType a, ProtoReader b)
+    private static structure.RoomChangeType Read(structure.RoomChangeType obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.RoomChangeType(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.RoomChangeType(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.RoomChangeType(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.RoomChangeType(), reader);
+        return obj;
     }
 
-    private static void Write(structure.RoomInfo a, ProtoWriter b)
+    private static void Write(structure.RoomInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.RoomInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RoomInfo), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.RoomInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.RoomInfo), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        string num2 = a.userName;
-        if (num2 != null && num2 != "")
+        string userName = obj.userName;
+        if (userName != null && userName != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(userName, writer);
         }
-        int num3 = a.userIcon;
-        if (num3 != 0)
+        int userIcon = obj.userIcon;
+        if (userIcon != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userIcon, writer);
         }
-        string num4 = a.userMessage;
-        if (num4 != null && num4 != "")
+        string userMessage = obj.userMessage;
+        if (userMessage != null && userMessage != "")
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(userMessage, writer);
         }
-        int num5 = a.roomId;
-        if (num5 != 0)
+        int roomId = obj.roomId;
+        if (roomId != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(roomId, writer);
         }
-        int num6 = a.time;
-        if (num6 != 0)
+        int time = obj.time;
+        if (time != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(time, writer);
         }
-        int num7 = a.roomType;
-        if (num7 != 0)
+        int roomType = obj.roomType;
+        if (roomType != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(roomType, writer);
         }
-        int num8 = a.arenaId;
-        if (num8 != 0)
+        int arenaId = obj.arenaId;
+        if (arenaId != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(arenaId, writer);
         }
-        common.OfficialPlayer num9 = a.official;
-        if (num9 != common.OfficialPlayer.NONE)
+        common.OfficialPlayer official = obj.official;
+        if (official != common.OfficialPlayer.NONE)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            WriteValue(num9, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            WriteValue(official, writer);
         }
-        int num10 = a.guildId;
-        if (num10 != 0)
+        int guildId = obj.guildId;
+        if (guildId != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num10, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(guildId, writer);
         }
-        bool num11 = a.isNeedPassword;
-        if (num11)
+        bool isNeedPassword = obj.isNeedPassword;
+        if (isNeedPassword)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num11, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isNeedPassword, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.RoomInfo Read(structure.RoomInfo a, ProtoReader b)
+    private static structure.RoomInfo Read(structure.RoomInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.RoomInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.RoomInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.userName = b.ReadString();
+                    obj.userName = reader.ReadString();
                     break;
                 case 3:
-                    a.userIcon = b.ReadInt32();
+                    obj.userIcon = reader.ReadInt32();
                     break;
                 case 4:
-                    a.userMessage = b.ReadString();
+                    obj.userMessage = reader.ReadString();
                     break;
                 case 5:
-                    a.roomId = b.ReadInt32();
+                    obj.roomId = reader.ReadInt32();
                     break;
                 case 6:
-                    a.time = b.ReadInt32();
+                    obj.time = reader.ReadInt32();
                     break;
                 case 7:
-                    a.roomType = b.ReadInt32();
+                    obj.roomType = reader.ReadInt32();
                     break;
                 case 8:
-                    a.arenaId = b.ReadInt32();
+                    obj.arenaId = reader.ReadInt32();
                     break;
                 case 9:
-                    a.official = Read(a.official, b);
+                    obj.official = Read(obj.official, reader);
                     break;
                 case 11:
-                    a.guildId = b.ReadInt32();
+                    obj.guildId = reader.ReadInt32();
                     break;
                 case 21:
-                    a.isNeedPassword = b.ReadBoolean();
+                    obj.isNeedPassword = reader.ReadBoolean();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.RoomInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.RoomInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Rotation a, ProtoWriter b)
+    private static void Write(structure.Rotation obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.Rotation))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Rotation), a.GetType());
-        float num1 = a.x;
-        if (num1 != 0f)
+        if (obj.GetType() != typeof(structure.Rotation))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Rotation), obj.GetType());
+        float x = obj.x;
+        if (x != 0f)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(x, writer);
         }
-        float num2 = a.y;
-        if (num2 != 0f)
+        float y = obj.y;
+        if (y != 0f)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(y, writer);
         }
-        float num3 = a.z;
-        if (num3 != 0f)
+        float z = obj.z;
+        if (z != 0f)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(z, writer);
         }
-        float num4 = a.w;
-        if (num4 != 0f)
+        float w = obj.w;
+        if (w != 0f)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(w, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.Rotation Read(structure.Rotation a, ProtoReader b)
+    private static structure.Rotation Read(structure.Rotation obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Rotation(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Rotation(), reader);
             switch (num)
             {
                 case 1:
-                    a.x = b.ReadSingle();
+                    obj.x = reader.ReadSingle();
                     break;
                 case 2:
-                    a.y = b.ReadSingle();
+                    obj.y = reader.ReadSingle();
                     break;
                 case 3:
-                    a.z = b.ReadSingle();
+                    obj.z = reader.ReadSingle();
                     break;
                 case 4:
-                    a.w = b.ReadSingle();
+                    obj.w = reader.ReadSingle();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Rotation(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Rotation(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Server a, ProtoWriter b)
+    private static void Write(structure.Server obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.Server))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Server), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.Server))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Server), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.Server Read(structure.Server a, ProtoReader b)
+    private static structure.Server Read(structure.Server obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Server(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Server(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Server(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Server(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Server.Environment a, ProtoWriter b)
+    private static void Write(structure.Server.Environment obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.Server.Environment))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Server.Environment), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.Server.Environment))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Server.Environment), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.Server.Environment Read(structure.Server.Environment a, ProtoReader b)
+    private static structure.Server.Environment Read(structure.Server.Environment obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Server.Environment(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Server.Environment(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Server.Environment(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Server.Environment(), reader);
+        return obj;
     }
 
-    private static void Write(structure.SingleBoard a, ProtoWriter b)
+    private static void Write(structure.SingleBoard obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.SingleBoard))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SingleBoard), a.GetType());
-        int num1 = a.heroId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.SingleBoard))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SingleBoard), obj.GetType());
+        int heroId = obj.heroId;
+        if (heroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(heroId, writer);
         }
-        if (a.challengeList != null)
-            foreach (structure.SingleChallenge item in a.challengeList)
+        if (obj.challengeList != null)
+            foreach (structure.SingleChallenge item in obj.challengeList)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.SingleBoard Read(structure.SingleBoard a, ProtoReader b)
+    private static structure.SingleBoard Read(structure.SingleBoard obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.SingleBoard(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.SingleBoard(), reader);
             switch (num)
             {
                 case 1:
-                    a.heroId = b.ReadInt32();
+                    obj.heroId = reader.ReadInt32();
                     break;
                 case 2:
-                    token = ProtoReader.StartSubItem(b);
-                    a.challengeList.Add(Read((structure.SingleChallenge)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.challengeList.Add(Read((structure.SingleChallenge)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.SingleBoard(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.SingleBoard(), reader);
+        return obj;
     }
 
-    private static void Write(structure.SingleChallenge a, ProtoWriter b)
+    private static void Write(structure.SingleChallenge obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.SingleChallenge))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SingleChallenge), a.GetType());
-        int num1 = a.challengeNo;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.SingleChallenge))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SingleChallenge), obj.GetType());
+        int challengeNo = obj.challengeNo;
+        if (challengeNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(challengeNo, writer);
         }
-        bool num2 = a.isClear;
-        if (num2)
+        bool isClear = obj.isClear;
+        if (isClear)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isClear, writer);
         }
-        structure.SingleChallenge.State num3 = a.state;
-        if (num3 != structure.SingleChallenge.State.NONE)
+        structure.SingleChallenge.State state = obj.state;
+        if (state != structure.SingleChallenge.State.NONE)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            WriteValue(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            WriteValue(state, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.SingleChallenge Read(structure.SingleChallenge a, ProtoReader b)
+    private static structure.SingleChallenge Read(structure.SingleChallenge obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.SingleChallenge(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.SingleChallenge(), reader);
             switch (num)
             {
                 case 1:
-                    a.challengeNo = b.ReadInt32();
+                    obj.challengeNo = reader.ReadInt32();
                     break;
                 case 2:
-                    a.isClear = b.ReadBoolean();
+                    obj.isClear = reader.ReadBoolean();
                     break;
                 case 3:
-                    a.state = Read(a.state, b);
+                    obj.state = Read(obj.state, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.SingleChallenge(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.SingleChallenge(), reader);
+        return obj;
     }
 
-    private static void Write(structure.SingleChallenge.State a, ProtoWriter b)
+    private static void Write(structure.SingleChallenge.State value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.SingleChallenge.State Read(structure.SingleChallenge.State a, ProtoReader b)
+    private static structure.SingleChallenge.State Read(structure.SingleChallenge.State value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.SingleChallenge.State.NONE; break;
-            case 1: a = structure.SingleChallenge.State.CLEAR; break;
-            case 2: a = structure.SingleChallenge.State.COMPLETE; break;
-            default: b.ThrowEnumException(typeof(structure.SingleChallenge.State), num1); break;
+            case 0: value = structure.SingleChallenge.State.NONE; break;
+            case 1: value = structure.SingleChallenge.State.CLEAR; break;
+            case 2: value = structure.SingleChallenge.State.COMPLETE; break;
+            default: reader.ThrowEnumException(typeof(structure.SingleChallenge.State), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.Stick a, ProtoWriter b)
+    private static void Write(structure.Stick obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.Stick))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Stick), a.GetType());
-        int num1 = a.id;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.Stick))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Stick), obj.GetType());
+        int id = obj.id;
+        if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
-        int num2 = a.rot;
-        if (num2 != 0)
+        int rot = obj.rot;
+        if (rot != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(rot, writer);
         }
-        float num3 = a.x;
-        if (num3 != 0f)
+        float x = obj.x;
+        if (x != 0f)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(x, writer);
         }
-        float num4 = a.z;
-        if (num4 != 0f)
+        float z = obj.z;
+        if (z != 0f)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num4, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(z, writer);
         }
-        bool num5 = a.isDash;
-        if (num5)
+        bool isDash = obj.isDash;
+        if (isDash)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num5, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isDash, writer);
         }
-        float num6 = a.timer;
-        if (num6 != 0f)
+        float timer = obj.timer;
+        if (timer != 0f)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num6, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(timer, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.Stick Read(structure.Stick a, ProtoReader b)
+    private static structure.Stick Read(structure.Stick obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Stick(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Stick(), reader);
             switch (num)
             {
                 case 1:
-                    a.id = b.ReadInt32();
+                    obj.id = reader.ReadInt32();
                     break;
                 case 2:
-                    a.rot = b.ReadInt32();
+                    obj.rot = reader.ReadInt32();
                     break;
                 case 3:
-                    a.x = b.ReadSingle();
+                    obj.x = reader.ReadSingle();
                     break;
                 case 4:
-                    a.z = b.ReadSingle();
+                    obj.z = reader.ReadSingle();
                     break;
                 case 5:
-                    a.isDash = b.ReadBoolean();
+                    obj.isDash = reader.ReadBoolean();
                     break;
                 case 6:
-                    a.timer = b.ReadSingle();
+                    obj.timer = reader.ReadSingle();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Stick(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Stick(), reader);
+        return obj;
     }
 
-    private static void Write(structure.SyncGame a, ProtoWriter b)
+    private static void Write(structure.SyncGame obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.SyncGame))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncGame), a.GetType());
-        bool num1 = a.isStarted;
-        if (num1)
+        if (obj.GetType() != typeof(structure.SyncGame))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncGame), obj.GetType());
+        bool isStarted = obj.isStarted;
+        if (isStarted)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isStarted, writer);
         }
-        bool num2 = a.isEnded;
-        if (num2)
+        bool isEnded = obj.isEnded;
+        if (isEnded)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isEnded, writer);
         }
-        float num3 = a.time;
-        if (num3 != 0f)
+        float time = obj.time;
+        if (time != 0f)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(time, writer);
         }
-        structure.SyncGame.BattleResult num4 = a.result;
-        if (num4 != structure.SyncGame.BattleResult.RESULT_UNKNOWN)
+        structure.SyncGame.BattleResult result = obj.result;
+        if (result != structure.SyncGame.BattleResult.RESULT_UNKNOWN)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            WriteValue(num4, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            WriteValue(result, writer);
         }
-        int num5 = a.firstLandCaptureGroupId;
-        if (num5 != 0)
+        int firstLandCaptureGroupId = obj.firstLandCaptureGroupId;
+        if (firstLandCaptureGroupId != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(firstLandCaptureGroupId, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.SyncGame Read(structure.SyncGame a, ProtoReader b)
+    private static structure.SyncGame Read(structure.SyncGame obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.SyncGame(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.SyncGame(), reader);
             switch (num)
             {
                 case 1:
-                    a.isStarted = b.ReadBoolean();
+                    obj.isStarted = reader.ReadBoolean();
                     break;
                 case 2:
-                    a.isEnded = b.ReadBoolean();
+                    obj.isEnded = reader.ReadBoolean();
                     break;
                 case 3:
-                    a.time = b.ReadSingle();
+                    obj.time = reader.ReadSingle();
                     break;
                 case 11:
-                    a.result = Read(a.result, b);
+                    obj.result = Read(obj.result, reader);
                     break;
                 case 21:
-                    a.firstLandCaptureGroupId = b.ReadInt32();
+                    obj.firstLandCaptureGroupId = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.SyncGame(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.SyncGame(), reader);
+        return obj;
     }
 
-    private static void Write(structure.SyncGame.BattleResult a, ProtoWriter b)
+    private static void Write(structure.SyncGame.BattleResult value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.SyncGame.BattleResult Read(structure.SyncGame.BattleResult a, ProtoReader b)
+    private static structure.SyncGame.BattleResult Read(structure.SyncGame.BattleResult value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.SyncGame.BattleResult.RESULT_UNKNOWN; break;
-            case 1: a = structure.SyncGame.BattleResult.RESULT_BLUE_WIN; break;
-            case 2: a = structure.SyncGame.BattleResult.RESULT_RED_WIN; break;
-            case 3: a = structure.SyncGame.BattleResult.RESULT_DRAW; break;
-            default: b.ThrowEnumException(typeof(structure.SyncGame.BattleResult), num1); break;
+            case 0: value = structure.SyncGame.BattleResult.RESULT_UNKNOWN; break;
+            case 1: value = structure.SyncGame.BattleResult.RESULT_BLUE_WIN; break;
+            case 2: value = structure.SyncGame.BattleResult.RESULT_RED_WIN; break;
+            case 3: value = structure.SyncGame.BattleResult.RESULT_DRAW; break;
+            default: reader.ThrowEnumException(typeof(structure.SyncGame.BattleResult), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.SyncHeroBuffInfo a, ProtoWriter b)
+    private static void Write(structure.SyncHeroBuffInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.SyncHeroBuffInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncHeroBuffInfo), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.SyncHeroBuffInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncHeroBuffInfo), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.SyncHeroBuffInfo Read(structure.SyncHeroBuffInfo a, ProtoReader b)
+    private static structure.SyncHeroBuffInfo Read(structure.SyncHeroBuffInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.SyncHeroBuffInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.SyncHeroBuffInfo(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.SyncHeroBuffInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.SyncHeroBuffInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.SyncHeroInfo a, ProtoWriter b)
+    private static void Write(structure.SyncHeroInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.SyncHeroInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncHeroInfo), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.SyncHeroInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncHeroInfo), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.SyncHeroInfo Read(structure.SyncHeroInfo a, ProtoReader b)
+    private static structure.SyncHeroInfo Read(structure.SyncHeroInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.SyncHeroInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.SyncHeroInfo(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.SyncHeroInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.SyncHeroInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.SyncSkillObjInfo a, ProtoWriter b)
+    private static void Write(structure.SyncSkillObjInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.SyncSkillObjInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncSkillObjInfo), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.SyncSkillObjInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.SyncSkillObjInfo), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.SyncSkillObjInfo Read(structure.SyncSkillObjInfo a, ProtoReader b)
+    private static structure.SyncSkillObjInfo Read(structure.SyncSkillObjInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.SyncSkillObjInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.SyncSkillObjInfo(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.SyncSkillObjInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.SyncSkillObjInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.Target a, ProtoWriter b)
+    private static void Write(structure.Target obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.Target))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Target), a.GetType());
-        int num1 = a.type;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.Target))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.Target), obj.GetType());
+        int type = obj.type;
+        if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(type, writer);
         }
-        int num2 = a.id;
-        if (num2 != 0)
+        int id = obj.id;
+        if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.Target Read(structure.Target a, ProtoReader b)
+    private static structure.Target Read(structure.Target obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.Target(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.Target(), reader);
             switch (num)
             {
                 case 1:
-                    a.type = b.ReadInt32();
+                    obj.type = reader.ReadInt32();
                     break;
                 case 2:
-                    a.id = b.ReadInt32();
+                    obj.id = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.Target(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.Target(), reader);
+        return obj;
     }
 
-    private static void Write(structure.TeslaCoilFieldInfo a, ProtoWriter b)
+    private static void Write(structure.TeslaCoilFieldInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.TeslaCoilFieldInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TeslaCoilFieldInfo), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.TeslaCoilFieldInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TeslaCoilFieldInfo), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.TeslaCoilFieldInfo Read(structure.TeslaCoilFieldInfo a, ProtoReader b)
+    private static structure.TeslaCoilFieldInfo Read(structure.TeslaCoilFieldInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.TeslaCoilFieldInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.TeslaCoilFieldInfo(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.TeslaCoilFieldInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.TeslaCoilFieldInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.TeslaCoilInfo a, ProtoWriter b)
+    private static void Write(structure.TeslaCoilInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.TeslaCoilInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TeslaCoilInfo), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.TeslaCoilInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TeslaCoilInfo), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.TeslaCoilInfo Read(structure.TeslaCoilInfo a, ProtoReader b)
+    private static structure.TeslaCoilInfo Read(structure.TeslaCoilInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.TeslaCoilInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.TeslaCoilInfo(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.TeslaCoilInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.TeslaCoilInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.TeslaCoilSkillStatus a, ProtoWriter b)
+    private static void Write(structure.TeslaCoilSkillStatus obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.TeslaCoilSkillStatus))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TeslaCoilSkillStatus), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        if (obj.GetType() != typeof(structure.TeslaCoilSkillStatus))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TeslaCoilSkillStatus), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.TeslaCoilSkillStatus Read(structure.TeslaCoilSkillStatus a, ProtoReader b)
+    private static structure.TeslaCoilSkillStatus Read(structure.TeslaCoilSkillStatus obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.TeslaCoilSkillStatus(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.TeslaCoilSkillStatus(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.TeslaCoilSkillStatus(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.TeslaCoilSkillStatus(), reader);
+        return obj;
     }
 
-    private static void Write(structure.TicketInfo a, ProtoWriter b)
+    private static void Write(structure.TicketInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.TicketInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TicketInfo), a.GetType());
-        int num1 = a.id;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.TicketInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TicketInfo), obj.GetType());
+        int id = obj.id;
+        if (id != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(id, writer);
         }
-        int num2 = a.count;
-        if (num2 != 0)
+        int count = obj.count;
+        if (count != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(count, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.TicketInfo Read(structure.TicketInfo a, ProtoReader b)
+    private static structure.TicketInfo Read(structure.TicketInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.TicketInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.TicketInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.id = b.ReadInt32();
+                    obj.id = reader.ReadInt32();
                     break;
                 case 2:
-                    a.count = b.ReadInt32();
+                    obj.count = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.TicketInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.TicketInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.TimeReward a, ProtoWriter b)
+    private static void Write(structure.TimeReward obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.TimeReward))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TimeReward), a.GetType());
-        int num1 = a.index;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.TimeReward))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TimeReward), obj.GetType());
+        int index = obj.index;
+        if (index != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(index, writer);
         }
-        structure.TimeReward.State num2 = a.state;
-        if (num2 != structure.TimeReward.State.NONE)
+        structure.TimeReward.State state = obj.state;
+        if (state != structure.TimeReward.State.NONE)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            WriteValue(num2, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            WriteValue(state, writer);
         }
-        string num3 = a.completedDate;
-        if (num3 != null && num3 != "")
+        string completedDate = obj.completedDate;
+        if (completedDate != null && completedDate != "")
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-            ProtoWriter.WriteString(num3, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+            ProtoWriter.WriteString(completedDate, writer);
         }
-        structure.TimeReward.Type num4 = a.type;
-        if (num4 != structure.TimeReward.Type.N)
+        structure.TimeReward.Type type = obj.type;
+        if (type != structure.TimeReward.Type.N)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-            WriteValue(num4, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            WriteValue(type, writer);
         }
-        structure.AttributeType num5 = a.attr;
-        if (num5 != structure.AttributeType.ATTRIBUTE_TYPE_NONE)
+        structure.AttributeType attr = obj.attr;
+        if (attr != structure.AttributeType.ATTRIBUTE_TYPE_NONE)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            WriteValue(num5, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            WriteValue(attr, writer);
         }
-        int num6 = a.cardId;
-        if (num6 != 0)
+        int cardId = obj.cardId;
+        if (cardId != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(cardId, writer);
         }
-        int num7 = a.userExp;
-        if (num7 != 0)
+        int userExp = obj.userExp;
+        if (userExp != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userExp, writer);
         }
-        structure.TimeReward.ObtainBy num8 = a.obtainBy;
-        if (num8 != structure.TimeReward.ObtainBy.Battle)
+        structure.TimeReward.ObtainBy obtainBy = obj.obtainBy;
+        if (obtainBy != structure.TimeReward.ObtainBy.Battle)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            WriteValue(num8, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            WriteValue(obtainBy, writer);
         }
-        string num9 = a.startDate;
-        if (num9 != null && num9 != "")
+        string startDate = obj.startDate;
+        if (startDate != null && startDate != "")
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-            ProtoWriter.WriteString(num9, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+            ProtoWriter.WriteString(startDate, writer);
         }
-        int num10 = a.chip_id;
-        if (num10 != 0)
+        int chip_id = obj.chip_id;
+        if (chip_id != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num10, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(chip_id, writer);
         }
-        float num11 = a.cardExpRate;
-        if (num11 != 0f)
+        float cardExpRate = obj.cardExpRate;
+        if (cardExpRate != 0f)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(num11, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, writer);
+            ProtoWriter.WriteSingle(cardExpRate, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.TimeReward Read(structure.TimeReward a, ProtoReader b)
+    private static structure.TimeReward Read(structure.TimeReward obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.TimeReward(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.TimeReward(), reader);
             switch (num)
             {
                 case 1:
-                    a.index = b.ReadInt32();
+                    obj.index = reader.ReadInt32();
                     break;
                 case 3:
-                    a.state = Read(a.state, b);
+                    obj.state = Read(obj.state, reader);
                     break;
                 case 4:
-                    a.completedDate = b.ReadString();
+                    obj.completedDate = reader.ReadString();
                     break;
                 case 5:
-                    a.type = Read(a.type, b);
+                    obj.type = Read(obj.type, reader);
                     break;
                 case 6:
-                    a.attr = Read(a.attr, b);
+                    obj.attr = Read(obj.attr, reader);
                     break;
                 case 7:
-                    a.cardId = b.ReadInt32();
+                    obj.cardId = reader.ReadInt32();
                     break;
                 case 8:
-                    a.userExp = b.ReadInt32();
+                    obj.userExp = reader.ReadInt32();
                     break;
                 case 9:
-                    a.obtainBy = Read(a.obtainBy, b);
+                    obj.obtainBy = Read(obj.obtainBy, reader);
                     break;
                 case 10:
-                    a.startDate = b.ReadString();
+                    obj.startDate = reader.ReadString();
                     break;
                 case 11:
-                    a.chip_id = b.ReadInt32();
+                    obj.chip_id = reader.ReadInt32();
                     break;
                 case 12:
-                    a.cardExpRate = b.ReadSingle();
+                    obj.cardExpRate = reader.ReadSingle();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.TimeReward(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.TimeReward(), reader);
+        return obj;
     }
 
-    private static void Write(structure.TimeReward.ObtainBy a, ProtoWriter b)
+    private static void Write(structure.TimeReward.ObtainBy value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.TimeReward.ObtainBy Read(structure.TimeReward.ObtainBy a, ProtoReader b)
-    {
-        int num1;
-        switch (num1 = b.ReadInt32())
-        {
-            case 0: a = structure.TimeReward.ObtainBy.Battle; break;
-            case 1: a = structure.TimeReward.ObtainBy.Event; break;
-            case 2: a = structure.TimeReward.ObtainBy.Tutorial; break;
-            default: b.ThrowEnumException(typeof(structure.TimeReward.ObtainBy), num1); break;
-        }
-        return a;
-    }
-
-    private static void Write(structure.TimeReward.State a, ProtoWriter b)
-    {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
-    }
-
-    private static structure.TimeReward.State Read(structure.TimeReward.State a, ProtoReader b)
+    private static structure.TimeReward.ObtainBy Read(structure.TimeReward.ObtainBy value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.TimeReward.State.NONE; break;
-            case 1: a = structure.TimeReward.State.CLOSED; break;
-            case 2: a = structure.TimeReward.State.WAITING; break;
-            case 3: a = structure.TimeReward.State.OPENED; break;
-            default: b.ThrowEnumException(typeof(structure.TimeReward.State), num1); break;
+            case 0: value = structure.TimeReward.ObtainBy.Battle; break;
+            case 1: value = structure.TimeReward.ObtainBy.Event; break;
+            case 2: value = structure.TimeReward.ObtainBy.Tutorial; break;
+            default: reader.ThrowEnumException(typeof(structure.TimeReward.ObtainBy), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.TimeReward.Type a, ProtoWriter b)
+    private static void Write(structure.TimeReward.State value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-        WriteValue(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.TimeReward.Type Read(structure.TimeReward.Type a, ProtoReader b)
+    private static structure.TimeReward.State Read(structure.TimeReward.State value, ProtoReader reader)
     {
         int num1;
-        switch (num1 = b.ReadInt32())
+        switch (num1 = reader.ReadInt32())
         {
-            case 0: a = structure.TimeReward.Type.N; break;
-            case 1: a = structure.TimeReward.Type.R; break;
-            case 2: a = structure.TimeReward.Type.SR; break;
-            case 3: a = structure.TimeReward.Type.SSR; break;
-            case 4: a = structure.TimeReward.Type.EX1; break;
-            case 5: a = structure.TimeReward.Type.EX2; break;
-            default: b.ThrowEnumException(typeof(structure.TimeReward.Type), num1); break;
+            case 0: value = structure.TimeReward.State.NONE; break;
+            case 1: value = structure.TimeReward.State.CLOSED; break;
+            case 2: value = structure.TimeReward.State.WAITING; break;
+            case 3: value = structure.TimeReward.State.OPENED; break;
+            default: reader.ThrowEnumException(typeof(structure.TimeReward.State), num1); break;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(structure.TutorialId a, ProtoWriter b)
+    private static void Write(structure.TimeReward.Type value, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.TutorialId))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TutorialId), a.GetType());
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        WriteValue(value, writer);
     }
 
-    private static structure.TutorialId Read(structure.TutorialId a, ProtoReader b)
+    private static structure.TimeReward.Type Read(structure.TimeReward.Type value, ProtoReader reader)
+    {
+        int num1;
+        switch (num1 = reader.ReadInt32())
+        {
+            case 0: value = structure.TimeReward.Type.N; break;
+            case 1: value = structure.TimeReward.Type.R; break;
+            case 2: value = structure.TimeReward.Type.SR; break;
+            case 3: value = structure.TimeReward.Type.SSR; break;
+            case 4: value = structure.TimeReward.Type.EX1; break;
+            case 5: value = structure.TimeReward.Type.EX2; break;
+            default: reader.ThrowEnumException(typeof(structure.TimeReward.Type), num1); break;
+        }
+        return value;
+    }
+
+    private static void Write(structure.TutorialId obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(structure.TutorialId))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TutorialId), obj.GetType());
+        ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
+    private static structure.TutorialId Read(structure.TutorialId obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.TutorialId(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.TutorialId(), reader);
             switch (num)
             {
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.TutorialId(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.TutorialId(), reader);
+        return obj;
     }
 
-    private static void Write(structure.TweetInfo a, ProtoWriter b)
+    private static void Write(structure.TweetInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.TweetInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TweetInfo), a.GetType());
-        long num1 = a.id;
-        if (num1 != 0L)
+        if (obj.GetType() != typeof(structure.TweetInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TweetInfo), obj.GetType());
+        long id = obj.id;
+        if (id != 0L)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(id, writer);
         }
-        int num2 = a.userId;
-        if (num2 != 0)
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        int num3 = a.date;
-        if (num3 != 0)
+        int date = obj.date;
+        if (date != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(date, writer);
         }
-        int num4 = a.icon;
-        if (num4 != 0)
+        int icon = obj.icon;
+        if (icon != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(icon, writer);
         }
-        string num5 = a.name;
-        if (num5 != null && num5 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.String, b);
-            ProtoWriter.WriteString(num5, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        string num6 = a.message;
-        if (num6 != null && num6 != "")
+        string message = obj.message;
+        if (message != null && message != "")
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.String, b);
-            ProtoWriter.WriteString(num6, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+            ProtoWriter.WriteString(message, writer);
         }
-        if (a.hashTag != null)
-            foreach (int item in a.hashTag)
+        if (obj.hashTag != null)
+            foreach (int item in obj.hashTag)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        common.OfficialPlayer num8 = a.official;
-        if (num8 != common.OfficialPlayer.NONE)
+        common.OfficialPlayer official = obj.official;
+        if (official != common.OfficialPlayer.NONE)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            WriteValue(num8, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+            WriteValue(official, writer);
         }
-        if (a.reply != null)
-            foreach (structure.TweetInfo.Reply item in a.reply)
+        if (obj.reply != null)
+            foreach (structure.TweetInfo.Reply item in obj.reply)
             {
-                ProtoWriter.WriteFieldHeader(21, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.TweetInfo Read(structure.TweetInfo a, ProtoReader b)
+    private static structure.TweetInfo Read(structure.TweetInfo obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.TweetInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.TweetInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.id = b.ReadInt64();
+                    obj.id = reader.ReadInt64();
                     break;
                 case 2:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 11:
-                    a.date = b.ReadInt32();
+                    obj.date = reader.ReadInt32();
                     break;
                 case 12:
-                    a.icon = b.ReadInt32();
+                    obj.icon = reader.ReadInt32();
                     break;
                 case 13:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 14:
-                    a.message = b.ReadString();
+                    obj.message = reader.ReadString();
                     break;
                 case 15:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.hashTag.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.hashTag.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.hashTag.Add(b.ReadInt32());
+                        obj.hashTag.Add(reader.ReadInt32());
                     break;
                 case 16:
-                    a.official = Read(a.official, b);
+                    obj.official = Read(obj.official, reader);
                     break;
                 case 21:
-                    token = ProtoReader.StartSubItem(b);
-                    a.reply.Add(Read((structure.TweetInfo.Reply)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.reply.Add(Read((structure.TweetInfo.Reply)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.TweetInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.TweetInfo(), reader);
+        return obj;
     }
 
-    private static void Write(structure.TweetInfo.Reply a, ProtoWriter b)
+    private static void Write(structure.TweetInfo.Reply obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.TweetInfo.Reply))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TweetInfo.Reply), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.TweetInfo.Reply))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.TweetInfo.Reply), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        long num2 = a.id;
-        if (num2 != 0L)
+        long id = obj.id;
+        if (id != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt64(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(id, writer);
         }
-        int num3 = a.date;
-        if (num3 != 0)
+        int date = obj.date;
+        if (date != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(date, writer);
         }
-        int num4 = a.icon;
-        if (num4 != 0)
+        int icon = obj.icon;
+        if (icon != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(icon, writer);
         }
-        string num5 = a.name;
-        if (num5 != null && num5 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(13, WireType.String, b);
-            ProtoWriter.WriteString(num5, b);
+            ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        string num6 = a.message;
-        if (num6 != null && num6 != "")
+        string message = obj.message;
+        if (message != null && message != "")
         {
-            ProtoWriter.WriteFieldHeader(14, WireType.String, b);
-            ProtoWriter.WriteString(num6, b);
+            ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+            ProtoWriter.WriteString(message, writer);
         }
-        if (a.hashTag != null)
-            foreach (int item in a.hashTag)
+        if (obj.hashTag != null)
+            foreach (int item in obj.hashTag)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        common.OfficialPlayer num8 = a.official;
-        if (num8 != common.OfficialPlayer.NONE)
+        common.OfficialPlayer official = obj.official;
+        if (official != common.OfficialPlayer.NONE)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-            WriteValue(num8, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+            WriteValue(official, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.TweetInfo.Reply Read(structure.TweetInfo.Reply a, ProtoReader b)
+    private static structure.TweetInfo.Reply Read(structure.TweetInfo.Reply obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.TweetInfo.Reply(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.TweetInfo.Reply(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.id = b.ReadInt64();
+                    obj.id = reader.ReadInt64();
                     break;
                 case 11:
-                    a.date = b.ReadInt32();
+                    obj.date = reader.ReadInt32();
                     break;
                 case 12:
-                    a.icon = b.ReadInt32();
+                    obj.icon = reader.ReadInt32();
                     break;
                 case 13:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 14:
-                    a.message = b.ReadString();
+                    obj.message = reader.ReadString();
                     break;
                 case 15:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.hashTag.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.hashTag.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.hashTag.Add(b.ReadInt32());
+                        obj.hashTag.Add(reader.ReadInt32());
                     break;
                 case 16:
-                    a.official = Read(a.official, b);
+                    obj.official = Read(obj.official, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.TweetInfo.Reply(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.TweetInfo.Reply(), reader);
+        return obj;
     }
 
-    private static void Write(structure.User a, ProtoWriter b)
+    private static void Write(structure.User obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.User))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.User), a.GetType());
-        int num1 = a.userId;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.User))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.User), obj.GetType());
+        int userId = obj.userId;
+        if (userId != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(userId, writer);
         }
-        string num2 = a.name;
-        if (num2 != null && num2 != "")
+        string name = obj.name;
+        if (name != null && name != "")
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-            ProtoWriter.WriteString(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(name, writer);
         }
-        string num3 = a.sno;
-        if (num3 != null && num3 != "")
+        string sno = obj.sno;
+        if (sno != null && sno != "")
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-            ProtoWriter.WriteString(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(sno, writer);
         }
-        int num4 = a.lastLogin;
-        if (num4 != 0)
+        int lastLogin = obj.lastLogin;
+        if (lastLogin != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num4, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(lastLogin, writer);
         }
-        int num5 = a.mainDeckNo;
-        if (num5 != 0)
+        int mainDeckNo = obj.mainDeckNo;
+        if (mainDeckNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num5, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(mainDeckNo, writer);
         }
-        int num6 = a.friendDeckNo;
-        if (num6 != 0)
+        int friendDeckNo = obj.friendDeckNo;
+        if (friendDeckNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num6, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(friendDeckNo, writer);
         }
-        int num7 = a.mainHeroId;
-        if (num7 != 0)
+        int mainHeroId = obj.mainHeroId;
+        if (mainHeroId != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num7, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(mainHeroId, writer);
         }
-        int num8 = a.iconNo;
-        if (num8 != 0)
+        int iconNo = obj.iconNo;
+        if (iconNo != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num8, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(iconNo, writer);
         }
-        common.OfficialPlayer num9 = a.official;
-        if (num9 != common.OfficialPlayer.NONE)
+        common.OfficialPlayer official = obj.official;
+        if (official != common.OfficialPlayer.NONE)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-            WriteValue(num9, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            WriteValue(official, writer);
         }
-        int num10 = a.level;
-        if (num10 != 0)
+        int level = obj.level;
+        if (level != 0)
         {
-            ProtoWriter.WriteFieldHeader(21, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num10, b);
+            ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(level, writer);
         }
-        int num11 = a.exp;
-        if (num11 != 0)
+        int exp = obj.exp;
+        if (exp != 0)
         {
-            ProtoWriter.WriteFieldHeader(22, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num11, b);
+            ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(exp, writer);
         }
-        int num12 = a.followNum;
-        if (num12 != 0)
+        int followNum = obj.followNum;
+        if (followNum != 0)
         {
-            ProtoWriter.WriteFieldHeader(31, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num12, b);
+            ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(followNum, writer);
         }
-        int num13 = a.followerNum;
-        if (num13 != 0)
+        int followerNum = obj.followerNum;
+        if (followerNum != 0)
         {
-            ProtoWriter.WriteFieldHeader(32, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num13, b);
+            ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(followerNum, writer);
         }
-        int num14 = a.win;
-        if (num14 != 0)
+        int win = obj.win;
+        if (win != 0)
         {
-            ProtoWriter.WriteFieldHeader(41, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num14, b);
+            ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(win, writer);
         }
-        int num15 = a.lose;
-        if (num15 != 0)
+        int lose = obj.lose;
+        if (lose != 0)
         {
-            ProtoWriter.WriteFieldHeader(42, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num15, b);
+            ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(lose, writer);
         }
-        int num16 = a.draw;
-        if (num16 != 0)
+        int draw = obj.draw;
+        if (draw != 0)
         {
-            ProtoWriter.WriteFieldHeader(43, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num16, b);
+            ProtoWriter.WriteFieldHeader(43, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(draw, writer);
         }
-        int num17 = a.battlePoint;
-        if (num17 != 0)
+        int battlePoint = obj.battlePoint;
+        if (battlePoint != 0)
         {
-            ProtoWriter.WriteFieldHeader(44, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num17, b);
+            ProtoWriter.WriteFieldHeader(44, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battlePoint, writer);
         }
-        int num18 = a.battleExp;
-        if (num18 != 0)
+        int battleExp = obj.battleExp;
+        if (battleExp != 0)
         {
-            ProtoWriter.WriteFieldHeader(45, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num18, b);
+            ProtoWriter.WriteFieldHeader(45, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(battleExp, writer);
         }
-        structure.BattleRank num19 = a.battleRank;
-        if (num19 != structure.BattleRank.BATTLE_RANK_F)
+        structure.BattleRank battleRank = obj.battleRank;
+        if (battleRank != structure.BattleRank.BATTLE_RANK_F)
         {
-            ProtoWriter.WriteFieldHeader(46, WireType.Variant, b);
-            WriteValue(num19, b);
+            ProtoWriter.WriteFieldHeader(46, WireType.Variant, writer);
+            WriteValue(battleRank, writer);
         }
-        structure.BattleRank num20 = a.mostBattleRank;
-        if (num20 != structure.BattleRank.BATTLE_RANK_F)
+        structure.BattleRank mostBattleRank = obj.mostBattleRank;
+        if (mostBattleRank != structure.BattleRank.BATTLE_RANK_F)
         {
-            ProtoWriter.WriteFieldHeader(47, WireType.Variant, b);
-            WriteValue(num20, b);
+            ProtoWriter.WriteFieldHeader(47, WireType.Variant, writer);
+            WriteValue(mostBattleRank, writer);
         }
-        int num21 = a.moneyCharge;
-        if (num21 != 0)
+        int moneyCharge = obj.moneyCharge;
+        if (moneyCharge != 0)
         {
-            ProtoWriter.WriteFieldHeader(61, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num21, b);
+            ProtoWriter.WriteFieldHeader(61, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(moneyCharge, writer);
         }
-        int num22 = a.moneyFree;
-        if (num22 != 0)
+        int moneyFree = obj.moneyFree;
+        if (moneyFree != 0)
         {
-            ProtoWriter.WriteFieldHeader(62, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num22, b);
+            ProtoWriter.WriteFieldHeader(62, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(moneyFree, writer);
         }
-        int num23 = a.primeStartDate;
-        if (num23 != 0)
+        int primeStartDate = obj.primeStartDate;
+        if (primeStartDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(71, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num23, b);
+            ProtoWriter.WriteFieldHeader(71, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(primeStartDate, writer);
         }
-        int num24 = a.primeDays;
-        if (num24 != 0)
+        int primeDays = obj.primeDays;
+        if (primeDays != 0)
         {
-            ProtoWriter.WriteFieldHeader(72, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num24, b);
+            ProtoWriter.WriteFieldHeader(72, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(primeDays, writer);
         }
-        bool num25 = a.primeTemporary;
-        if (num25)
+        bool primeTemporary = obj.primeTemporary;
+        if (primeTemporary)
         {
-            ProtoWriter.WriteFieldHeader(73, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num25, b);
+            ProtoWriter.WriteFieldHeader(73, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(primeTemporary, writer);
         }
-        int num26 = a.primeLastLoginReward;
-        if (num26 != 0)
+        int primeLastLoginReward = obj.primeLastLoginReward;
+        if (primeLastLoginReward != 0)
         {
-            ProtoWriter.WriteFieldHeader(74, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num26, b);
+            ProtoWriter.WriteFieldHeader(74, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(primeLastLoginReward, writer);
         }
-        int num27 = a.primeEndDate;
-        if (num27 != 0)
+        int primeEndDate = obj.primeEndDate;
+        if (primeEndDate != 0)
         {
-            ProtoWriter.WriteFieldHeader(75, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num27, b);
+            ProtoWriter.WriteFieldHeader(75, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(primeEndDate, writer);
         }
-        bool num28 = a.isSubscription;
-        if (num28)
+        bool isSubscription = obj.isSubscription;
+        if (isSubscription)
         {
-            ProtoWriter.WriteFieldHeader(76, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num28, b);
+            ProtoWriter.WriteFieldHeader(76, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(isSubscription, writer);
         }
-        int num29 = a.challengeCount;
-        if (num29 != 0)
+        int challengeCount = obj.challengeCount;
+        if (challengeCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(81, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num29, b);
+            ProtoWriter.WriteFieldHeader(81, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(challengeCount, writer);
         }
-        int num30 = a.challengeLastTime;
-        if (num30 != 0)
+        int challengeLastTime = obj.challengeLastTime;
+        if (challengeLastTime != 0)
         {
-            ProtoWriter.WriteFieldHeader(82, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num30, b);
+            ProtoWriter.WriteFieldHeader(82, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(challengeLastTime, writer);
         }
-        int num31 = a.challengeCurrentCount;
-        if (num31 != 0)
+        int challengeCurrentCount = obj.challengeCurrentCount;
+        if (challengeCurrentCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(83, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num31, b);
+            ProtoWriter.WriteFieldHeader(83, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(challengeCurrentCount, writer);
         }
-        int num32 = a.ticketHeroGacha;
-        if (num32 != 0)
+        int ticketHeroGacha = obj.ticketHeroGacha;
+        if (ticketHeroGacha != 0)
         {
-            ProtoWriter.WriteFieldHeader(91, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num32, b);
+            ProtoWriter.WriteFieldHeader(91, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(ticketHeroGacha, writer);
         }
-        if (a.phrase != null)
-            foreach (int item in a.phrase)
+        if (obj.phrase != null)
+            foreach (int item in obj.phrase)
             {
-                ProtoWriter.WriteFieldHeader(101, WireType.Variant, b);
-                ProtoWriter.WriteInt32(item, b);
+                ProtoWriter.WriteFieldHeader(101, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(item, writer);
             }
-        string num34 = a.shardKey;
-        if (num34 != null && num34 != "")
+        string shardKey = obj.shardKey;
+        if (shardKey != null && shardKey != "")
         {
-            ProtoWriter.WriteFieldHeader(110, WireType.String, b);
-            ProtoWriter.WriteString(num34, b);
+            ProtoWriter.WriteFieldHeader(110, WireType.String, writer);
+            ProtoWriter.WriteString(shardKey, writer);
         }
-        int num35 = a.billingMoneyAndroid;
-        if (num35 != 0)
+        int billingMoneyAndroid = obj.billingMoneyAndroid;
+        if (billingMoneyAndroid != 0)
         {
-            ProtoWriter.WriteFieldHeader(111, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num35, b);
+            ProtoWriter.WriteFieldHeader(111, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(billingMoneyAndroid, writer);
         }
-        int num36 = a.billingMoneyIos;
-        if (num36 != 0)
+        int billingMoneyIos = obj.billingMoneyIos;
+        if (billingMoneyIos != 0)
         {
-            ProtoWriter.WriteFieldHeader(112, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num36, b);
+            ProtoWriter.WriteFieldHeader(112, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(billingMoneyIos, writer);
         }
-        int num37 = a.billingMoneyAmazon;
-        if (num37 != 0)
+        int billingMoneyAmazon = obj.billingMoneyAmazon;
+        if (billingMoneyAmazon != 0)
         {
-            ProtoWriter.WriteFieldHeader(113, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num37, b);
+            ProtoWriter.WriteFieldHeader(113, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(billingMoneyAmazon, writer);
         }
-        int num38 = a.tutorialState;
-        if (num38 != 0)
+        int tutorialState = obj.tutorialState;
+        if (tutorialState != 0)
         {
-            ProtoWriter.WriteFieldHeader(120, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num38, b);
+            ProtoWriter.WriteFieldHeader(120, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tutorialState, writer);
         }
-        int num39 = a.tutorialFlag;
-        if (num39 != 0)
+        int tutorialFlag = obj.tutorialFlag;
+        if (tutorialFlag != 0)
         {
-            ProtoWriter.WriteFieldHeader(121, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num39, b);
+            ProtoWriter.WriteFieldHeader(121, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(tutorialFlag, writer);
         }
-        string num40 = a.friendCode;
-        if (num40 != null && num40 != "")
+        string friendCode = obj.friendCode;
+        if (friendCode != null && friendCode != "")
         {
-            ProtoWriter.WriteFieldHeader(130, WireType.String, b);
-            ProtoWriter.WriteString(num40, b);
+            ProtoWriter.WriteFieldHeader(130, WireType.String, writer);
+            ProtoWriter.WriteString(friendCode, writer);
         }
-        string num41 = a.inquiryCode;
-        if (num41 != null && num41 != "")
+        string inquiryCode = obj.inquiryCode;
+        if (inquiryCode != null && inquiryCode != "")
         {
-            ProtoWriter.WriteFieldHeader(131, WireType.String, b);
-            ProtoWriter.WriteString(num41, b);
+            ProtoWriter.WriteFieldHeader(131, WireType.String, writer);
+            ProtoWriter.WriteString(inquiryCode, writer);
         }
-        int num42 = a.reviewFlg;
-        if (num42 != 0)
+        int reviewFlg = obj.reviewFlg;
+        if (reviewFlg != 0)
         {
-            ProtoWriter.WriteFieldHeader(132, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num42, b);
+            ProtoWriter.WriteFieldHeader(132, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(reviewFlg, writer);
         }
-        int num43 = a.restrictStatus;
-        if (num43 != 0)
+        int restrictStatus = obj.restrictStatus;
+        if (restrictStatus != 0)
         {
-            ProtoWriter.WriteFieldHeader(133, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num43, b);
+            ProtoWriter.WriteFieldHeader(133, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(restrictStatus, writer);
         }
-        if (a.guildList != null)
-            foreach (structure.Guild item in a.guildList)
+        if (obj.guildList != null)
+            foreach (structure.Guild item in obj.guildList)
             {
-                ProtoWriter.WriteFieldHeader(141, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(141, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        if (a.limitedPurchaseList != null)
-            foreach (structure.LimitedPurchase item in a.limitedPurchaseList)
+        if (obj.limitedPurchaseList != null)
+            foreach (structure.LimitedPurchase item in obj.limitedPurchaseList)
             {
-                ProtoWriter.WriteFieldHeader(142, WireType.String, b);
-                SubItemToken token = ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoWriter.EndSubItem(token, b);
+                ProtoWriter.WriteFieldHeader(142, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.User Read(structure.User a, ProtoReader b)
+    private static structure.User Read(structure.User obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.User(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.User(), reader);
             switch (num)
             {
                 case 1:
-                    a.userId = b.ReadInt32();
+                    obj.userId = reader.ReadInt32();
                     break;
                 case 2:
-                    a.name = b.ReadString();
+                    obj.name = reader.ReadString();
                     break;
                 case 3:
-                    a.sno = b.ReadString();
+                    obj.sno = reader.ReadString();
                     break;
                 case 6:
-                    a.lastLogin = b.ReadInt32();
+                    obj.lastLogin = reader.ReadInt32();
                     break;
                 case 7:
-                    a.mainDeckNo = b.ReadInt32();
+                    obj.mainDeckNo = reader.ReadInt32();
                     break;
                 case 8:
-                    a.friendDeckNo = b.ReadInt32();
+                    obj.friendDeckNo = reader.ReadInt32();
                     break;
                 case 9:
-                    a.mainHeroId = b.ReadInt32();
+                    obj.mainHeroId = reader.ReadInt32();
                     break;
                 case 10:
-                    a.iconNo = b.ReadInt32();
+                    obj.iconNo = reader.ReadInt32();
                     break;
                 case 11:
-                    a.official = Read(a.official, b);
+                    obj.official = Read(obj.official, reader);
                     break;
                 case 21:
-                    a.level = b.ReadInt32();
+                    obj.level = reader.ReadInt32();
                     break;
                 case 22:
-                    a.exp = b.ReadInt32();
+                    obj.exp = reader.ReadInt32();
                     break;
                 case 31:
-                    a.followNum = b.ReadInt32();
+                    obj.followNum = reader.ReadInt32();
                     break;
                 case 32:
-                    a.followerNum = b.ReadInt32();
+                    obj.followerNum = reader.ReadInt32();
                     break;
                 case 41:
-                    a.win = b.ReadInt32();
+                    obj.win = reader.ReadInt32();
                     break;
                 case 42:
-                    a.lose = b.ReadInt32();
+                    obj.lose = reader.ReadInt32();
                     break;
                 case 43:
-                    a.draw = b.ReadInt32();
+                    obj.draw = reader.ReadInt32();
                     break;
                 case 44:
-                    a.battlePoint = b.ReadInt32();
+                    obj.battlePoint = reader.ReadInt32();
                     break;
                 case 45:
-                    a.battleExp = b.ReadInt32();
+                    obj.battleExp = reader.ReadInt32();
                     break;
                 case 46:
-                    a.battleRank = Read(a.battleRank, b);
+                    obj.battleRank = Read(obj.battleRank, reader);
                     break;
                 case 47:
-                    a.mostBattleRank = Read(a.mostBattleRank, b);
+                    obj.mostBattleRank = Read(obj.mostBattleRank, reader);
                     break;
                 case 61:
-                    a.moneyCharge = b.ReadInt32();
+                    obj.moneyCharge = reader.ReadInt32();
                     break;
                 case 62:
-                    a.moneyFree = b.ReadInt32();
+                    obj.moneyFree = reader.ReadInt32();
                     break;
                 case 71:
-                    a.primeStartDate = b.ReadInt32();
+                    obj.primeStartDate = reader.ReadInt32();
                     break;
                 case 72:
-                    a.primeDays = b.ReadInt32();
+                    obj.primeDays = reader.ReadInt32();
                     break;
                 case 73:
-                    a.primeTemporary = b.ReadBoolean();
+                    obj.primeTemporary = reader.ReadBoolean();
                     break;
                 case 74:
-                    a.primeLastLoginReward = b.ReadInt32();
+                    obj.primeLastLoginReward = reader.ReadInt32();
                     break;
                 case 75:
-                    a.primeEndDate = b.ReadInt32();
+                    obj.primeEndDate = reader.ReadInt32();
                     break;
                 case 76:
-                    a.isSubscription = b.ReadBoolean();
+                    obj.isSubscription = reader.ReadBoolean();
                     break;
                 case 81:
-                    a.challengeCount = b.ReadInt32();
+                    obj.challengeCount = reader.ReadInt32();
                     break;
                 case 82:
-                    a.challengeLastTime = b.ReadInt32();
+                    obj.challengeLastTime = reader.ReadInt32();
                     break;
                 case 83:
-                    a.challengeCurrentCount = b.ReadInt32();
+                    obj.challengeCurrentCount = reader.ReadInt32();
                     break;
                 case 91:
-                    a.ticketHeroGacha = b.ReadInt32();
+                    obj.ticketHeroGacha = reader.ReadInt32();
                     break;
                 case 101:
-                    if (b.WireType == WireType.String)
+                    if (reader.WireType == WireType.String)
                     {
-                        token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b))
-                            a.phrase.Add(b.ReadInt32());
-                        ProtoReader.EndSubItem(token, b);
+                        token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                            obj.phrase.Add(reader.ReadInt32());
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     else
-                        a.phrase.Add(b.ReadInt32());
+                        obj.phrase.Add(reader.ReadInt32());
                     break;
                 case 110:
-                    a.shardKey = b.ReadString();
+                    obj.shardKey = reader.ReadString();
                     break;
                 case 111:
-                    a.billingMoneyAndroid = b.ReadInt32();
+                    obj.billingMoneyAndroid = reader.ReadInt32();
                     break;
                 case 112:
-                    a.billingMoneyIos = b.ReadInt32();
+                    obj.billingMoneyIos = reader.ReadInt32();
                     break;
                 case 113:
-                    a.billingMoneyAmazon = b.ReadInt32();
+                    obj.billingMoneyAmazon = reader.ReadInt32();
                     break;
                 case 120:
-                    a.tutorialState = b.ReadInt32();
+                    obj.tutorialState = reader.ReadInt32();
                     break;
                 case 121:
-                    a.tutorialFlag = b.ReadInt32();
+                    obj.tutorialFlag = reader.ReadInt32();
                     break;
                 case 130:
-                    a.friendCode = b.ReadString();
+                    obj.friendCode = reader.ReadString();
                     break;
                 case 131:
-                    a.inquiryCode = b.ReadString();
+                    obj.inquiryCode = reader.ReadString();
                     break;
                 case 132:
-                    a.reviewFlg = b.ReadInt32();
+                    obj.reviewFlg = reader.ReadInt32();
                     break;
                 case 133:
-                    a.restrictStatus = b.ReadInt32();
+                    obj.restrictStatus = reader.ReadInt32();
                     break;
                 case 141:
-                    token = ProtoReader.StartSubItem(b);
-                    a.guildList.Add(Read((structure.Guild)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.guildList.Add(Read((structure.Guild)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 142:
-                    token = ProtoReader.StartSubItem(b);
-                    a.limitedPurchaseList.Add(Read((structure.LimitedPurchase)null, b));
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.limitedPurchaseList.Add(Read((structure.LimitedPurchase)null, reader));
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.User(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.User(), reader);
+        return obj;
     }
 
-    private static void Write(structure.UserFollow a, ProtoWriter b)
+    private static void Write(structure.UserFollow obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.UserFollow))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollow), a.GetType());
-        structure.User num1 = a.user;
-        if (num1 != null)
+        if (obj.GetType() != typeof(structure.UserFollow))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollow), obj.GetType());
+        structure.User user = obj.user;
+        if (user != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(user, writer);
+            Write(user, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        int num2 = a.followUserId;
-        if (num2 != 0)
+        int followUserId = obj.followUserId;
+        if (followUserId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(followUserId, writer);
         }
-        int num3 = a.followFlg;
-        if (num3 != 0)
+        int followFlg = obj.followFlg;
+        if (followFlg != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num3, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(followFlg, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.UserFollow Read(structure.UserFollow a, ProtoReader b)
+    private static structure.UserFollow Read(structure.UserFollow obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.UserFollow(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.UserFollow(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.user = Read(a.user, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.user = Read(obj.user, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    a.followUserId = b.ReadInt32();
+                    obj.followUserId = reader.ReadInt32();
                     break;
                 case 3:
-                    a.followFlg = b.ReadInt32();
+                    obj.followFlg = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.UserFollow(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.UserFollow(), reader);
+        return obj;
     }
 
-    private static void Write(structure.UserFollowProfile a, ProtoWriter b)
+    private static void Write(structure.UserFollowProfile obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.UserFollowProfile))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollowProfile), a.GetType());
-        structure.Profile num1 = a.profile;
-        if (num1 != null)
+        if (obj.GetType() != typeof(structure.UserFollowProfile))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserFollowProfile), obj.GetType());
+        structure.Profile profile = obj.profile;
+        if (profile != null)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken token = ProtoWriter.StartSubItem(num1, b);
-            Write(num1, b);
-            ProtoWriter.EndSubItem(token, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(profile, writer);
+            Write(profile, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
-        bool num2 = a.favoriteFlg;
-        if (num2)
+        bool favoriteFlg = obj.favoriteFlg;
+        if (favoriteFlg)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteBoolean(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(favoriteFlg, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.UserFollowProfile Read(structure.UserFollowProfile a, ProtoReader b)
+    private static structure.UserFollowProfile Read(structure.UserFollowProfile obj, ProtoReader reader)
     {
         int num;
         SubItemToken token;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.UserFollowProfile(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.UserFollowProfile(), reader);
             switch (num)
             {
                 case 1:
-                    token = ProtoReader.StartSubItem(b);
-                    a.profile = Read(a.profile, b);
-                    ProtoReader.EndSubItem(token, b);
+                    token = ProtoReader.StartSubItem(reader);
+                    obj.profile = Read(obj.profile, reader);
+                    ProtoReader.EndSubItem(token, reader);
                     break;
                 case 2:
-                    a.favoriteFlg = b.ReadBoolean();
+                    obj.favoriteFlg = reader.ReadBoolean();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.UserFollowProfile(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.UserFollowProfile(), reader);
+        return obj;
     }
 
-    private static void Write(structure.UserMedalInfo a, ProtoWriter b)
+    private static void Write(structure.UserMedalInfo obj, ProtoWriter writer)
     {
-        if (a.GetType() != typeof(structure.UserMedalInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserMedalInfo), a.GetType());
-        int num1 = a.medalType;
-        if (num1 != 0)
+        if (obj.GetType() != typeof(structure.UserMedalInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(structure.UserMedalInfo), obj.GetType());
+        int medalType = obj.medalType;
+        if (medalType != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num1, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(medalType, writer);
         }
-        int num2 = a.count;
-        if (num2 != 0)
+        int count = obj.count;
+        if (count != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-            ProtoWriter.WriteInt32(num2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(count, writer);
         }
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
-    private static structure.UserMedalInfo Read(structure.UserMedalInfo a, ProtoReader b)
+    private static structure.UserMedalInfo Read(structure.UserMedalInfo obj, ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
-            if (a == null)
-                ProtoReader.NoteObject(a = new structure.UserMedalInfo(), b);
+            if (obj == null)
+                ProtoReader.NoteObject(obj = new structure.UserMedalInfo(), reader);
             switch (num)
             {
                 case 1:
-                    a.medalType = b.ReadInt32();
+                    obj.medalType = reader.ReadInt32();
                     break;
                 case 2:
-                    a.count = b.ReadInt32();
+                    obj.count = reader.ReadInt32();
                     break;
                 default:
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(obj);
                     break;
             }
         }
-        if (a == null)
-            ProtoReader.NoteObject(a = new structure.UserMedalInfo(), b);
-        return a;
+        if (obj == null)
+            ProtoReader.NoteObject(obj = new structure.UserMedalInfo(), reader);
+        return obj;
     }
 
     private static void WriteValue(structure.ArenaType a, ProtoWriter b)
