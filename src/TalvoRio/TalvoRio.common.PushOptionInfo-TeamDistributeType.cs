@@ -1,58 +1,58 @@
 using System;
 using ProtoBuf.Meta;
 public sealed partial class TalvoRio: TypeModel {
-	static void Write(common.PushOptionInfo m, ProtoBuf.ProtoWriter writer)
+	static void Write(common.PushOptionInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (m.GetType() != typeof(common.PushOptionInfo) )
-			ThrowUnexpectedSubtype(typeof(common.PushOptionInfo), m.GetType());
-		if(m.option != 0)
+		if (obj.GetType() != typeof(common.PushOptionInfo) )
+			ThrowUnexpectedSubtype(typeof(common.PushOptionInfo), obj.GetType());
+		if(obj.option != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				switch(m.option)
+				switch(obj.option)
 				{
 					case common.PushOptionInfo.Option.OPTION_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
 case common.PushOptionInfo.Option.OPTION_TWEETREPLY: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
-default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, m.option); break;
+default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.option); break;
 				}
 			}
-		if(m.on != default(bool))
+		if(obj.on != default(bool))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteBoolean(m.on, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(obj.on, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(m, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
-	static void Write(common.ServerInfo m, ProtoBuf.ProtoWriter writer)
+	static void Write(common.ServerInfo obj, ProtoBuf.ProtoWriter writer)
 	{
-		if (m.GetType() != typeof(common.ServerInfo) )
-			ThrowUnexpectedSubtype(typeof(common.ServerInfo), m.GetType());
-		if(m.type != 0)
+		if (obj.GetType() != typeof(common.ServerInfo) )
+			ThrowUnexpectedSubtype(typeof(common.ServerInfo), obj.GetType());
+		if(obj.type != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-				switch(m.type)
+				switch(obj.type)
 				{
 					case common.ServerInfo.Type.GAME_SERVER: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
 case common.ServerInfo.Type.BATTLE_SERVER_PROXY: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
 case common.ServerInfo.Type.BATTLE_SERVER: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
-default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, m.type); break;
+default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.type); break;
 				}
 			}
-		if(m.serverId != default(int))
+		if(obj.serverId != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(m.serverId, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.serverId, writer);
 		}
-		if(m.ip != null && m.ip != "")
+		if(obj.ip != null && obj.ip != "")
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-			ProtoBuf.ProtoWriter.WriteString(m.ip, writer);
+			ProtoBuf.ProtoWriter.WriteString(obj.ip, writer);
 		}
-		if(m.port != default(int))
+		if(obj.port != default(int))
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-			ProtoBuf.ProtoWriter.WriteInt32(m.port, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(obj.port, writer);
 		}
-		ProtoBuf.ProtoWriter.AppendExtensionData(m, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static common.PushOptionInfo Read(common.PushOptionInfo value, ProtoBuf.ProtoReader source)
 {
@@ -85,14 +85,14 @@ break;
 }
 return value;
 }
-static void Write(common.PushOptionInfo.Option m, ProtoBuf.ProtoWriter dest)
+static void Write(common.PushOptionInfo.Option value, ProtoBuf.ProtoWriter dest)
 {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,dest);
-	switch(m)
+	switch(value)
 	{
 		case common.PushOptionInfo.Option.OPTION_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 case common.PushOptionInfo.Option.OPTION_TWEETREPLY: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
 	}
 }
 static common.PushOptionInfo.Option Read(common.PushOptionInfo.Option value, ProtoBuf.ProtoReader source)
@@ -106,16 +106,16 @@ case 1: value = common.PushOptionInfo.Option.OPTION_TWEETREPLY; break;
 	}
 	return value;
 }
-static void Write(common.SaveConnectAccountType m, ProtoBuf.ProtoWriter dest)
+static void Write(common.SaveConnectAccountType value, ProtoBuf.ProtoWriter dest)
 {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,dest);
-	switch(m)
+	switch(value)
 	{
 		case common.SaveConnectAccountType.SAVE_CONNECT_ACCOUNT_TYPE_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 case common.SaveConnectAccountType.GuestAccount: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 case common.SaveConnectAccountType.RestoreAccount: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 case common.SaveConnectAccountType.TalsaLinID: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
 	}
 }
 static common.SaveConnectAccountType Read(common.SaveConnectAccountType value, ProtoBuf.ProtoReader source)
@@ -172,15 +172,15 @@ break;
 }
 return value;
 }
-	static void Write(common.ServerInfo.Type m, ProtoBuf.ProtoWriter dest)
+	static void Write(common.ServerInfo.Type value, ProtoBuf.ProtoWriter dest)
 {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,dest);
-	switch(m)
+	switch(value)
 	{
 		case common.ServerInfo.Type.GAME_SERVER: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 case common.ServerInfo.Type.BATTLE_SERVER_PROXY: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 case common.ServerInfo.Type.BATTLE_SERVER: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
 	}
 }
 static common.ServerInfo.Type Read(common.ServerInfo.Type value, ProtoBuf.ProtoReader source)
@@ -195,16 +195,16 @@ case 2: value = common.ServerInfo.Type.BATTLE_SERVER; break;
 	}
 	return value;
 }
-static void Write(common.TeamDistributeType m, ProtoBuf.ProtoWriter dest)
+static void Write(common.TeamDistributeType value, ProtoBuf.ProtoWriter dest)
 {
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant,dest);
-	switch(m)
+	switch(value)
 	{
 		case common.TeamDistributeType.DIST_NONE: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
 case common.TeamDistributeType.RANDOM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
 case common.TeamDistributeType.LEADER: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
 case common.TeamDistributeType.OPTION: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, m); break;
+		default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
 	}
 }
 static common.TeamDistributeType Read(common.TeamDistributeType value, ProtoBuf.ProtoReader source)

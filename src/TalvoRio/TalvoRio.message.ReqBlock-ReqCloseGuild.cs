@@ -24,22 +24,20 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(global::message.ReqBuyPrimeByBitMoney obj, ProtoWriter writer) {
-		global::message.ReqBuyPrimeByBitMoney ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(global::message.ReqBuyPrimeByBitMoney))) {
-			ThrowUnexpectedSubtype(typeof(global::message.ReqBuyPrimeByBitMoney), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(global::message.ReqBuyPrimeByBitMoney))) {
+			ThrowUnexpectedSubtype(typeof(global::message.ReqBuyPrimeByBitMoney), obj.GetType());
 		}
-		global::message.ReqBuyPrimeByBitMoney ____value = ____instance;
-		int ____int = ____value.purchaseId;
-		if (____int != default(int)) {
+		int purchaseId = obj.purchaseId;
+		if (purchaseId != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____int, writer);
+			ProtoWriter.WriteInt32(purchaseId, writer);
 		}
-		byte[] ____bytes = ____value.userPrint;
-		if (____bytes != null) {
+		byte[] userPrint = obj.userPrint;
+		if (userPrint != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteBytes(____bytes, writer);
+			ProtoWriter.WriteBytes(userPrint, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static global::message.ReqBuyPrimeByBitMoney Read(global::message.ReqBuyPrimeByBitMoney obj, ProtoReader reader) {
@@ -67,17 +65,15 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(message.ReqCancelJoinGuild obj, ProtoWriter writer) {
-		message.ReqCancelJoinGuild ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(message.ReqCancelJoinGuild))) {
-			ThrowUnexpectedSubtype(typeof(message.ReqCancelJoinGuild), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(message.ReqCancelJoinGuild))) {
+			ThrowUnexpectedSubtype(typeof(message.ReqCancelJoinGuild), obj.GetType());
 		}
-		message.ReqCancelJoinGuild ____value = ____instance;
-		int ____int = ____value.guildId;
-		if (____int != default(int)) {
+		int guildId = obj.guildId;
+		if (guildId != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____int, writer);
+			ProtoWriter.WriteInt32(guildId, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static message.ReqCancelJoinGuild Read(message.ReqCancelJoinGuild obj, ProtoReader reader) {
@@ -100,22 +96,20 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(message.ReqChangeCustomUserState obj, ProtoWriter writer) {
-		message.ReqChangeCustomUserState ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(message.ReqChangeCustomUserState))) {
-			ThrowUnexpectedSubtype(typeof(message.ReqChangeCustomUserState), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(message.ReqChangeCustomUserState))) {
+			ThrowUnexpectedSubtype(typeof(message.ReqChangeCustomUserState), obj.GetType());
 		}
-		message.ReqChangeCustomUserState ____value = ____instance;
-		int ____int = ____value.roomId;
-		if (____int != default(int)) {
+		int roomId = obj.roomId;
+		if (roomId != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____int, writer);
+			ProtoWriter.WriteInt32(roomId, writer);
 		}
-		bool ____boolean = ____value.changeTeam;
-		if (____boolean) {
+		bool changeTeam = obj.changeTeam;
+		if (changeTeam) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(____boolean, writer);
+			ProtoWriter.WriteBoolean(changeTeam, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static message.ReqChangeCustomUserState Read(message.ReqChangeCustomUserState obj, ProtoReader reader) {
@@ -143,22 +137,20 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(global::message.ReqChangeFavoriteFollow obj, ProtoWriter writer) {
-		global::message.ReqChangeFavoriteFollow ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(global::message.ReqChangeFavoriteFollow))) {
-			ThrowUnexpectedSubtype(typeof(global::message.ReqChangeFavoriteFollow), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(global::message.ReqChangeFavoriteFollow))) {
+			ThrowUnexpectedSubtype(typeof(global::message.ReqChangeFavoriteFollow), obj.GetType());
 		}
-		global::message.ReqChangeFavoriteFollow ____value = ____instance;
-		int ____int = ____value.userId;
-		if (____int != default(int)) {
+		int userId = obj.userId;
+		if (userId != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____int, writer);
+			ProtoWriter.WriteInt32(userId, writer);
 		}
-		bool ____boolean = ____value.favoriteFlg;
-		if (____boolean) {
+		bool favoriteFlg = obj.favoriteFlg;
+		if (favoriteFlg) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(____boolean, writer);
+			ProtoWriter.WriteBoolean(favoriteFlg, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static global::message.ReqChangeFavoriteFollow Read(global::message.ReqChangeFavoriteFollow obj, ProtoReader reader) {
@@ -186,11 +178,10 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(message.ReqChangeFriendCode obj, ProtoWriter writer) {
-		message.ReqChangeFriendCode ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(message.ReqChangeFriendCode))) {
-			ThrowUnexpectedSubtype(typeof(message.ReqChangeFriendCode), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(message.ReqChangeFriendCode))) {
+			ThrowUnexpectedSubtype(typeof(message.ReqChangeFriendCode), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static message.ReqChangeFriendCode Read(message.ReqChangeFriendCode obj, ProtoReader reader) {
@@ -208,22 +199,20 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(message.ReqChangeRandomMission obj, ProtoWriter writer) {
-		message.ReqChangeRandomMission ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(message.ReqChangeRandomMission))) {
-			ThrowUnexpectedSubtype(typeof(message.ReqChangeRandomMission), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(message.ReqChangeRandomMission))) {
+			ThrowUnexpectedSubtype(typeof(message.ReqChangeRandomMission), obj.GetType());
 		}
-		message.ReqChangeRandomMission ____value = ____instance;
-		long ____l = ____value.missionSeq;
-		if (____l != default(long)) {
+		long missionSeq = obj.missionSeq;
+		if (missionSeq != default(long)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(____l, writer);
+			ProtoWriter.WriteInt64(missionSeq, writer);
 		}
-		int ____int = ____value.missionId;
-		if (____int != default(int)) {
+		int missionId = obj.missionId;
+		if (missionId != default(int)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____int, writer);
+			ProtoWriter.WriteInt32(missionId, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static message.ReqChangeRandomMission Read(message.ReqChangeRandomMission obj, ProtoReader reader) {
@@ -251,15 +240,13 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(message.ReqChangeSaveDataConnectStatus obj, ProtoWriter writer) {
-		message.ReqChangeSaveDataConnectStatus ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(message.ReqChangeSaveDataConnectStatus))) {
-			ThrowUnexpectedSubtype(typeof(message.ReqChangeSaveDataConnectStatus), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(message.ReqChangeSaveDataConnectStatus))) {
+			ThrowUnexpectedSubtype(typeof(message.ReqChangeSaveDataConnectStatus), obj.GetType());
 		}
-		message.ReqChangeSaveDataConnectStatus ____value = ____instance;
-		global::common.SaveConnectAccountType ____en = ____value.saveConnectAccountType;
-		if (____en != default(global::common.SaveConnectAccountType)) {
+		global::common.SaveConnectAccountType saveConnectAccountType = obj.saveConnectAccountType;
+		if (saveConnectAccountType != default(global::common.SaveConnectAccountType)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			switch (____en) {
+			switch (saveConnectAccountType) {
 				case global::common.SaveConnectAccountType.SAVE_CONNECT_ACCOUNT_TYPE_NONE:
 					ProtoWriter.WriteInt32(0, writer);
 					break;
@@ -273,11 +260,11 @@ public sealed partial class TalvoRio: TypeModel {
 					ProtoWriter.WriteInt32(3, writer);
 					break;
 				default:
-					ProtoWriter.ThrowEnumException(writer, ____en);
+					ProtoWriter.ThrowEnumException(writer, saveConnectAccountType);
 					break;
 			}
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static message.ReqChangeSaveDataConnectStatus Read(message.ReqChangeSaveDataConnectStatus obj, ProtoReader reader) {
@@ -318,51 +305,49 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(message.ReqChargeItem obj, ProtoWriter writer) {
-		message.ReqChargeItem ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(message.ReqChargeItem))) {
-			ThrowUnexpectedSubtype(typeof(message.ReqChargeItem), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(message.ReqChargeItem))) {
+			ThrowUnexpectedSubtype(typeof(message.ReqChargeItem), obj.GetType());
 		}
-		message.ReqChargeItem ____value = ____instance;
-		int ____int = ____value.purchaseId;
-		if (____int != default(int)) {
+		int purchaseId = obj.purchaseId;
+		if (purchaseId != default(int)) {
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____int, writer);
+			ProtoWriter.WriteInt32(purchaseId, writer);
 		}
-		long ____l = ____value.delivery_tx_id;
-		if (____l != default(long)) {
+		long delivery_tx_id = obj.delivery_tx_id;
+		if (delivery_tx_id != default(long)) {
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-			ProtoWriter.WriteInt64(____l, writer);
+			ProtoWriter.WriteInt64(delivery_tx_id, writer);
 		}
-		string ____s = ____value.delivery_recepit;
-		if (____s != null && !"".Equals(____s)) {
+		string delivery_recepit = obj.delivery_recepit;
+		if (delivery_recepit != null && !"".Equals(delivery_recepit)) {
 			ProtoWriter.WriteFieldHeader(31, WireType.String, writer);
-			ProtoWriter.WriteString(____s, writer);
+			ProtoWriter.WriteString(delivery_recepit, writer);
 		}
-		List<message.HspItemInfo> ____list = ____value.item_list;
-		if (____list != null) {
-			foreach (var ____part in ____list) {
+		List<message.HspItemInfo> item_list = obj.item_list;
+		if (item_list != null) {
+			foreach (var item in item_list) {
 				ProtoWriter.WriteFieldHeader(41, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(____part, writer);
-				Write(____part, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		string ____deviceType = ____value.deviceType;
-		if (____deviceType != null && !"".Equals(____deviceType)) {
+		string deviceType = obj.deviceType;
+		if (deviceType != null && !"".Equals(deviceType)) {
 			ProtoWriter.WriteFieldHeader(51, WireType.String, writer);
-			ProtoWriter.WriteString(____deviceType, writer);
+			ProtoWriter.WriteString(deviceType, writer);
 		}
-		string ____deviceInfo = ____value.deviceInfo;
-		if (____deviceInfo != null && !"".Equals(____deviceInfo)) {
+		string deviceInfo = obj.deviceInfo;
+		if (deviceInfo != null && !"".Equals(deviceInfo)) {
 			ProtoWriter.WriteFieldHeader(61, WireType.String, writer);
-			ProtoWriter.WriteString(____deviceInfo, writer);
+			ProtoWriter.WriteString(deviceInfo, writer);
 		}
-		string ____osInfo = ____value.osInfo;
-		if (____osInfo != null && !"".Equals(____osInfo)) {
+		string osInfo = obj.osInfo;
+		if (osInfo != null && !"".Equals(osInfo)) {
 			ProtoWriter.WriteFieldHeader(71, WireType.String, writer);
-			ProtoWriter.WriteString(____osInfo, writer);
+			ProtoWriter.WriteString(osInfo, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static message.ReqChargeItem Read(message.ReqChargeItem obj, ProtoReader reader) {
@@ -422,22 +407,20 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(message.ReqCheckCompetitionPassword obj, ProtoWriter writer) {
-		message.ReqCheckCompetitionPassword ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(message.ReqCheckCompetitionPassword))) {
-			ThrowUnexpectedSubtype(typeof(message.ReqCheckCompetitionPassword), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(message.ReqCheckCompetitionPassword))) {
+			ThrowUnexpectedSubtype(typeof(message.ReqCheckCompetitionPassword), obj.GetType());
 		}
-		message.ReqCheckCompetitionPassword ____value = ____instance;
-		int ____int = ____value.roomId;
-		if (____int != default(int)) {
+		int roomId = obj.roomId;
+		if (roomId != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____int, writer);
+			ProtoWriter.WriteInt32(roomId, writer);
 		}
-		string ____s = ____value.password;
-		if (____s != null && !"".Equals(____s)) {
+		string password = obj.password;
+		if (password != null && !"".Equals(password)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(____s, writer);
+			ProtoWriter.WriteString(password, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static message.ReqCheckCompetitionPassword Read(message.ReqCheckCompetitionPassword obj, ProtoReader reader) {
@@ -465,22 +448,20 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(message.ReqCheckLimitedPurchase obj, ProtoWriter writer) {
-		message.ReqCheckLimitedPurchase ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(message.ReqCheckLimitedPurchase))) {
-			ThrowUnexpectedSubtype(typeof(message.ReqCheckLimitedPurchase), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(message.ReqCheckLimitedPurchase))) {
+			ThrowUnexpectedSubtype(typeof(message.ReqCheckLimitedPurchase), obj.GetType());
 		}
-		message.ReqCheckLimitedPurchase ____value = ____instance;
-		int ____int = ____value.userId;
-		if (____int != default(int)) {
+		int userId = obj.userId;
+		if (userId != default(int)) {
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____int, writer);
+			ProtoWriter.WriteInt32(userId, writer);
 		}
-		int ____purchaseId = ____value.purchaseId;
-		if (____purchaseId != default(int)) {
+		int purchaseId = obj.purchaseId;
+		if (purchaseId != default(int)) {
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____purchaseId, writer);
+			ProtoWriter.WriteInt32(purchaseId, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static message.ReqCheckLimitedPurchase Read(message.ReqCheckLimitedPurchase obj, ProtoReader reader) {
@@ -508,22 +489,20 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(message.ReqCheckPrime obj, ProtoWriter writer) {
-		message.ReqCheckPrime ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(message.ReqCheckPrime))) {
-			ThrowUnexpectedSubtype(typeof(message.ReqCheckPrime), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(message.ReqCheckPrime))) {
+			ThrowUnexpectedSubtype(typeof(message.ReqCheckPrime), obj.GetType());
 		}
-		message.ReqCheckPrime ____value = ____instance;
-		string ____s = ____value.sno;
-		if (____s != null && !"".Equals(____s)) {
+		string sno = obj.sno;
+		if (sno != null && !"".Equals(sno)) {
 			ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-			ProtoWriter.WriteString(____s, writer);
+			ProtoWriter.WriteString(sno, writer);
 		}
-		string ____itemId = ____value.itemId;
-		if (____itemId != null && !"".Equals(____itemId)) {
+		string itemId = obj.itemId;
+		if (itemId != null && !"".Equals(itemId)) {
 			ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-			ProtoWriter.WriteString(____itemId, writer);
+			ProtoWriter.WriteString(itemId, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static message.ReqCheckPrime Read(message.ReqCheckPrime obj, ProtoReader reader) {
@@ -551,17 +530,15 @@ public sealed partial class TalvoRio: TypeModel {
 	}
 
 	static void Write(global::message.ReqCloseGuild obj, ProtoWriter writer) {
-		global::message.ReqCloseGuild ____instance = obj;
-		if (!ReferenceEquals(____instance.GetType(), typeof(global::message.ReqCloseGuild))) {
-			ThrowUnexpectedSubtype(typeof(global::message.ReqCloseGuild), ____instance.GetType());
+		if (!ReferenceEquals(obj.GetType(), typeof(global::message.ReqCloseGuild))) {
+			ThrowUnexpectedSubtype(typeof(global::message.ReqCloseGuild), obj.GetType());
 		}
-		global::message.ReqCloseGuild ____value = ____instance;
-		int ____int = ____value.guildId;
-		if (____int != default(int)) {
+		int guildId = obj.guildId;
+		if (guildId != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(____int, writer);
+			ProtoWriter.WriteInt32(guildId, writer);
 		}
-		ProtoWriter.AppendExtensionData(____instance, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	static global::message.ReqCloseGuild Read(global::message.ReqCloseGuild obj, ProtoReader reader) {

@@ -20,17 +20,15 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (obj == null)
             {
-                message.ResLeaveRankMatching local = new message.ResLeaveRankMatching();
-                ProtoReader.NoteObject(local, reader);
-                obj = local;
+                obj = new message.ResLeaveRankMatching();
+                ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ResLeaveRankMatching local = new message.ResLeaveRankMatching();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            obj = new message.ResLeaveRankMatching();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -49,17 +47,15 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (obj == null)
             {
-                message.ResLeavGuild local = new message.ResLeavGuild();
-                ProtoReader.NoteObject(local, reader);
-                obj = local;
+                obj = new message.ResLeavGuild();
+                ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ResLeavGuild local = new message.ResLeavGuild();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            obj = new message.ResLeavGuild();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -119,9 +115,8 @@ public sealed partial class TalvoRio : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        message.ResLogin local4 = new message.ResLogin();
-                        ProtoReader.NoteObject(local4, reader);
-                        obj = local4;
+                        obj = new message.ResLogin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     structure.User user1 = obj.user;
                     SubItemToken token1 = ProtoReader.StartSubItem(reader);
@@ -136,9 +131,8 @@ public sealed partial class TalvoRio : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        message.ResLogin local5 = new message.ResLogin();
-                        ProtoReader.NoteObject(local5, reader);
-                        obj = local5;
+                        obj = new message.ResLogin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     int value = reader.ReadInt32();
                     switch (value)
@@ -154,15 +148,13 @@ public sealed partial class TalvoRio : TypeModel
                             innerAccountType = common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE;
                             break;
                     }
-                    common.InnerAccountType innerAccountType1 = innerAccountType;
-                    obj.innerAccountType = innerAccountType1;
+                    obj.innerAccountType = innerAccountType;
                     continue;
                 case 10:
                     if (obj == null)
                     {
-                        message.ResLogin local6 = new message.ResLogin();
-                        ProtoReader.NoteObject(local6, reader);
-                        obj = local6;
+                        obj = new message.ResLogin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     string str = reader.ReadString();
                     if (str != null)
@@ -174,9 +166,8 @@ public sealed partial class TalvoRio : TypeModel
                 case 1001:
                     if (obj == null)
                     {
-                        message.ResLogin local7 = new message.ResLogin();
-                        ProtoReader.NoteObject(local7, reader);
-                        obj = local7;
+                        obj = new message.ResLogin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     bool flag = reader.ReadBoolean();
                     obj.isMaintenance = flag;
@@ -184,9 +175,8 @@ public sealed partial class TalvoRio : TypeModel
                 default:
                     if (obj == null)
                     {
-                        message.ResLogin local8 = new message.ResLogin();
-                        ProtoReader.NoteObject(local8, reader);
-                        obj = local8;
+                        obj = new message.ResLogin();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     continue;
@@ -194,9 +184,8 @@ public sealed partial class TalvoRio : TypeModel
         }
         if (obj == null)
         {
-            message.ResLogin local = new message.ResLogin();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            obj = new message.ResLogin();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -215,17 +204,15 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (obj == null)
             {
-                message.ResMeasureRotationBanner local = new message.ResMeasureRotationBanner();
-                ProtoReader.NoteObject(local, reader);
-                obj = local;
+                obj = new message.ResMeasureRotationBanner();
+                ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ResMeasureRotationBanner local = new message.ResMeasureRotationBanner();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            obj = new message.ResMeasureRotationBanner();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -244,17 +231,15 @@ public sealed partial class TalvoRio : TypeModel
         {
             if (obj == null)
             {
-                message.ResNotUsedApi1231 local = new message.ResNotUsedApi1231();
-                ProtoReader.NoteObject(local, reader);
-                obj = local;
+                obj = new message.ResNotUsedApi1231();
+                ProtoReader.NoteObject(obj, reader);
             }
             reader.AppendExtensionData(obj);
         }
         if (obj == null)
         {
-            message.ResNotUsedApi1231 local = new message.ResNotUsedApi1231();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            obj = new message.ResNotUsedApi1231();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -293,9 +278,8 @@ public sealed partial class TalvoRio : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        message.ResOpenRewardBox local1 = new message.ResOpenRewardBox();
-                        ProtoReader.NoteObject(local1, reader);
-                        obj = local1;
+                        obj = new message.ResOpenRewardBox();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<long> longList = obj.rewardBoxIdList;
                     if (longList == null)
@@ -318,9 +302,8 @@ public sealed partial class TalvoRio : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        message.ResOpenRewardBox local3 = new message.ResOpenRewardBox();
-                        ProtoReader.NoteObject(local3, reader);
-                        obj = local3;
+                        obj = new message.ResOpenRewardBox();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     structure.RewardOverwrite rewardOverwrite1 = obj.rewardOverwrite;
                     SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -335,9 +318,8 @@ public sealed partial class TalvoRio : TypeModel
                 default:
                     if (obj == null)
                     {
-                        message.ResOpenRewardBox local4 = new message.ResOpenRewardBox();
-                        ProtoReader.NoteObject(local4, reader);
-                        obj = local4;
+                        obj = new message.ResOpenRewardBox();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     continue;
@@ -345,9 +327,8 @@ public sealed partial class TalvoRio : TypeModel
         }
         if (obj == null)
         {
-            message.ResOpenRewardBox local = new message.ResOpenRewardBox();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            obj = new message.ResOpenRewardBox();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
@@ -448,9 +429,8 @@ public sealed partial class TalvoRio : TypeModel
                 case 1:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local1 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local1, reader);
-                        obj = local1;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     structure.CardInfo cardInfo1 = obj.cardInfo;
                     SubItemToken token1 = ProtoReader.StartSubItem(reader);
@@ -465,39 +445,32 @@ public sealed partial class TalvoRio : TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local3 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local3, reader);
-                        obj = local3;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num1 = reader.ReadInt32();
-                    obj.addCnt = num1;
+                    obj.addCnt = reader.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local5 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local5, reader);
-                        obj = local5;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num2 = reader.ReadInt32();
-                    obj.addBattleExp = num2;
+                    obj.addBattleExp = reader.ReadInt32();
                     continue;
                 case 4:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local7 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local7, reader);
-                        obj = local7;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num3 = reader.ReadInt32();
-                    obj.totalBattleExp = num3;
+                    obj.totalBattleExp = reader.ReadInt32();
                     continue;
                 case 5:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local9 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local9, reader);
-                        obj = local9;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     structure.TimeReward timeReward1 = obj.timeReward;
                     SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -512,71 +485,60 @@ public sealed partial class TalvoRio : TypeModel
                 case 6:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local12 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local12, reader);
-                        obj = local12;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num4 = reader.ReadInt32();
-                    obj.moneyCharge = num4;
+                    obj.moneyCharge = reader.ReadInt32();
                     continue;
                 case 7:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local14 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local14, reader);
-                        obj = local14;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num5 = reader.ReadInt32();
-                    obj.moneyFree = num5;
+                    obj.moneyFree = reader.ReadInt32();
                     continue;
                 case 8:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local16 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local16, reader);
-                        obj = local16;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num6 = reader.ReadInt32();
-                    obj.addUserExp = num6;
+                    obj.addUserExp = reader.ReadInt32();
                     continue;
                 case 9:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local18 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local18, reader);
-                        obj = local18;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num7 = reader.ReadInt32();
-                    obj.totalUserExp = num7;
+                    obj.totalUserExp = reader.ReadInt32();
                     continue;
                 case 10:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local20 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local20, reader);
-                        obj = local20;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num8 = reader.ReadInt32();
-                    obj.addBattleExpPrime = num8;
+                    obj.addBattleExpPrime = reader.ReadInt32();
                     continue;
                 case 21:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local22 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local22, reader);
-                        obj = local22;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     List<int> intList = obj.levels;
                     if (intList == null)
                         intList = new List<int>();
                     if (reader.WireType != WireType.String)
                     {
-                        int num9 = reader.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         do
                         {
                             intList.Add(reader.ReadInt32());
                         }
-                        while (reader.TryReadFieldHeader(num9));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                         continue;
                     }
                     SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -587,19 +549,16 @@ public sealed partial class TalvoRio : TypeModel
                 case 22:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local24 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local24, reader);
-                        obj = local24;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
-                    int num10 = reader.ReadInt32();
-                    obj.nowNewRewardCnt = num10;
+                    obj.nowNewRewardCnt = reader.ReadInt32();
                     continue;
                 default:
                     if (obj == null)
                     {
-                        message.ResOpenTimeReward local25 = new message.ResOpenTimeReward();
-                        ProtoReader.NoteObject(local25, reader);
-                        obj = local25;
+                        obj = new message.ResOpenTimeReward();
+                        ProtoReader.NoteObject(obj, reader);
                     }
                     reader.AppendExtensionData(obj);
                     continue;
@@ -607,9 +566,8 @@ public sealed partial class TalvoRio : TypeModel
         }
         if (obj == null)
         {
-            message.ResOpenTimeReward local = new message.ResOpenTimeReward();
-            ProtoReader.NoteObject(local, reader);
-            obj = local;
+            obj = new message.ResOpenTimeReward();
+            ProtoReader.NoteObject(obj, reader);
         }
         return obj;
     }
