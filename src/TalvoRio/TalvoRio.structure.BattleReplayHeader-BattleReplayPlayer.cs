@@ -62,46 +62,46 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 			switch(value)
 			{
 				case structure.BattleReplayHeader.PublishStatus.Published:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.RoomLost:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.InvalidBattle:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.MissingUser:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.NotJoined:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.AlternativeHostNotFound:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.SendTimeOut:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.ReturningPlayer:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.AlternativePlayer:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.NotHost:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.WaitSyncBlocking:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.Dropped:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 901, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(901, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.Resend:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 902, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(902, dest);
 					break;
 				case structure.BattleReplayHeader.PublishStatus.Unknown:
-					ProtoBuf.ProtoWriter.WriteInt32((int) 999, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(999, dest);
 					break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
@@ -169,122 +169,122 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		{
 			if (instance.GetType() != typeof(structure.BattleReplayInfo))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayInfo), instance.GetType());
-			System.String val1 = instance.battleId;
-			if (val1 != null && val1 != "")
+			System.String battleId = instance.battleId;
+			if (battleId != null && battleId != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-				ProtoBuf.ProtoWriter.WriteString(val1, dest);
+				ProtoBuf.ProtoWriter.WriteString(battleId, dest);
 			}
 			
-			System.Boolean val2 = instance.isCustom;
-			if (val2)
+			System.Boolean isCustom = instance.isCustom;
+			if (isCustom)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteBoolean(val2, dest);
+				ProtoBuf.ProtoWriter.WriteBoolean(isCustom, dest);
 			}
 			
-			System.Int32 val3 = instance.date;
-			if (val3 != (int) 0)
+			System.Int32 date = instance.date;
+			if (date != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(date, dest);
 			}
 			
-			System.Int32 val4 = instance.stageId;
-			if (val4 != (int) 0)
+			System.Int32 stageId = instance.stageId;
+			if (stageId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(stageId, dest);
 			}
 			
-			System.Int32 val5 = instance.bgmId;
-			if (val5 != (int) 0)
+			System.Int32 bgmId = instance.bgmId;
+			if (bgmId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(bgmId, dest);
 			}
 			
-			System.Collections.Generic.List<structure.BattleReplayPlayer> val6 = instance.players;
-			if (val6 != null)
+			System.Collections.Generic.List<structure.BattleReplayPlayer> players = instance.players;
+			if (players != null)
 			{
-				foreach (structure.BattleReplayPlayer val7 in val6)
+				foreach (structure.BattleReplayPlayer player in players)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-					ProtoBuf.SubItemToken val8 = ProtoBuf.ProtoWriter.StartSubItem(val7, dest);
-					Write(val7, dest);
-					ProtoBuf.ProtoWriter.EndSubItem(val8, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(player, dest);
+					Write(player, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 				
 			}
 			
-			System.Int32 val9 = instance.blueTeamLandCount;
-			if (val9 != (int) 0)
+			System.Int32 blueTeamLandCount = instance.blueTeamLandCount;
+			if (blueTeamLandCount != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(blueTeamLandCount, dest);
 			}
 			
-			System.Int32 val10 = instance.redTeamLandCount;
-			if (val10 != (int) 0)
+			System.Int32 redTeamLandCount = instance.redTeamLandCount;
+			if (redTeamLandCount != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(redTeamLandCount, dest);
 			}
 			
-			System.Collections.Generic.List<System.Single> val11 = instance.ruleValues;
-			if (val11 != null)
+			System.Collections.Generic.List<System.Single> ruleValues = instance.ruleValues;
+			if (ruleValues != null)
 			{
-				foreach (System.Single val12 in val11)
+				foreach (System.Single ruleValue in ruleValues)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, dest);
-					ProtoBuf.ProtoWriter.WriteSingle(val12, dest);
+					ProtoBuf.ProtoWriter.WriteSingle(ruleValue, dest);
 				}
 				
 			}
 			
-			System.Boolean val13 = instance.isComplete;
-			if (val13)
+			System.Boolean isComplete = instance.isComplete;
+			if (isComplete)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteBoolean(val13, dest);
+				ProtoBuf.ProtoWriter.WriteBoolean(isComplete, dest);
 			}
 			
-			System.Int32 val14 = instance.totalBattleScore;
-			if (val14 != (int) 0)
+			System.Int32 totalBattleScore = instance.totalBattleScore;
+			if (totalBattleScore != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val14, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(totalBattleScore, dest);
 			}
 			
-			common.BattleType val15 = instance.battleType;
-			if (val15 != default(common.BattleType))
+			common.BattleType battleType = instance.battleType;
+			if (battleType != default(common.BattleType))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-				switch(val15)
+				switch(battleType)
 				{
 					case common.BattleType.BATTLE_TYPE_RANKING:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
 					case common.BattleType.BATTLE_ARENA_ATTACKER:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					case common.BattleType.BATTLE_ARENA_DEFENDER:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
 					case common.BattleType.BATTLE_AREA:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
 					default:
-						ProtoBuf.ProtoWriter.ThrowEnumException(dest, val15);
+						ProtoBuf.ProtoWriter.ThrowEnumException(dest, battleType);
 						break;
 				}
 			}
 			
-			System.Int32 val16 = instance.eventId;
-			if (val16 != (int) 0)
+			System.Int32 eventId = instance.eventId;
+			if (eventId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val16, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(eventId, dest);
 			}
 			
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -301,8 +301,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 				{
 					case 1:
                         if (instance == null) { var tmp = new structure.BattleReplayInfo (); ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp; }
-						System.String val1 = source.ReadString();
-						if (val1 != null) instance.battleId = val1;
+						System.String battleId = source.ReadString();
+						if (battleId != null) instance.battleId = battleId;
 						continue;
 					case 2:
                         if (instance == null) { var tmp = new structure.BattleReplayInfo (); ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp; }
@@ -328,9 +328,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 						do
 						{
 							var playerList = players;
-							ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							var player = Read(default(structure.BattleReplayPlayer), source);
-							ProtoBuf.ProtoReader.EndSubItem(val2, source);
+							ProtoBuf.ProtoReader.EndSubItem(token, source);
 							playerList.Add(player);
 						} while (source.TryReadFieldHeader(playerField));
 						continue;
@@ -356,11 +356,11 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
                         }
                         else
                         {
-                            var val3 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            var token = ProtoBuf.ProtoReader.StartSubItem(source);
 							while (ProtoBuf.ProtoReader.HasSubValue(WireType.Fixed32, source)) {
 								ruleValues.Add(source.ReadSingle());
 							}
-                            ProtoBuf.ProtoReader.EndSubItem(val3, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
 						continue;
 					case 10:
@@ -411,171 +411,171 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 		{
 			if (instance.GetType() != typeof(structure.BattleReplayPlayer))
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(structure.BattleReplayPlayer), instance.GetType());
-			System.Int32 val1 = instance.userId;
-			if (val1 != (int) 0)
+			System.Int32 userId = instance.userId;
+			if (userId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(userId, dest);
 			}
 			
-			System.Int32 val2 = instance.groupId;
-			if (val2 != (int) 0)
+			System.Int32 groupId = instance.groupId;
+			if (groupId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(groupId, dest);
 			}
 			
-			System.Int32 val3 = instance.heroId;
-			if (val3 != (int) 0)
+			System.Int32 heroId = instance.heroId;
+			if (heroId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(heroId, dest);
 			}
 			
-			System.Int32 val4 = instance.costumeNo;
-			if (val4 != (int) 0)
+			System.Int32 costumeNo = instance.costumeNo;
+			if (costumeNo != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(costumeNo, dest);
 			}
 			
-			System.Boolean val5 = instance.isCpu;
-			if (val5)
+			System.Boolean isCpu = instance.isCpu;
+			if (isCpu)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteBoolean(val5, dest);
+				ProtoBuf.ProtoWriter.WriteBoolean(isCpu, dest);
 			}
 			
-			structure.BattleDeckInfo val6 = instance.deckInfo;
-			if (val6 != null)
+			structure.BattleDeckInfo deckInfo = instance.deckInfo;
+			if (deckInfo != null)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-				ProtoBuf.SubItemToken val7 = ProtoBuf.ProtoWriter.StartSubItem(val6, dest);
-				Write(val6, dest);
-				ProtoBuf.ProtoWriter.EndSubItem(val7, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(deckInfo, dest);
+				Write(deckInfo, dest);
+				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 			
-			structure.BattleRank val8 = instance.battleRank;
-			if (val8 != default(structure.BattleRank))
+			structure.BattleRank battleRank = instance.battleRank;
+			if (battleRank != default(structure.BattleRank))
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-				switch(val8)
+				switch(battleRank)
 				{
 					case structure.BattleRank.BATTLE_RANK_F:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_E:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_D:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_C:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_B:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_A:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_S:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(6, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_S2:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 7, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(7, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_S3:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 8, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(8, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_S4:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 9, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(9, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_S5:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_S6:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_S7:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 12, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(12, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_S8:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 13, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(13, dest);
 						break;
 					case structure.BattleRank.BATTLE_RANK_S9:
-						ProtoBuf.ProtoWriter.WriteInt32((int) 14, dest);
+						ProtoBuf.ProtoWriter.WriteInt32(14, dest);
 						break;
 					default:
-						ProtoBuf.ProtoWriter.ThrowEnumException(dest, val8);
+						ProtoBuf.ProtoWriter.ThrowEnumException(dest, battleRank);
 						break;
 				}
 			}
 			
-			System.String val9 = instance.name;
-			if (val9 != null && val9 != "")
+			System.String name = instance.name;
+			if (name != null && name != "")
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-				ProtoBuf.ProtoWriter.WriteString(val9, dest);
+				ProtoBuf.ProtoWriter.WriteString(name, dest);
 			}
 			
-			System.Int32 val10 = instance.iconId;
-			if (val10 != (int) 0)
+			System.Int32 iconId = instance.iconId;
+			if (iconId != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(iconId, dest);
 			}
 			
-			System.Boolean val11 = instance.isPrime;
-			if (val11)
+			System.Boolean isPrime = instance.isPrime;
+			if (isPrime)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteBoolean(val11, dest);
+				ProtoBuf.ProtoWriter.WriteBoolean(isPrime, dest);
 			}
 			
-			System.Collections.Generic.List<System.Int32> val12 = instance.challengeList;
-			if (val12 != null)
+			System.Collections.Generic.List<System.Int32> challengeList = instance.challengeList;
+			if (challengeList != null)
 			{
-				foreach (System.Int32 val13 in val12)
+				foreach (System.Int32 challenge in challengeList)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-					ProtoBuf.ProtoWriter.WriteInt32(val13, dest);
+					ProtoBuf.ProtoWriter.WriteInt32(challenge, dest);
 				}
 				
 			}
 			
-			System.Collections.Generic.List<structure.HeroMedalInfo> val14 = instance.medalList;
-			if (val14 != null)
+			System.Collections.Generic.List<structure.HeroMedalInfo> medalList = instance.medalList;
+			if (medalList != null)
 			{
-				foreach (structure.HeroMedalInfo val15 in val14)
+				foreach (structure.HeroMedalInfo medal in medalList)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
-					ProtoBuf.SubItemToken val16 = ProtoBuf.ProtoWriter.StartSubItem(val15, dest);
-					Write(val15, dest);
-					ProtoBuf.ProtoWriter.EndSubItem(val16, dest);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(medal, dest);
+					Write(medal, dest);
+					ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 				
 			}
 			
-			System.Int32 val17 = instance.playerIndex;
-			if (val17 != (int) 0)
+			System.Int32 playerIndex = instance.playerIndex;
+			if (playerIndex != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val17, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(playerIndex, dest);
 			}
 			
-			System.Int32 val18 = instance.groupIndex;
-			if (val18 != (int) 0)
+			System.Int32 groupIndex = instance.groupIndex;
+			if (groupIndex != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val18, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(groupIndex, dest);
 			}
 			
-			System.Int32 val19 = instance.battlePoint;
-			if (val19 != (int) 0)
+			System.Int32 battlePoint = instance.battlePoint;
+			if (battlePoint != 0)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val19, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(battlePoint, dest);
 			}
 			
 			ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

@@ -282,11 +282,11 @@ using ProtoBuf;
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::structure.GameRule), instance.GetType());
             }
-            var val = instance.time;
-            if (val != default(float))
+            var time = instance.time;
+            if (time != default(float))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
-                ProtoWriter.WriteSingle(val, dest);
+                ProtoWriter.WriteSingle(time, dest);
             }
             var val2 = instance.stageId;
             if (val2 != default(int))

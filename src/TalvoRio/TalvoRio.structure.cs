@@ -737,11 +737,11 @@ public sealed partial class TalvoRio : TypeModel
             Write(header, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        byte[] num2 = obj.packets;
-        if (num2 != null)
+        byte[] packets = obj.packets;
+        if (packets != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteBytes(num2, writer);
+            ProtoWriter.WriteBytes(packets, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
