@@ -11,13 +11,13 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.BattleMatchingType Read(common.BattleMatchingType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.BattleMatchingType.BATTLE_TYPE_NONE; break;
             case 1: value = common.BattleMatchingType.BATTLE_TYPE_2ON2; break;
             case 2: value = common.BattleMatchingType.BATTLE_TYPE_3ON3; break;
-            default: reader.ThrowEnumException(typeof(common.BattleMatchingType), num1); break;
+            default: reader.ThrowEnumException(typeof(common.BattleMatchingType), wireValue); break;
         }
         return value;
     }
@@ -30,8 +30,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.BattleRank Read(common.BattleRank value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.BattleRank.BATTLE_RANK_F; break;
             case 1: value = common.BattleRank.BATTLE_RANK_E; break;
@@ -48,7 +48,7 @@ public sealed partial class TalvoRio : TypeModel
             case 12: value = common.BattleRank.BATTLE_RANK_S7; break;
             case 13: value = common.BattleRank.BATTLE_RANK_S8; break;
             case 14: value = common.BattleRank.BATTLE_RANK_S9; break;
-            default: reader.ThrowEnumException(typeof(common.BattleRank), num1); break;
+            default: reader.ThrowEnumException(typeof(common.BattleRank), wireValue); break;
         }
         return value;
     }
@@ -150,8 +150,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.BattleRegulation.RegulationType Read(common.BattleRegulation.RegulationType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.BattleRegulation.RegulationType.CARD_LEVEL_MIN; break;
             case 1: value = common.BattleRegulation.RegulationType.CARD_LEVEL_MAX; break;
@@ -197,7 +197,7 @@ public sealed partial class TalvoRio : TypeModel
             case 301: value = common.BattleRegulation.RegulationType.SYSTEM_BOT; break;
             case 302: value = common.BattleRegulation.RegulationType.SYSTEM_MAX_AUDIENCE; break;
             case 303: value = common.BattleRegulation.RegulationType.SYSTEM_HIDE_ROOM_USER_INFO; break;
-            default: reader.ThrowEnumException(typeof(common.BattleRegulation.RegulationType), num1); break;
+            default: reader.ThrowEnumException(typeof(common.BattleRegulation.RegulationType), wireValue); break;
         }
         return value;
     }
@@ -250,11 +250,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.BattleResult Read(common.BattleResult value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.BattleResult.BATTLE_RESULT_NONE; break;
-            default: reader.ThrowEnumException(typeof(common.BattleResult), num1); break;
+            default: reader.ThrowEnumException(typeof(common.BattleResult), wireValue); break;
         }
         return value;
     }
@@ -509,14 +509,14 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.BattleType Read(common.BattleType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.BattleType.BATTLE_TYPE_RANKING; break;
             case 1: value = common.BattleType.BATTLE_ARENA_ATTACKER; break;
             case 2: value = common.BattleType.BATTLE_ARENA_DEFENDER; break;
             case 3: value = common.BattleType.BATTLE_AREA; break;
-            default: reader.ThrowEnumException(typeof(common.BattleType), num1); break;
+            default: reader.ThrowEnumException(typeof(common.BattleType), wireValue); break;
         }
         return value;
     }
@@ -627,13 +627,13 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.ChatSendType Read(common.ChatSendType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.ChatSendType.TYPE_NONE; break;
             case 1: value = common.ChatSendType.GUILD; break;
             case 2: value = common.ChatSendType.ROOM; break;
-            default: reader.ThrowEnumException(typeof(common.ChatSendType), num1); break;
+            default: reader.ThrowEnumException(typeof(common.ChatSendType), wireValue); break;
         }
         return value;
     }
@@ -1014,15 +1014,15 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.CompeMatchingEventInfo.EventType Read(common.CompeMatchingEventInfo.EventType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.CompeMatchingEventInfo.EventType.EVENT_NONE; break;
             case 1: value = common.CompeMatchingEventInfo.EventType.EVENT_COMPLETE_MATCHING; break;
             case 2: value = common.CompeMatchingEventInfo.EventType.EVENT_ERROR; break;
             case 3: value = common.CompeMatchingEventInfo.EventType.EVENT_DELETE; break;
             case 4: value = common.CompeMatchingEventInfo.EventType.EVENT_CANCEL; break;
-            default: reader.ThrowEnumException(typeof(common.CompeMatchingEventInfo.EventType), num1); break;
+            default: reader.ThrowEnumException(typeof(common.CompeMatchingEventInfo.EventType), wireValue); break;
         }
         return value;
     }
@@ -2037,11 +2037,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.CompetitionState Read(common.CompetitionState value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.CompetitionState.STATE_NONE; break;
-            default: reader.ThrowEnumException(typeof(common.CompetitionState), num1); break;
+            default: reader.ThrowEnumException(typeof(common.CompetitionState), wireValue); break;
         }
         return value;
     }
@@ -2054,11 +2054,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.CompetitionTeam Read(common.CompetitionTeam value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.CompetitionTeam.TEAM_NONE; break;
-            default: reader.ThrowEnumException(typeof(common.CompetitionTeam), num1); break;
+            default: reader.ThrowEnumException(typeof(common.CompetitionTeam), wireValue); break;
         }
         return value;
     }
@@ -2071,11 +2071,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.CompeUserStatus Read(common.CompeUserStatus value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.CompeUserStatus.STATUS_NONE; break;
-            default: reader.ThrowEnumException(typeof(common.CompeUserStatus), num1); break;
+            default: reader.ThrowEnumException(typeof(common.CompeUserStatus), wireValue); break;
         }
         return value;
     }
@@ -2088,11 +2088,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.InnerAccountType Read(common.InnerAccountType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE; break;
-            default: reader.ThrowEnumException(typeof(common.InnerAccountType), num1); break;
+            default: reader.ThrowEnumException(typeof(common.InnerAccountType), wireValue); break;
         }
         return value;
     }
@@ -2246,11 +2246,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.OfficialPlayer Read(common.OfficialPlayer value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.OfficialPlayer.NONE; break;
-            default: reader.ThrowEnumException(typeof(common.OfficialPlayer), num1); break;
+            default: reader.ThrowEnumException(typeof(common.OfficialPlayer), wireValue); break;
         }
         return value;
     }
@@ -2263,11 +2263,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static common.OsType Read(common.OsType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = common.OsType.OS_TYPE_ANDROID; break;
-            default: reader.ThrowEnumException(typeof(common.OsType), num1); break;
+            default: reader.ThrowEnumException(typeof(common.OsType), wireValue); break;
         }
         return value;
     }

@@ -1067,8 +1067,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static message.PshArenaRoom.EventType Read(message.PshArenaRoom.EventType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = message.PshArenaRoom.EventType.EVENT_NONE; break;
             case 1: value = message.PshArenaRoom.EventType.EVENT_JOIN; break;
@@ -1076,7 +1076,7 @@ public sealed partial class TalvoRio : TypeModel
             case 3: value = message.PshArenaRoom.EventType.EVENT_DELETE; break;
             case 4: value = message.PshArenaRoom.EventType.EVENT_JOIN_MATCHING; break;
             case 5: value = message.PshArenaRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE; break;
-            default: reader.ThrowEnumException(typeof(message.PshArenaRoom.EventType), num1); break;
+            default: reader.ThrowEnumException(typeof(message.PshArenaRoom.EventType), wireValue); break;
         }
         return value;
     }
@@ -1252,8 +1252,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static message.PshCompeBattle.EventType Read(message.PshCompeBattle.EventType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = message.PshCompeBattle.EventType.EVENT_NONE; break;
             case 1: value = message.PshCompeBattle.EventType.EVENT_JOIN; break;
@@ -1262,7 +1262,7 @@ public sealed partial class TalvoRio : TypeModel
             case 4: value = message.PshCompeBattle.EventType.EVENT_JOIN_MATCHG; break;
             case 5: value = message.PshCompeBattle.EventType.EVENT_COMPLETE_MATCHING; break;
             case 6: value = message.PshCompeBattle.EventType.EVENT_ERROR; break;
-            default: reader.ThrowEnumException(typeof(message.PshCompeBattle.EventType), num1); break;
+            default: reader.ThrowEnumException(typeof(message.PshCompeBattle.EventType), wireValue); break;
         }
         return value;
     }
@@ -1598,8 +1598,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static message.PshCustomRoom.EventType Read(message.PshCustomRoom.EventType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = message.PshCustomRoom.EventType.EVENT_NONE; break;
             case 1: value = message.PshCustomRoom.EventType.EVENT_JOIN; break;
@@ -1610,7 +1610,7 @@ public sealed partial class TalvoRio : TypeModel
             case 6: value = message.PshCustomRoom.EventType.EVENT_JOIN_AUDIENCE; break;
             case 7: value = message.PshCustomRoom.EventType.EVENT_LEAVE_AUDIENCE; break;
             case 8: value = message.PshCustomRoom.EventType.EVENT_DELETE_FOR_MAINTENANCE; break;
-            default: reader.ThrowEnumException(typeof(message.PshCustomRoom.EventType), num1); break;
+            default: reader.ThrowEnumException(typeof(message.PshCustomRoom.EventType), wireValue); break;
         }
         return value;
     }
@@ -1768,13 +1768,13 @@ public sealed partial class TalvoRio : TypeModel
 
     private static message.PshMemberListUpdate.EventType Read(message.PshMemberListUpdate.EventType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = message.PshMemberListUpdate.EventType.EVENT_TYPE_NONE; break;
             case 1: value = message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBERIN; break;
             case 2: value = message.PshMemberListUpdate.EventType.EVENT_TYPE_MEMBEROUT; break;
-            default: reader.ThrowEnumException(typeof(message.PshMemberListUpdate.EventType), num1); break;
+            default: reader.ThrowEnumException(typeof(message.PshMemberListUpdate.EventType), wireValue); break;
         }
         return value;
     }
@@ -1916,8 +1916,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static message.PshRankMatch.EventType Read(message.PshRankMatch.EventType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = message.PshRankMatch.EventType.EVENT_NONE; break;
             case 1: value = message.PshRankMatch.EventType.EVENT_COMPLETE_MATCHING; break;
@@ -1925,7 +1925,7 @@ public sealed partial class TalvoRio : TypeModel
             case 3: value = message.PshRankMatch.EventType.EVENT_DELETE; break;
             case 4: value = message.PshRankMatch.EventType.EVENT_CANCEL; break;
             case 5: value = message.PshRankMatch.EventType.EVENT_DELETE_FOR_MAINTENANCE; break;
-            default: reader.ThrowEnumException(typeof(message.PshRankMatch.EventType), num1); break;
+            default: reader.ThrowEnumException(typeof(message.PshRankMatch.EventType), wireValue); break;
         }
         return value;
     }
@@ -2102,11 +2102,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static message.ReqAuth.ProtocolVersion Read(message.ReqAuth.ProtocolVersion value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 2: value = message.ReqAuth.ProtocolVersion.VERSION; break;
-            default: reader.ThrowEnumException(typeof(message.ReqAuth.ProtocolVersion), num1); break;
+            default: reader.ThrowEnumException(typeof(message.ReqAuth.ProtocolVersion), wireValue); break;
         }
         return value;
     }
@@ -8930,14 +8930,14 @@ public sealed partial class TalvoRio : TypeModel
 
     private static message.ResPlayCardGacha.FixedResult Read(message.ResPlayCardGacha.FixedResult value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = message.ResPlayCardGacha.FixedResult.NONE; break;
             case 1: value = message.ResPlayCardGacha.FixedResult.UR; break;
             case 2: value = message.ResPlayCardGacha.FixedResult.SR_OVER; break;
             case 3: value = message.ResPlayCardGacha.FixedResult.SR; break;
-            default: reader.ThrowEnumException(typeof(message.ResPlayCardGacha.FixedResult), num1); break;
+            default: reader.ThrowEnumException(typeof(message.ResPlayCardGacha.FixedResult), wireValue); break;
         }
         return value;
     }

@@ -11,13 +11,13 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.ArenaType Read(structure.ArenaType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.ArenaType.ARENA_TYPE_RANK; break;
             case 1: value = structure.ArenaType.AtShortVersion; break;
             case 2: value = structure.ArenaType.AtSecond; break;
-            default: reader.ThrowEnumException(typeof(structure.ArenaType), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.ArenaType), wireValue); break;
         }
         return value;
     }
@@ -134,11 +134,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.AttributeType Read(structure.AttributeType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.AttributeType.ATTRIBUTE_TYPE_NONE; break;
-            default: reader.ThrowEnumException(typeof(structure.AttributeType), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.AttributeType), wireValue); break;
         }
         return value;
     }
@@ -436,15 +436,15 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.BattleBuffParam.AreaType Read(structure.BattleBuffParam.AreaType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.BattleBuffParam.AreaType.None; break;
             case 1: value = structure.BattleBuffParam.AreaType.Personal; break;
             case 2: value = structure.BattleBuffParam.AreaType.PersonalPermanent; break;
             case 3: value = structure.BattleBuffParam.AreaType.Land; break;
             case 4: value = structure.BattleBuffParam.AreaType.Obj; break;
-            default: reader.ThrowEnumException(typeof(structure.BattleBuffParam.AreaType), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.BattleBuffParam.AreaType), wireValue); break;
         }
         return value;
     }
@@ -702,8 +702,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.BattleRank Read(structure.BattleRank value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.BattleRank.BATTLE_RANK_F; break;
             case 1: value = structure.BattleRank.BATTLE_RANK_E; break;
@@ -720,7 +720,7 @@ public sealed partial class TalvoRio : TypeModel
             case 12: value = structure.BattleRank.BATTLE_RANK_S7; break;
             case 13: value = structure.BattleRank.BATTLE_RANK_S8; break;
             case 14: value = structure.BattleRank.BATTLE_RANK_S9; break;
-            default: reader.ThrowEnumException(typeof(structure.BattleRank), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.BattleRank), wireValue); break;
         }
         return value;
     }
@@ -1617,8 +1617,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.BattleSkillParam.Type Read(structure.BattleSkillParam.Type value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.BattleSkillParam.Type.None; break;
             case 1: value = structure.BattleSkillParam.Type.Card; break;
@@ -1626,7 +1626,7 @@ public sealed partial class TalvoRio : TypeModel
             case 3: value = structure.BattleSkillParam.Type.HeroSkill; break;
             case 4: value = structure.BattleSkillParam.Type.HeroPassive; break;
             case 5: value = structure.BattleSkillParam.Type.HeroAction; break;
-            default: reader.ThrowEnumException(typeof(structure.BattleSkillParam.Type), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.BattleSkillParam.Type), wireValue); break;
         }
         return value;
     }
@@ -2026,8 +2026,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.Guild.JoinStatus Read(structure.Guild.JoinStatus value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.Guild.JoinStatus.NONE; break;
             case 1: value = structure.Guild.JoinStatus.JOIN_REQUEST; break;
@@ -2036,7 +2036,7 @@ public sealed partial class TalvoRio : TypeModel
             case 4: value = structure.Guild.JoinStatus.FORCE_LEAVE; break;
             case 5: value = structure.Guild.JoinStatus.JOIN_REQUEST_CANCEL; break;
             case 6: value = structure.Guild.JoinStatus.JOIN_REQUEST_FOR_BLOCKUSER; break;
-            default: reader.ThrowEnumException(typeof(structure.Guild.JoinStatus), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.Guild.JoinStatus), wireValue); break;
         }
         return value;
     }
@@ -2049,13 +2049,13 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.Guild.JoinType Read(structure.Guild.JoinType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 1: value = structure.Guild.JoinType.APPROVAL; break;
             case 2: value = structure.Guild.JoinType.FREE; break;
             case 3: value = structure.Guild.JoinType.STOP; break;
-            default: reader.ThrowEnumException(typeof(structure.Guild.JoinType), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.Guild.JoinType), wireValue); break;
         }
         return value;
     }
@@ -2410,11 +2410,11 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.HeaderPlayerState Read(structure.HeaderPlayerState value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.HeaderPlayerState.UNKNOWN; break;
-            default: reader.ThrowEnumException(typeof(structure.HeaderPlayerState), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.HeaderPlayerState), wireValue); break;
         }
         return value;
     }
@@ -2670,15 +2670,15 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.HeroMedalInfo.Color Read(structure.HeroMedalInfo.Color value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.HeroMedalInfo.Color.NONE; break;
             case 1: value = structure.HeroMedalInfo.Color.BLUE; break;
             case 2: value = structure.HeroMedalInfo.Color.PURPLE; break;
             case 3: value = structure.HeroMedalInfo.Color.YELLOW; break;
             case 4: value = structure.HeroMedalInfo.Color.GREEN; break;
-            default: reader.ThrowEnumException(typeof(structure.HeroMedalInfo.Color), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.HeroMedalInfo.Color), wireValue); break;
         }
         return value;
     }
@@ -3108,15 +3108,15 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.Mission.State Read(structure.Mission.State value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 1: value = structure.Mission.State.ACCEPT; break;
             case 2: value = structure.Mission.State.RUNNING; break;
             case 3: value = structure.Mission.State.COMPLETE; break;
             case 4: value = structure.Mission.State.EXPIRE; break;
             case 5: value = structure.Mission.State.RECV_WAIT; break;
-            default: reader.ThrowEnumException(typeof(structure.Mission.State), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.Mission.State), wireValue); break;
         }
         return value;
     }
@@ -3129,14 +3129,14 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.Mission.TabType Read(structure.Mission.TabType value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 1: value = structure.Mission.TabType.NORMAL; break;
             case 2: value = structure.Mission.TabType.DAILY; break;
             case 3: value = structure.Mission.TabType.EVENT; break;
             case 4: value = structure.Mission.TabType.WEEKLY; break;
-            default: reader.ThrowEnumException(typeof(structure.Mission.TabType), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.Mission.TabType), wireValue); break;
         }
         return value;
     }
@@ -3149,14 +3149,14 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.Mission.Type Read(structure.Mission.Type value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 1: value = structure.Mission.Type.PERSONAL; break;
             case 2: value = structure.Mission.Type.GUILD; break;
             case 3: value = structure.Mission.Type.ALL; break;
             case 4: value = structure.Mission.Type.RANDOM; break;
-            default: reader.ThrowEnumException(typeof(structure.Mission.Type), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.Mission.Type), wireValue); break;
         }
         return value;
     }
@@ -4603,13 +4603,13 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.SingleChallenge.State Read(structure.SingleChallenge.State value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.SingleChallenge.State.NONE; break;
             case 1: value = structure.SingleChallenge.State.CLEAR; break;
             case 2: value = structure.SingleChallenge.State.COMPLETE; break;
-            default: reader.ThrowEnumException(typeof(structure.SingleChallenge.State), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.SingleChallenge.State), wireValue); break;
         }
         return value;
     }
@@ -4773,14 +4773,14 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.SyncGame.BattleResult Read(structure.SyncGame.BattleResult value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.SyncGame.BattleResult.RESULT_UNKNOWN; break;
             case 1: value = structure.SyncGame.BattleResult.RESULT_BLUE_WIN; break;
             case 2: value = structure.SyncGame.BattleResult.RESULT_RED_WIN; break;
             case 3: value = structure.SyncGame.BattleResult.RESULT_DRAW; break;
-            default: reader.ThrowEnumException(typeof(structure.SyncGame.BattleResult), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.SyncGame.BattleResult), wireValue); break;
         }
         return value;
     }
@@ -5162,13 +5162,13 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.TimeReward.ObtainBy Read(structure.TimeReward.ObtainBy value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.TimeReward.ObtainBy.Battle; break;
             case 1: value = structure.TimeReward.ObtainBy.Event; break;
             case 2: value = structure.TimeReward.ObtainBy.Tutorial; break;
-            default: reader.ThrowEnumException(typeof(structure.TimeReward.ObtainBy), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.TimeReward.ObtainBy), wireValue); break;
         }
         return value;
     }
@@ -5181,14 +5181,14 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.TimeReward.State Read(structure.TimeReward.State value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.TimeReward.State.NONE; break;
             case 1: value = structure.TimeReward.State.CLOSED; break;
             case 2: value = structure.TimeReward.State.WAITING; break;
             case 3: value = structure.TimeReward.State.OPENED; break;
-            default: reader.ThrowEnumException(typeof(structure.TimeReward.State), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.TimeReward.State), wireValue); break;
         }
         return value;
     }
@@ -5201,8 +5201,8 @@ public sealed partial class TalvoRio : TypeModel
 
     private static structure.TimeReward.Type Read(structure.TimeReward.Type value, ProtoReader reader)
     {
-        int num1;
-        switch (num1 = reader.ReadInt32())
+        int wireValue;
+        switch (wireValue = reader.ReadInt32())
         {
             case 0: value = structure.TimeReward.Type.N; break;
             case 1: value = structure.TimeReward.Type.R; break;
@@ -5210,7 +5210,7 @@ public sealed partial class TalvoRio : TypeModel
             case 3: value = structure.TimeReward.Type.SSR; break;
             case 4: value = structure.TimeReward.Type.EX1; break;
             case 5: value = structure.TimeReward.Type.EX2; break;
-            default: reader.ThrowEnumException(typeof(structure.TimeReward.Type), num1); break;
+            default: reader.ThrowEnumException(typeof(structure.TimeReward.Type), wireValue); break;
         }
         return value;
     }
