@@ -30,16 +30,15 @@ public sealed partial class TalvoRio : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 				}
 				List<UserMedalInfo> list = instance.userMedalInfoList ?? new List<UserMedalInfo>();
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<UserMedalInfo> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					UserMedalInfo item = Read((UserMedalInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			}
@@ -125,8 +124,8 @@ public sealed partial class TalvoRio : TypeModel
 		}
 		if (instance.newTimeReward != null)
 		{
-			List<TimeReward> list = instance.newTimeReward;
-			foreach (TimeReward item in list)
+			List<TimeReward> newTimeReward = instance.newTimeReward;
+			foreach (TimeReward item in newTimeReward)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -136,12 +135,12 @@ public sealed partial class TalvoRio : TypeModel
 		}
 		if (instance.missionResults != null)
 		{
-			List<Mission> list2 = instance.missionResults;
-			foreach (Mission item2 in list2)
+			List<Mission> missionResults = instance.missionResults;
+			foreach (Mission item in missionResults)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -220,16 +219,15 @@ public sealed partial class TalvoRio : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 				}
 				List<TimeReward> list = instance.newTimeReward ?? new List<TimeReward>();
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<TimeReward> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					TimeReward item = Read((TimeReward)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 3:
@@ -239,17 +237,16 @@ public sealed partial class TalvoRio : TypeModel
 					instance = new DbgResFinishBattle();
 					ProtoReader.NoteObject(instance, reader);
 				}
-				List<Mission> list3 = instance.missionResults ?? new List<Mission>();
-				int fieldNumber3 = reader.FieldNumber;
+				List<Mission> list = instance.missionResults ?? new List<Mission>();
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<Mission> list4 = list3;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					Mission item2 = Read((Mission)null, reader);
+					Mission item = Read((Mission)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list4.Add(item2);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 4:
@@ -336,8 +333,8 @@ public sealed partial class TalvoRio : TypeModel
 		}
 		if (instance.eventLogs != null)
 		{
-			List<EventLog> list = instance.eventLogs;
-			foreach (EventLog item in list)
+			List<EventLog> eventLogs = instance.eventLogs;
+			foreach (EventLog item in eventLogs)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -371,16 +368,15 @@ public sealed partial class TalvoRio : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 				}
 				List<EventLog> list = instance.eventLogs ?? new List<EventLog>();
-				int fieldNumber2 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<EventLog> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					EventLog item = Read((EventLog)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			}
@@ -401,8 +397,8 @@ public sealed partial class TalvoRio : TypeModel
 		}
 		if (instance.arenaRoom != null)
 		{
-			List<DbgResGetHighlight.RoomInfo> list = instance.arenaRoom;
-			foreach (DbgResGetHighlight.RoomInfo item in list)
+			List<DbgResGetHighlight.RoomInfo> arenaRoom = instance.arenaRoom;
+			foreach (DbgResGetHighlight.RoomInfo item in arenaRoom)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -412,32 +408,32 @@ public sealed partial class TalvoRio : TypeModel
 		}
 		if (instance.customRoom != null)
 		{
-			List<DbgResGetHighlight.RoomInfo> list2 = instance.customRoom;
-			foreach (DbgResGetHighlight.RoomInfo item2 in list2)
+			List<DbgResGetHighlight.RoomInfo> customRoom = instance.customRoom;
+			foreach (DbgResGetHighlight.RoomInfo item in customRoom)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item2, writer);
-				Write(item2, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		if (instance.rewardLoginIdList != null)
 		{
-			List<int> list3 = instance.rewardLoginIdList;
-			foreach (int item3 in list3)
+			List<int> rewardLoginIdList = instance.rewardLoginIdList;
+			foreach (int item in rewardLoginIdList)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-				ProtoWriter.WriteInt32(item3, writer);
+				ProtoWriter.WriteInt32(item, writer);
 			}
 		}
 		if (instance.rewardLoginStraightList != null)
 		{
-			List<RewardLoginStraight> list4 = instance.rewardLoginStraightList;
-			foreach (RewardLoginStraight item4 in list4)
+			List<RewardLoginStraight> rewardLoginStraightList = instance.rewardLoginStraightList;
+			foreach (RewardLoginStraight item in rewardLoginStraightList)
 			{
 				ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item4, writer);
-				Write(item4, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -497,12 +493,12 @@ public sealed partial class TalvoRio : TypeModel
 		}
 		if (instance.tweetInfo != null)
 		{
-			List<TweetInfo> list5 = instance.tweetInfo;
-			foreach (TweetInfo item5 in list5)
+			List<TweetInfo> tweetInfo = instance.tweetInfo;
+			foreach (TweetInfo item in tweetInfo)
 			{
 				ProtoWriter.WriteFieldHeader(51, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem(item5, writer);
-				Write(item5, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
@@ -532,16 +528,15 @@ public sealed partial class TalvoRio : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 				}
 				List<DbgResGetHighlight.RoomInfo> list = instance.arenaRoom ?? new List<DbgResGetHighlight.RoomInfo>();
-				int fieldNumber3 = reader.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<DbgResGetHighlight.RoomInfo> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					DbgResGetHighlight.RoomInfo item = Read((DbgResGetHighlight.RoomInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber3));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 2:
@@ -551,17 +546,16 @@ public sealed partial class TalvoRio : TypeModel
 					instance = new DbgResGetHighlight();
 					ProtoReader.NoteObject(instance, reader);
 				}
-				List<DbgResGetHighlight.RoomInfo> list3 = instance.customRoom ?? new List<DbgResGetHighlight.RoomInfo>();
-				int fieldNumber2 = reader.FieldNumber;
+				List<DbgResGetHighlight.RoomInfo> list = instance.customRoom ?? new List<DbgResGetHighlight.RoomInfo>();
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<DbgResGetHighlight.RoomInfo> list4 = list3;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					DbgResGetHighlight.RoomInfo item2 = Read((DbgResGetHighlight.RoomInfo)null, reader);
+					DbgResGetHighlight.RoomInfo item = Read((DbgResGetHighlight.RoomInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list4.Add(item2);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber2));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 11:
@@ -571,21 +565,21 @@ public sealed partial class TalvoRio : TypeModel
 					instance = new DbgResGetHighlight();
 					ProtoReader.NoteObject(instance, reader);
 				}
-				List<int> list5 = instance.rewardLoginIdList ?? new List<int>();
+				List<int> list = instance.rewardLoginIdList ?? new List<int>();
 				if (reader.WireType != WireType.String)
 				{
-					int fieldNumber5 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do
 					{
-						list5.Add(reader.ReadInt32());
+						list.Add(reader.ReadInt32());
 					}
-					while (reader.TryReadFieldHeader(fieldNumber5));
+					while (reader.TryReadFieldHeader(fieldNumber));
 					break;
 				}
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				while (ProtoReader.HasSubValue(WireType.Variant, reader))
 				{
-					list5.Add(reader.ReadInt32());
+					list.Add(reader.ReadInt32());
 				}
 				ProtoReader.EndSubItem(token, reader);
 				break;
@@ -597,17 +591,16 @@ public sealed partial class TalvoRio : TypeModel
 					instance = new DbgResGetHighlight();
 					ProtoReader.NoteObject(instance, reader);
 				}
-				List<RewardLoginStraight> list6 = instance.rewardLoginStraightList ?? new List<RewardLoginStraight>();
-				int fieldNumber4 = reader.FieldNumber;
+				List<RewardLoginStraight> list = instance.rewardLoginStraightList ?? new List<RewardLoginStraight>();
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<RewardLoginStraight> list7 = list6;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					RewardLoginStraight item3 = Read((RewardLoginStraight)null, reader);
+					RewardLoginStraight item = Read((RewardLoginStraight)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list7.Add(item3);
+					list.Add(item);
 				}
-				while (reader.TryReadFieldHeader(fieldNumber4));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 13:
@@ -689,15 +682,14 @@ public sealed partial class TalvoRio : TypeModel
 					instance = new DbgResGetHighlight();
 					ProtoReader.NoteObject(instance, reader);
 				}
-				List<TweetInfo> list8 = instance.tweetInfo ?? new List<TweetInfo>();
+				List<TweetInfo> list = instance.tweetInfo ?? new List<TweetInfo>();
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<TweetInfo> list9 = list8;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					TweetInfo item4 = Read((TweetInfo)null, reader);
+					TweetInfo item = Read((TweetInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list9.Add(item4);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 				break;

@@ -26,9 +26,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetReplay newObj2 = new message.ResGetReplay();
-						ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-						obj = newObj2;
+						message.ResGetReplay newObj = new message.ResGetReplay();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					list = obj.featuredRankReplays;
 					if (list == null)
@@ -51,9 +51,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetReplay newObj3 = new message.ResGetReplay();
-						ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-						obj = newObj3;
+						message.ResGetReplay newObj = new message.ResGetReplay();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					list = obj.featuredCustomReplays;
 					if (list == null)
@@ -75,9 +75,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetReplay newObj4 = new message.ResGetReplay();
-						ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-						obj = newObj4;
+						message.ResGetReplay newObj = new message.ResGetReplay();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					list = obj.latestReplays;
 					if (list == null)
@@ -99,9 +99,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		}
 		if (obj == null)
 		{
-			message.ResGetReplay newObj5 = new message.ResGetReplay();
-			ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-			obj = newObj5;
+			message.ResGetReplay newObj = new message.ResGetReplay();
+			ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -161,9 +161,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetReplayData newObj2 = new message.ResGetReplayData();
-						ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-						obj = newObj2;
+						message.ResGetReplayData newObj = new message.ResGetReplayData();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					System.Collections.Generic.List<structure.BattleReplayData> list = obj.replayDatas;
 					if (list == null)
@@ -185,9 +185,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetReplayData newObj3 = new message.ResGetReplayData();
-						ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-						obj = newObj3;
+						message.ResGetReplayData newObj = new message.ResGetReplayData();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int startIdx = source.ReadInt32();
 					obj.startIdx = startIdx;
@@ -197,9 +197,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetReplayData newObj4 = new message.ResGetReplayData();
-						ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-						obj = newObj4;
+						message.ResGetReplayData newObj = new message.ResGetReplayData();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int totalNum = source.ReadInt32();
 					obj.totalNum = totalNum;
@@ -209,9 +209,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetReplayData newObj5 = new message.ResGetReplayData();
-						ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-						obj = newObj5;
+						message.ResGetReplayData newObj = new message.ResGetReplayData();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					bool isEnd = source.ReadBoolean();
 					obj.isEnd = isEnd;
@@ -221,9 +221,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		}
 		if (obj == null)
 		{
-			message.ResGetReplayData newObj6 = new message.ResGetReplayData();
-			ProtoBuf.ProtoReader.NoteObject(newObj6, source);
-			obj = newObj6;
+			message.ResGetReplayData newObj = new message.ResGetReplayData();
+			ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -262,9 +262,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			{
 				if (obj == null)
 				{
-					message.ResGetRewardBox newObj2 = new message.ResGetRewardBox();
-					ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-					obj = newObj2;
+					message.ResGetRewardBox newObj = new message.ResGetRewardBox();
+					ProtoBuf.ProtoReader.NoteObject(newObj, source);
+					obj = newObj;
 				}
 				System.Collections.Generic.List<structure.RewardBox> list = obj.rewardBoxList;
 				if (list == null)
@@ -284,9 +284,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		}
 		if (obj == null)
 		{
-			message.ResGetRewardBox newObj3 = new message.ResGetRewardBox();
-			ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-			obj = newObj3;
+			message.ResGetRewardBox newObj = new message.ResGetRewardBox();
+			ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -325,9 +325,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			{
 				if (obj == null)
 				{
-					message.ResGetSeasonHistory newObj2 = new message.ResGetSeasonHistory();
-					ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-					obj = newObj2;
+					message.ResGetSeasonHistory newObj = new message.ResGetSeasonHistory();
+					ProtoBuf.ProtoReader.NoteObject(newObj, source);
+					obj = newObj;
 				}
 				System.Collections.Generic.List<message.ResGetSeasonHistory.SeasonHistory> list = obj.list;
 				if (list == null)
@@ -347,9 +347,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		}
 		if (obj == null)
 		{
-			message.ResGetSeasonHistory newObj3 = new message.ResGetSeasonHistory();
-			ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-			obj = newObj3;
+			message.ResGetSeasonHistory newObj = new message.ResGetSeasonHistory();
+			ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -410,9 +410,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetSeasonHistory.SeasonHistory newObj2 = new message.ResGetSeasonHistory.SeasonHistory();
-						ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-						obj = newObj2;
+						message.ResGetSeasonHistory.SeasonHistory newObj = new message.ResGetSeasonHistory.SeasonHistory();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int seasonId = source.ReadInt32();
 					obj.seasonId = seasonId;
@@ -422,9 +422,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetSeasonHistory.SeasonHistory newObj3 = new message.ResGetSeasonHistory.SeasonHistory();
-						ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-						obj = newObj3;
+						message.ResGetSeasonHistory.SeasonHistory newObj = new message.ResGetSeasonHistory.SeasonHistory();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int rank = source.ReadInt32();
 					obj.rank = rank;
@@ -434,9 +434,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetSeasonHistory.SeasonHistory newObj4 = new message.ResGetSeasonHistory.SeasonHistory();
-						ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-						obj = newObj4;
+						message.ResGetSeasonHistory.SeasonHistory newObj = new message.ResGetSeasonHistory.SeasonHistory();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int point = source.ReadInt32();
 					obj.point = point;
@@ -446,9 +446,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetSeasonHistory.SeasonHistory newObj5 = new message.ResGetSeasonHistory.SeasonHistory();
-						ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-						obj = newObj5;
+						message.ResGetSeasonHistory.SeasonHistory newObj = new message.ResGetSeasonHistory.SeasonHistory();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int battle_count = source.ReadInt32();
 					obj.battle_count = battle_count;
@@ -458,9 +458,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetSeasonHistory.SeasonHistory newObj6 = new message.ResGetSeasonHistory.SeasonHistory();
-						ProtoBuf.ProtoReader.NoteObject(newObj6, source);
-						obj = newObj6;
+						message.ResGetSeasonHistory.SeasonHistory newObj = new message.ResGetSeasonHistory.SeasonHistory();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int win_count = source.ReadInt32();
 					obj.win_count = win_count;
@@ -470,9 +470,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		}
 		if (obj == null)
 		{
-			message.ResGetSeasonHistory.SeasonHistory newObj7 = new message.ResGetSeasonHistory.SeasonHistory();
-			ProtoBuf.ProtoReader.NoteObject(newObj7, source);
-			obj = newObj7;
+			message.ResGetSeasonHistory.SeasonHistory newObj = new message.ResGetSeasonHistory.SeasonHistory();
+			ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -506,9 +506,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			{
 				if (obj == null)
 				{
-					message.ResGetServerStatus newObj2 = new message.ResGetServerStatus();
-					ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-					obj = newObj2;
+					message.ResGetServerStatus newObj = new message.ResGetServerStatus();
+					ProtoBuf.ProtoReader.NoteObject(newObj, source);
+					obj = newObj;
 				}
 				bool isMaintenance = source.ReadBoolean();
 				obj.isMaintenance = isMaintenance;
@@ -516,9 +516,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		}
 		if (obj == null)
 		{
-			message.ResGetServerStatus newObj3 = new message.ResGetServerStatus();
-			ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-			obj = newObj3;
+			message.ResGetServerStatus newObj = new message.ResGetServerStatus();
+			ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -601,9 +601,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetSimpleUserFromSno newObj2 = new message.ResGetSimpleUserFromSno();
-						ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-						obj = newObj2;
+						message.ResGetSimpleUserFromSno newObj = new message.ResGetSimpleUserFromSno();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					bool isExist = source.ReadBoolean();
 					obj.isExist = isExist;
@@ -613,9 +613,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetSimpleUserFromSno newObj3 = new message.ResGetSimpleUserFromSno();
-						ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-						obj = newObj3;
+						message.ResGetSimpleUserFromSno newObj = new message.ResGetSimpleUserFromSno();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					string text = source.ReadString();
 					if (text != null)
@@ -628,9 +628,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetSimpleUserFromSno newObj4 = new message.ResGetSimpleUserFromSno();
-						ProtoBuf.ProtoReader.NoteObject(newObj4, source);
-						obj = newObj4;
+						message.ResGetSimpleUserFromSno newObj = new message.ResGetSimpleUserFromSno();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int lastLogin = source.ReadInt32();
 					obj.lastLogin = lastLogin;
@@ -640,9 +640,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				{
 					if (obj == null)
 					{
-						message.ResGetSimpleUserFromSno newObj5 = new message.ResGetSimpleUserFromSno();
-						ProtoBuf.ProtoReader.NoteObject(newObj5, source);
-						obj = newObj5;
+						message.ResGetSimpleUserFromSno newObj = new message.ResGetSimpleUserFromSno();
+						ProtoBuf.ProtoReader.NoteObject(newObj, source);
+						obj = newObj;
 					}
 					int value = source.ReadInt32();
 					switch (value)
@@ -679,9 +679,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		}
 		if (obj == null)
 		{
-			message.ResGetSimpleUserFromSno newObj6 = new message.ResGetSimpleUserFromSno();
-			ProtoBuf.ProtoReader.NoteObject(newObj6, source);
-			obj = newObj6;
+			message.ResGetSimpleUserFromSno newObj = new message.ResGetSimpleUserFromSno();
+			ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -720,9 +720,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			{
 				if (obj == null)
 				{
-					message.ResGetSingleBoardList newObj2 = new message.ResGetSingleBoardList();
-					ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-					obj = newObj2;
+					message.ResGetSingleBoardList newObj = new message.ResGetSingleBoardList();
+					ProtoBuf.ProtoReader.NoteObject(newObj, source);
+					obj = newObj;
 				}
 				System.Collections.Generic.List<structure.SingleBoard> list = obj.singleBoard;
 				if (list == null)
@@ -742,9 +742,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		}
 		if (obj == null)
 		{
-			message.ResGetSingleBoardList newObj3 = new message.ResGetSingleBoardList();
-			ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-			obj = newObj3;
+			message.ResGetSingleBoardList newObj = new message.ResGetSingleBoardList();
+			ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
@@ -783,9 +783,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 			{
 				if (obj == null)
 				{
-					message.ResGetTicket newObj2 = new message.ResGetTicket();
-					ProtoBuf.ProtoReader.NoteObject(newObj2, source);
-					obj = newObj2;
+					message.ResGetTicket newObj = new message.ResGetTicket();
+					ProtoBuf.ProtoReader.NoteObject(newObj, source);
+					obj = newObj;
 				}
 				System.Collections.Generic.List<structure.TicketInfo> list = obj.ticketList;
 				if (list == null)
@@ -805,9 +805,9 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 		}
 		if (obj == null)
 		{
-			message.ResGetTicket newObj3 = new message.ResGetTicket();
-			ProtoBuf.ProtoReader.NoteObject(newObj3, source);
-			obj = newObj3;
+			message.ResGetTicket newObj = new message.ResGetTicket();
+			ProtoBuf.ProtoReader.NoteObject(newObj, source);
+			obj = newObj;
 		}
 		return obj;
 	}
