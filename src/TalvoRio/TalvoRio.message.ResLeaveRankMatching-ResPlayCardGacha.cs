@@ -68,9 +68,9 @@ public sealed partial class TalvoRio : TypeModel
         if (user != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem(user, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(user, writer);
             Write(user, writer);
-            ProtoWriter.EndSubItem(token1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         common.InnerAccountType innerAccountType = obj.innerAccountType;
         if (innerAccountType != common.InnerAccountType.INNER_ACCOUNT_TYPE_NONE)
@@ -261,9 +261,9 @@ public sealed partial class TalvoRio : TypeModel
         if (rewardOverwrite != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem(rewardOverwrite, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(rewardOverwrite, writer);
             Write(rewardOverwrite, writer);
-            ProtoWriter.EndSubItem(token1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -341,9 +341,9 @@ public sealed partial class TalvoRio : TypeModel
         if (cardInfo != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem(cardInfo, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(cardInfo, writer);
             Write(cardInfo, writer);
-            ProtoWriter.EndSubItem(token1, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         int addCnt = obj.addCnt;
         if (addCnt != 0)
@@ -367,9 +367,9 @@ public sealed partial class TalvoRio : TypeModel
         if (timeReward != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            SubItemToken token2 = ProtoWriter.StartSubItem(timeReward, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(timeReward, writer);
             Write(timeReward, writer);
-            ProtoWriter.EndSubItem(token2, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         int moneyCharge = obj.moneyCharge;
         if (moneyCharge != 0)
@@ -655,25 +655,25 @@ public sealed partial class TalvoRio : TypeModel
             Write(userMedalInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        List<structure.TicketInfo> getTicketInfo1 = obj.getTicketInfo;
-        if (getTicketInfo1 != null)
+        List<structure.TicketInfo> getTicketInfo = obj.getTicketInfo;
+        if (getTicketInfo != null)
         {
-            foreach (structure.TicketInfo ticketInfo1 in getTicketInfo1)
+            foreach (structure.TicketInfo item in getTicketInfo)
             {
                 ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(ticketInfo1, writer);
-                Write(ticketInfo1, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        List<structure.TicketInfo> useTicketInfo1 = obj.useTicketInfo;
-        if (useTicketInfo1 != null)
+        List<structure.TicketInfo> useTicketInfo = obj.useTicketInfo;
+        if (useTicketInfo != null)
         {
-            foreach (structure.TicketInfo ticketInfo1 in useTicketInfo1)
+            foreach (structure.TicketInfo item in useTicketInfo)
             {
                 ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(ticketInfo1, writer);
-                Write(ticketInfo1, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }

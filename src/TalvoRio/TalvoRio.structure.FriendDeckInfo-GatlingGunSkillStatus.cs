@@ -99,11 +99,11 @@ using ProtoBuf;
                 ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
-            var val2 = instance.battleRankBefore;
-            if (val2 != default(global::structure.BattleRank))
+            var battleRank = instance.battleRankBefore;
+            if (battleRank != default(global::structure.BattleRank))
             {
                 ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-                switch (val2)
+                switch (battleRank)
                 {
                     case global::structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_F, dest); break;
                     case global::structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_E, dest); break;
@@ -120,14 +120,14 @@ using ProtoBuf;
                     case global::structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S7, dest); break;
                     case global::structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S8, dest); break;
                     case global::structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S9, dest); break;
-                    default: ProtoWriter.ThrowEnumException(dest, val2); break;
+                    default: ProtoWriter.ThrowEnumException(dest, battleRank); break;
                 }
             }
-            val2 = instance.battleRankAfter;
-            if (val2 != default(global::structure.BattleRank))
+            battleRank = instance.battleRankAfter;
+            if (battleRank != default(global::structure.BattleRank))
             {
                 ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-                switch (val2)
+                switch (battleRank)
                 {
                     case global::structure.BattleRank.BATTLE_RANK_F: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_F, dest); break;
                     case global::structure.BattleRank.BATTLE_RANK_E: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_E, dest); break;
@@ -144,15 +144,15 @@ using ProtoBuf;
                     case global::structure.BattleRank.BATTLE_RANK_S7: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S7, dest); break;
                     case global::structure.BattleRank.BATTLE_RANK_S8: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S8, dest); break;
                     case global::structure.BattleRank.BATTLE_RANK_S9: ProtoWriter.WriteInt32((int)global::structure.BattleRank.BATTLE_RANK_S9, dest); break;
-                    default: ProtoWriter.ThrowEnumException(dest, val2); break;
+                    default: ProtoWriter.ThrowEnumException(dest, battleRank); break;
                 }
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
         private static global::structure.FriendInformation Read(global::structure.FriendInformation instance, ProtoReader source)
         {
-            global::structure.FriendInformation.Type enumVal;
-            global::structure.BattleRank enumVal2;
+            global::structure.FriendInformation.Type type;
+            global::structure.BattleRank battleRank;
             int fieldNumber;
             while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
@@ -164,12 +164,12 @@ using ProtoBuf;
                         tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case 1: enumVal = global::structure.FriendInformation.Type.CardGet; break;
-                            case 2: enumVal = global::structure.FriendInformation.Type.CardReinforce; break;
-                            case 3: enumVal = global::structure.FriendInformation.Type.BattleRankUp; break;
-                            default: source.ThrowEnumException(typeof(global::structure.FriendInformation.Type), tmp); enumVal = default; break;
+                            case 1: type = global::structure.FriendInformation.Type.CardGet; break;
+                            case 2: type = global::structure.FriendInformation.Type.CardReinforce; break;
+                            case 3: type = global::structure.FriendInformation.Type.BattleRankUp; break;
+                            default: source.ThrowEnumException(typeof(global::structure.FriendInformation.Type), tmp); type = default; break;
                         }
-                        instance.type = enumVal;
+                        instance.type = type;
                         break;
                     case 2:
                         if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
@@ -200,48 +200,48 @@ using ProtoBuf;
                         tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case 0: enumVal2 = global::structure.BattleRank.BATTLE_RANK_F; break;
-                            case 1: enumVal2 = global::structure.BattleRank.BATTLE_RANK_E; break;
-                            case 2: enumVal2 = global::structure.BattleRank.BATTLE_RANK_D; break;
-                            case 3: enumVal2 = global::structure.BattleRank.BATTLE_RANK_C; break;
-                            case 4: enumVal2 = global::structure.BattleRank.BATTLE_RANK_B; break;
-                            case 5: enumVal2 = global::structure.BattleRank.BATTLE_RANK_A; break;
-                            case 6: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S; break;
-                            case 7: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S2; break;
-                            case 8: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S3; break;
-                            case 9: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S4; break;
-                            case 10: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S5; break;
-                            case 11: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S6; break;
-                            case 12: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S7; break;
-                            case 13: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S8; break;
-                            case 14: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S9; break;
-                            default: source.ThrowEnumException(typeof(global::structure.BattleRank), tmp); enumVal2 = default; break;
+                            case 0: battleRank = global::structure.BattleRank.BATTLE_RANK_F; break;
+                            case 1: battleRank = global::structure.BattleRank.BATTLE_RANK_E; break;
+                            case 2: battleRank = global::structure.BattleRank.BATTLE_RANK_D; break;
+                            case 3: battleRank = global::structure.BattleRank.BATTLE_RANK_C; break;
+                            case 4: battleRank = global::structure.BattleRank.BATTLE_RANK_B; break;
+                            case 5: battleRank = global::structure.BattleRank.BATTLE_RANK_A; break;
+                            case 6: battleRank = global::structure.BattleRank.BATTLE_RANK_S; break;
+                            case 7: battleRank = global::structure.BattleRank.BATTLE_RANK_S2; break;
+                            case 8: battleRank = global::structure.BattleRank.BATTLE_RANK_S3; break;
+                            case 9: battleRank = global::structure.BattleRank.BATTLE_RANK_S4; break;
+                            case 10: battleRank = global::structure.BattleRank.BATTLE_RANK_S5; break;
+                            case 11: battleRank = global::structure.BattleRank.BATTLE_RANK_S6; break;
+                            case 12: battleRank = global::structure.BattleRank.BATTLE_RANK_S7; break;
+                            case 13: battleRank = global::structure.BattleRank.BATTLE_RANK_S8; break;
+                            case 14: battleRank = global::structure.BattleRank.BATTLE_RANK_S9; break;
+                            default: source.ThrowEnumException(typeof(global::structure.BattleRank), tmp); battleRank = default; break;
                         }
-                        instance.battleRankBefore = enumVal2;
+                        instance.battleRankBefore = battleRank;
                         break;
                     case 32:
                         if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
                         tmp = source.ReadInt32();
                         switch (tmp)
                         {
-                            case 0: enumVal2 = global::structure.BattleRank.BATTLE_RANK_F; break;
-                            case 1: enumVal2 = global::structure.BattleRank.BATTLE_RANK_E; break;
-                            case 2: enumVal2 = global::structure.BattleRank.BATTLE_RANK_D; break;
-                            case 3: enumVal2 = global::structure.BattleRank.BATTLE_RANK_C; break;
-                            case 4: enumVal2 = global::structure.BattleRank.BATTLE_RANK_B; break;
-                            case 5: enumVal2 = global::structure.BattleRank.BATTLE_RANK_A; break;
-                            case 6: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S; break;
-                            case 7: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S2; break;
-                            case 8: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S3; break;
-                            case 9: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S4; break;
-                            case 10: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S5; break;
-                            case 11: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S6; break;
-                            case 12: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S7; break;
-                            case 13: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S8; break;
-                            case 14: enumVal2 = global::structure.BattleRank.BATTLE_RANK_S9; break;
-                            default: source.ThrowEnumException(typeof(global::structure.BattleRank), tmp); enumVal2 = default; break;
+                            case 0: battleRank = global::structure.BattleRank.BATTLE_RANK_F; break;
+                            case 1: battleRank = global::structure.BattleRank.BATTLE_RANK_E; break;
+                            case 2: battleRank = global::structure.BattleRank.BATTLE_RANK_D; break;
+                            case 3: battleRank = global::structure.BattleRank.BATTLE_RANK_C; break;
+                            case 4: battleRank = global::structure.BattleRank.BATTLE_RANK_B; break;
+                            case 5: battleRank = global::structure.BattleRank.BATTLE_RANK_A; break;
+                            case 6: battleRank = global::structure.BattleRank.BATTLE_RANK_S; break;
+                            case 7: battleRank = global::structure.BattleRank.BATTLE_RANK_S2; break;
+                            case 8: battleRank = global::structure.BattleRank.BATTLE_RANK_S3; break;
+                            case 9: battleRank = global::structure.BattleRank.BATTLE_RANK_S4; break;
+                            case 10: battleRank = global::structure.BattleRank.BATTLE_RANK_S5; break;
+                            case 11: battleRank = global::structure.BattleRank.BATTLE_RANK_S6; break;
+                            case 12: battleRank = global::structure.BattleRank.BATTLE_RANK_S7; break;
+                            case 13: battleRank = global::structure.BattleRank.BATTLE_RANK_S8; break;
+                            case 14: battleRank = global::structure.BattleRank.BATTLE_RANK_S9; break;
+                            default: source.ThrowEnumException(typeof(global::structure.BattleRank), tmp); battleRank = default; break;
                         }
-                        instance.battleRankAfter = enumVal2;
+                        instance.battleRankAfter = battleRank;
                         break;
                     default:
                         if (instance is null) { instance = new global::structure.FriendInformation(); ProtoReader.NoteObject(instance, source); }
@@ -266,13 +266,13 @@ using ProtoBuf;
         private static global::structure.FriendInformation.Type Read(global::structure.FriendInformation.Type instance, ProtoReader source)
         {
             global::structure.FriendInformation.Type result;
-            int token = source.ReadInt32();
-            switch (token)
+            int wireValue = source.ReadInt32();
+            switch (wireValue)
             {
                 case 1: result = global::structure.FriendInformation.Type.CardGet; break;
                 case 2: result = global::structure.FriendInformation.Type.CardReinforce; break;
                 case 3: result = global::structure.FriendInformation.Type.BattleRankUp; break;
-                default: source.ThrowEnumException(typeof(global::structure.FriendInformation.Type), token); result = default; break;
+                default: source.ThrowEnumException(typeof(global::structure.FriendInformation.Type), wireValue); result = default; break;
             }
             return result;
         }
@@ -288,23 +288,23 @@ using ProtoBuf;
                 ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, dest);
                 ProtoWriter.WriteSingle(time, dest);
             }
-            var val2 = instance.stageId;
-            if (val2 != default(int))
+            var val = instance.stageId;
+            if (val != default(int))
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(val, dest);
             }
-            val2 = instance.ruleId;
-            if (val2 != default(int))
+            val = instance.ruleId;
+            if (val != default(int))
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(val, dest);
             }
-            val2 = instance.bgmId;
-            if (val2 != default(int))
+            val = instance.bgmId;
+            if (val != default(int))
             {
                 ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val2, dest);
+                ProtoWriter.WriteInt32(val, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
         }
