@@ -9,8 +9,8 @@ public sealed partial class TalvoRio : TypeModel
 
     protected override int GetKeyImpl(Type key)
     {
-        int num;
-        return knownTypes.TryGetValue(key, out num) ? num : -1;
+        int typeKey;
+        return knownTypes.TryGetValue(key, out typeKey) ? typeKey : -1;
     }
 
     protected override void Serialize(int key, object value, ProtoWriter dest)

@@ -203,8 +203,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                int token = reader.ReadInt32();
-                switch (token) {
+                int wireValue = reader.ReadInt32();
+                switch (wireValue) {
                     case (int)message.ReqGetTweet.FilterOption.FoAll:
                         filterOption = message.ReqGetTweet.FilterOption.FoAll;
                         break;
@@ -215,7 +215,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                         filterOption = message.ReqGetTweet.FilterOption.FoImage;
                         break;
                     default:
-                        reader.ThrowEnumException(typeof(message.ReqGetTweet.FilterOption), token);
+                        reader.ThrowEnumException(typeof(message.ReqGetTweet.FilterOption), wireValue);
                         break;
                 }
                 obj.filterOption = filterOption;
@@ -254,8 +254,8 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
     }
     private static message.ReqGetTweet.FilterOption Read(message.ReqGetTweet.FilterOption obj, ProtoBuf.ProtoReader reader) {
         message.ReqGetTweet.FilterOption result = default(message.ReqGetTweet.FilterOption);
-        int token = reader.ReadInt32();
-        switch (token) {
+        int wireValue = reader.ReadInt32();
+        switch (wireValue) {
             case (int)message.ReqGetTweet.FilterOption.FoAll:
                 result = message.ReqGetTweet.FilterOption.FoAll;
                 break;
@@ -266,7 +266,7 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
                 result = message.ReqGetTweet.FilterOption.FoImage;
                 break;
             default:
-                reader.ThrowEnumException(typeof(message.ReqGetTweet.FilterOption), token);
+                reader.ThrowEnumException(typeof(message.ReqGetTweet.FilterOption), wireValue);
                 break;
         }
         return result;
