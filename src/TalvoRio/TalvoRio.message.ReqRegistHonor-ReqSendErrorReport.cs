@@ -24,18 +24,18 @@ public sealed partial class TalvoRio {
 	
 		if(obj.battleType != default(global::common.BattleType)) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-			global::common.BattleType bty = obj.battleType;
-			if(bty == global::common.BattleType.BATTLE_TYPE_RANKING) global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if(bty == global::common.BattleType.BATTLE_ARENA_ATTACKER) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if(bty == global::common.BattleType.BATTLE_ARENA_DEFENDER) global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else if(bty == global::common.BattleType.BATTLE_AREA) global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-			else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, bty);
+			global::common.BattleType battleType = obj.battleType;
+			if(battleType == global::common.BattleType.BATTLE_TYPE_RANKING) global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+			else if(battleType == global::common.BattleType.BATTLE_ARENA_ATTACKER) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+			else if(battleType == global::common.BattleType.BATTLE_ARENA_DEFENDER) global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+			else if(battleType == global::common.BattleType.BATTLE_AREA) global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
+			else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, battleType);
 		}
 	
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::message.ReqRegistHonor Read(global::message.ReqRegistHonor obj, global::ProtoBuf.ProtoReader reader){
-		global::common.BattleType bty = default(global::common.BattleType);
+		global::common.BattleType battleType = default(global::common.BattleType);
 		int num;
 		while((num = reader.ReadFieldHeader()) > 0){
 			switch(num){
@@ -105,7 +105,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (bool)reader.ReadBoolean();
+					var val = reader.ReadBoolean();
 					obj.isCustom = val;}
 					continue;
 				case 5: {
@@ -114,14 +114,13 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
-					if(val == 0) bty = global::common.BattleType.BATTLE_TYPE_RANKING;
-					else if(val == 1) bty = global::common.BattleType.BATTLE_ARENA_ATTACKER;
-					else if(val == 2) bty = global::common.BattleType.BATTLE_ARENA_DEFENDER;
-					else if(val == 3) bty = global::common.BattleType.BATTLE_AREA;
+					var val = reader.ReadInt32();
+					if(val == 0) battleType = global::common.BattleType.BATTLE_TYPE_RANKING;
+					else if(val == 1) battleType = global::common.BattleType.BATTLE_ARENA_ATTACKER;
+					else if(val == 2) battleType = global::common.BattleType.BATTLE_ARENA_DEFENDER;
+					else if(val == 3) battleType = global::common.BattleType.BATTLE_AREA;
 					else reader.ThrowEnumException(typeof(global::common.BattleType), val); 
-					var val_ext = bty;
-					obj.battleType = val_ext;}
+					obj.battleType = battleType;}
 					continue;
 			}
 			if(obj == default(global::message.ReqRegistHonor)) {
@@ -222,7 +221,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
+					var val = reader.ReadInt32();
 					obj.userId = val;}
 					continue;
 			}
@@ -260,7 +259,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
+					var val = reader.ReadInt32();
 					obj.userId = val;}
 					continue;
 			}
@@ -303,7 +302,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
+					var val = reader.ReadInt32();
 					obj.rewardLoginStraightId = val;}
 					continue;
 				case 2: {
@@ -312,7 +311,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
+					var val = reader.ReadInt32();
 					obj.rewardIndex = val;}
 					continue;
 			}
@@ -349,7 +348,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (string)reader.ReadString();
+					var val = reader.ReadString();
 					if(val != null) obj.restoreSno = val;}
 					continue;
 			}
@@ -386,7 +385,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (string)reader.ReadString();
+					var val = reader.ReadString();
 					if(val != null) obj.searchStr = val;}
 					continue;
 			}
@@ -414,15 +413,15 @@ public sealed partial class TalvoRio {
 	
 		if(obj.searchType != global::message.ReqSearchGuild.SearchBy.NAME) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-			global::message.ReqSearchGuild.SearchBy sby = obj.searchType;
-			if(sby == global::message.ReqSearchGuild.SearchBy.NAME) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, sby);
+			global::message.ReqSearchGuild.SearchBy searchType = obj.searchType;
+			if(searchType == global::message.ReqSearchGuild.SearchBy.NAME) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+			else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, searchType);
 		}
 	
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::message.ReqSearchGuild Read(global::message.ReqSearchGuild obj, global::ProtoBuf.ProtoReader reader){
-		global::message.ReqSearchGuild.SearchBy sby = default(global::message.ReqSearchGuild.SearchBy);
+		global::message.ReqSearchGuild.SearchBy searchType = default(global::message.ReqSearchGuild.SearchBy);
 		int num;
 		while((num = reader.ReadFieldHeader()) > 0){
 			switch(num){
@@ -432,7 +431,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (string)reader.ReadString();
+					var val = reader.ReadString();
 					if(val != null) obj.searchStr = val;}
 					continue;
 				case 2: {
@@ -441,11 +440,10 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
-					if(val == 1) sby = global::message.ReqSearchGuild.SearchBy.NAME;
+					var val = reader.ReadInt32();
+					if(val == 1) searchType = global::message.ReqSearchGuild.SearchBy.NAME;
 					else reader.ThrowEnumException(typeof(global::message.ReqSearchGuild.SearchBy), val); 
-					var val_ext = sby;
-					obj.searchType = val_ext;}
+					obj.searchType = searchType;}
 					continue;
 			}
 			if(obj == default(global::message.ReqSearchGuild)) {
@@ -464,9 +462,9 @@ public sealed partial class TalvoRio {
 	}
 	private static void Write(global::message.ReqSearchGuild.SearchBy obj, global::ProtoBuf.ProtoWriter writer){
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-		global::message.ReqSearchGuild.SearchBy sby = obj;
-		if(sby == global::message.ReqSearchGuild.SearchBy.NAME) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-		else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, sby);
+		global::message.ReqSearchGuild.SearchBy searchType = obj;
+		if(searchType == global::message.ReqSearchGuild.SearchBy.NAME) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+		else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, searchType);
 	}
 	private static global::message.ReqSearchGuild.SearchBy Read(global::message.ReqSearchGuild.SearchBy val, global::ProtoBuf.ProtoReader reader){
 		global::message.ReqSearchGuild.SearchBy obj = default(global::message.ReqSearchGuild.SearchBy);
@@ -505,7 +503,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (string)reader.ReadString();
+					var val = reader.ReadString();
 					if(val != null) obj.words = val;}
 					continue;
 				case 2: {
@@ -514,7 +512,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
+					var val = reader.ReadInt32();
 					obj.offset = val;}
 					continue;
 				case 3: {
@@ -523,7 +521,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
+					var val = reader.ReadInt32();
 					obj.limit = val;}
 					continue;
 			}
@@ -561,17 +559,17 @@ public sealed partial class TalvoRio {
 	
 		if(obj.chatSendType != default(global::common.ChatSendType)) {
 			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-			global::common.ChatSendType cType = obj.chatSendType;
-			if(cType == global::common.ChatSendType.TYPE_NONE) global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-			else if(cType == global::common.ChatSendType.GUILD) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-			else if(cType == global::common.ChatSendType.ROOM) global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-			else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, cType);
+			global::common.ChatSendType chatSendType = obj.chatSendType;
+			if(chatSendType == global::common.ChatSendType.TYPE_NONE) global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
+			else if(chatSendType == global::common.ChatSendType.GUILD) global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
+			else if(chatSendType == global::common.ChatSendType.ROOM) global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
+			else global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, chatSendType);
 		}
 	
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::message.ReqSendChat Read(global::message.ReqSendChat obj, global::ProtoBuf.ProtoReader reader){
-		global::common.ChatSendType cType = default(global::common.ChatSendType);
+		global::common.ChatSendType chatSendType = default(global::common.ChatSendType);
 		int num;
 		while((num = reader.ReadFieldHeader()) > 0){
 			switch(num){
@@ -581,7 +579,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
+					var val = reader.ReadInt32();
 					obj.userId = val;}
 					continue;
 				case 2: {
@@ -590,7 +588,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
+					var val = reader.ReadInt32();
 					obj.roomId = val;}
 					continue;
 				case 3: {
@@ -599,7 +597,7 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (string)reader.ReadString();
+					var val = reader.ReadString();
 					if(val != null) obj.chatMessage = val;}
 					continue;
 				case 4: {
@@ -608,13 +606,12 @@ public sealed partial class TalvoRio {
 						global::ProtoBuf.ProtoReader.NoteObject(__newobj_obj, reader);
 						obj = __newobj_obj;
 					}
-					var val = (int)reader.ReadInt32();
-					if(val == 0) cType = global::common.ChatSendType.TYPE_NONE;
-					else if(val == 1) cType = global::common.ChatSendType.GUILD;
-					else if(val == 2) cType = global::common.ChatSendType.ROOM;
+					var val = reader.ReadInt32();
+					if(val == 0) chatSendType = global::common.ChatSendType.TYPE_NONE;
+					else if(val == 1) chatSendType = global::common.ChatSendType.GUILD;
+					else if(val == 2) chatSendType = global::common.ChatSendType.ROOM;
 					else reader.ThrowEnumException(typeof(global::common.ChatSendType), val); 
-					var val_ext = cType;
-					obj.chatSendType = val_ext;}
+					obj.chatSendType = chatSendType;}
 					continue;
 			}
 			if(obj == default(global::message.ReqSendChat)) {
