@@ -370,11 +370,10 @@ using battle;
                 }
                 int field0 = source.FieldNumber;
                 do  {
-                    System.Collections.Generic.List<Target> tmpList = list;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     Target obj = Read(default(Target), source);
                     ProtoReader.EndSubItem(token, source);
-                    tmpList.Add(obj);
+                    list.Add(obj);
                 } while (source.TryReadFieldHeader(field0));
             }
             if ((instance == null)) {
@@ -633,11 +632,10 @@ using battle;
                     }
                     int field0 = source.FieldNumber;
                     do  {
-                        System.Collections.Generic.List<BattleRoomPlayer> tmpList = list;
                         SubItemToken itemToken = ProtoReader.StartSubItem(source);
                         BattleRoomPlayer item = Read(default(BattleRoomPlayer), source);
                         ProtoReader.EndSubItem(itemToken, source);
-                        tmpList.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(field0));
                     continue;
                 }

@@ -38,11 +38,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					int field = source.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<structure.BattleReplayInfo> target = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						structure.BattleReplayInfo item = Read((structure.BattleReplayInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						target.Add(item);
+						list.Add(item);
 					}
 					while (source.TryReadFieldHeader(field));
 					break;
@@ -63,11 +62,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					int field2 = source.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<structure.BattleReplayInfo> target = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						structure.BattleReplayInfo item = Read((structure.BattleReplayInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						target.Add(item);
+						list.Add(item);
 					} while (source.TryReadFieldHeader(field2));
 					break;
 				}
@@ -87,11 +85,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					int field3 = source.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<structure.BattleReplayInfo> target = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						structure.BattleReplayInfo item = Read((structure.BattleReplayInfo)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						target.Add(item);
+						list.Add(item);
 					} while (source.TryReadFieldHeader(field3));
 					break;
 				}
@@ -173,11 +170,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 					int field = source.FieldNumber;
 					do
 					{
-						System.Collections.Generic.List<structure.BattleReplayData> target = list;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 						structure.BattleReplayData item = Read((structure.BattleReplayData)null, source);
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
-						target.Add(item);
+						list.Add(item);
 					} while (source.TryReadFieldHeader(field));
 					break;
 				}
@@ -274,11 +270,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				int field = source.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<structure.RewardBox> target = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					structure.RewardBox item = Read((structure.RewardBox)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					list.Add(item);
 				} while (source.TryReadFieldHeader(field));
 			}
 		}
@@ -337,11 +332,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				int field = source.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<message.ResGetSeasonHistory.SeasonHistory> target = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					message.ResGetSeasonHistory.SeasonHistory item = Read((message.ResGetSeasonHistory.SeasonHistory)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					list.Add(item);
 				} while (source.TryReadFieldHeader(field));
 			}
 		}
@@ -732,11 +726,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				int field = source.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<structure.SingleBoard> target = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					structure.SingleBoard item = Read((structure.SingleBoard)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					list.Add(item);
 				} while (source.TryReadFieldHeader(field));
 			}
 		}
@@ -795,11 +788,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel {
 				int field = source.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<structure.TicketInfo> target = list;
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					structure.TicketInfo item = Read((structure.TicketInfo)null, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					target.Add(item);
+					list.Add(item);
 				} while (source.TryReadFieldHeader(field));
 			}
 		}

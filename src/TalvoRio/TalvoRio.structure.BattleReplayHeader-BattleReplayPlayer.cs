@@ -327,11 +327,10 @@ public sealed partial class TalvoRio : ProtoBuf.Meta.TypeModel
 						var playerField = source.FieldNumber;
 						do
 						{
-							var playerList = players;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 							var player = Read(default(structure.BattleReplayPlayer), source);
 							ProtoBuf.ProtoReader.EndSubItem(token, source);
-							playerList.Add(player);
+							players.Add(player);
 						} while (source.TryReadFieldHeader(playerField));
 						continue;
 					case 7:
